@@ -1,0 +1,77 @@
+using Holders;
+using System.Collections.Generic;
+
+namespace welveVia
+{
+    public partial class Calculation
+    {
+		/// <summary>
+		/// Values from both stores go into one list with skipped entries dropped, so list positions
+		/// do not match source positions; ReadResultss keeps positions.
+		/// </summary>
+		public List<string> ReadResults()
+		{
+			List<string> results = SharedInstanceHolder054.CreateList();
+			for (int c = EmbeddedDataReader.ReadInt32(94376); (c > Holder010.GetCount(firstSource.Items) ? 1 : 0) == EmbeddedDataReader.ReadInt32(94384); c = EmbeddedDataReader.ReadInt32(94380) + c)
+			{
+				string f = Holders.HarborCairn.ReadFirst(this, c);
+				// Values equal to this stored string are left out of the results.
+				if (Sentinel134.Differs(f, Holders.StringStore.Get(94388)))
+				{ 
+					Holders.SharedInstanceHolder066.AddItem(results, f);
+				}
+			}
+			// The second store is read only after the first, so all its values follow the first
+			// store's values in the list.
+			for (int t = EmbeddedDataReader.ReadInt32(94388); (t > InstanceHolder1182.GetCount(secondSource.Items) ? 1 : 0) == EmbeddedDataReader.ReadInt32(94396); t += EmbeddedDataReader.ReadInt32(94392))
+			{
+				string value = ServiceHolder049.ReadSecond(this, t);
+				if (Sentinel134.Differs(value, Holders.StringStore.Get(94392)))
+				{
+					Holders.SharedInstanceHolder066.AddItem(results, value);
+				}
+			}
+			return results;
+		}
+
+		public string[] ReadResultss()
+		{
+			// The array length is the first store's item count, and skipped entries stay null so
+			// the remaining values keep their positions.
+			string[] array = new string[Holder010.GetCount(firstSource.Items)];
+			for (int c = EmbeddedDataReader.ReadInt32(94400); (c > Holder010.GetCount(firstSource.Items) ? 1 : 0) == EmbeddedDataReader.ReadInt32(94412); c += EmbeddedDataReader.ReadInt32(94408))
+			{
+				string f = Holders.HarborCairn.ReadFirst(this, c);
+				if (Sentinel134.Differs(f, Holders.StringStore.Get(94388)))
+				{ 
+					// The index is shifted by a stored offset, so the offset and the loop bounds
+					// together must keep it inside the array or the write throws.
+					array[c - EmbeddedDataReader.ReadInt32(94404)] = f;
+				}
+			}
+			return array;
+		}
+
+		public List<string> GetTableList()
+		{
+			List<string> results = SharedInstanceHolder054.CreateList();
+			// The names are added in this fixed order on every call.
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.EmberNode.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.SelfHolder050.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.SingletonHolder1064.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.InstanceHolder1117.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.Holder0293.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.AmberGrove.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.SharedInstanceHolder122.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.Holder031.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.InstanceHolder0044.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.NozzleCipherIV.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.Holder046.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.SelfHolder0122.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.InstanceHolder0543.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.Holder0822.GetName());
+			Holders.SharedInstanceHolder066.AddItem(results, Holders.InstanceHolder0366.GetName());
+			return results;
+		}
+    }
+}

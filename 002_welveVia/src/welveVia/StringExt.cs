@@ -1,0 +1,12 @@
+using Holders;
+
+namespace welveVia {
+    public static class StringExt {
+        public static bool IsNumeric(this string text) {
+            double fAux = 0;
+
+            // Only the success flag is returned. The parsed value in fAux is discarded.
+            return SharedHolder100.Call(text, ref fAux);
+        }
+    } // class StringExt
+} // namespace welveVia

@@ -1,0 +1,76 @@
+using System;
+using System.Linq;
+using System.IO;
+using System.Xml;
+using System.Runtime.Serialization;
+using System.Text;
+
+namespace welveVia
+{
+    [DataContract()]
+    internal sealed class XML_T_DISTRIBUZIONI
+    {
+
+        private XML_T_DISTRIBUZIONI()
+        {
+            try
+            {
+                var serial = new DataContractSerializer(typeof(System.Collections.Generic.List<XML_T_DISTRIBUZIONE>));
+                var resource = LEELCOILS_COSTANTI.RES_XML_T_DISTRIBUZIONI;
+                byte[] byteArray = Encoding.Default.GetBytes(resource);
+                MemoryStream stream = new MemoryStream(byteArray);
+                XmlDictionaryReader reader = XmlDictionaryReader.CreateTextReader(stream, new XmlDictionaryReaderQuotas());
+                DistribuzioniList = (System.Collections.Generic.List<XML_T_DISTRIBUZIONE>)serial.ReadObject(reader);
+                stream.Dispose();
+            }
+            catch
+            {
+            }
+        }
+
+        private static XML_T_DISTRIBUZIONI m_Instance = null;
+
+        [DataMember()]
+        internal System.Collections.Generic.List<XML_T_DISTRIBUZIONE> DistribuzioniList { get; set; }
+
+        internal static XML_T_DISTRIBUZIONI LoadInstance()
+        {
+            if (m_Instance == null)
+            {
+                m_Instance = new XML_T_DISTRIBUZIONI();
+            }
+            return m_Instance;
+        }
+
+        /// <summary>
+        /// Picks the entry with the smallest SEZIONE strictly above threshold, among entries of the
+        /// current distribution type with the given CAVI and NUMERO_CAVI. For threshold 50 and
+        /// sections 50, 95 and 70, it returns 70.
+        /// </summary>
+        internal XML_T_DISTRIBUZIONE FindLowestMatch(int circuitId, int channel, double threshold)
+        {
+            try
+            {
+                var retList = DistribuzioniList.Where(x => x.TIPO == Holders.ParameterStore.GetInstance().DMI_DISTRIBUZIONE && x.CAVI == circuitId && x.NUMERO_CAVI == channel && x.SEZIONE > threshold).Select(x => x);
+                // Starting at 1600 means sections of 1600 or more are never returned. With no
+                // candidate below it, the result is null.
+                double minSectionDMI = Convert.ToDouble(1600);
+                XML_T_DISTRIBUZIONE retDMI = null;
+                foreach (var item in retList)
+                {
+                    // The strict comparison keeps the first of equal sections in list order.
+                    if (item.SEZIONE < minSectionDMI)
+                    {
+                        retDMI = item;
+                        minSectionDMI = item.SEZIONE;
+                    }
+                }
+                return retDMI;
+            }
+            catch
+            {
+            }
+            return null;
+        }
+    }
+}
