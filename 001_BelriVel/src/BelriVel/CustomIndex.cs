@@ -21,7 +21,7 @@ namespace BelriVel
         /// <summary>
         /// Funkce pro nalezení pozice n-tého znaku
         /// </summary>
-        public static int CustomIndexOf(string source, char toFind, int position)
+        public static int CustomIndexOf(this string source, char toFind, int position)
         {
             // Returns the index of the position-th occurrence of toFind, or -1 if there are fewer
             // occurrences. A position of 0 or less also gives -1 because the loop never runs. For

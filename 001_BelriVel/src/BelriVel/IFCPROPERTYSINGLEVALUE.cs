@@ -70,9 +70,9 @@ namespace BelriVel
                 : double.MinValue;
             // A present length is converted as metres and then divided by 1000, so the number is
             // read as millimetres. IFCLENGTHMEASURE(1500.) gives 1.5 m, about 4.92 ft.
-            this.ParameterValueAsLength_3 = (IMFCParameterValueAsSomething_3.Contains("IFCLENGTHMEASURE") ?
-                UnitUtils.ConvertToInternalUnits(double.Parse(IMFCParameterValueAsSomething_3.Replace("IFCLENGTHMEASURE", "").TrimStart('(').TrimEnd(')').Trim('\''), NumberStyles.Any, CultureInfo.InvariantCulture), DisplayUnitType.DUT_METERS)
-                : double.MinValue) / 1000;
+            this.ParameterValueAsLength_3 = IMFCParameterValueAsSomething_3.Contains("IFCLENGTHMEASURE") ?
+                UnitUtils.ConvertToInternalUnits(double.Parse(IMFCParameterValueAsSomething_3.Replace("IFCLENGTHMEASURE", "").TrimStart('(').TrimEnd(')').Trim('\''), NumberStyles.Any, CultureInfo.InvariantCulture), DisplayUnitType.DUT_METERS) / 1000
+                : double.MinValue;
             this.ParameterValueAsMass_3 = IMFCParameterValueAsSomething_3.Contains("IFCMASSMEASURE") ?
                 UnitUtils.ConvertToInternalUnits(double.Parse(IMFCParameterValueAsSomething_3.Replace("IFCMASSMEASURE", "").TrimStart('(').TrimEnd(')').Trim('\''), NumberStyles.Any, CultureInfo.InvariantCulture), DisplayUnitType.DUT_KILOGRAMS_MASS)
                 : double.MinValue;
@@ -81,9 +81,9 @@ namespace BelriVel
                 : double.MinValue;
             // A present power is converted as watts and multiplied by 1000, so the number is read
             // as kilowatts.
-            this.ParameterValueAsPower_3 = (IMFCParameterValueAsSomething_3.Contains("IFCPOWERMEASURE") ?
-                UnitUtils.ConvertToInternalUnits(double.Parse(IMFCParameterValueAsSomething_3.Replace("IFCPOWERMEASURE", "").TrimStart('(').TrimEnd(')').Trim('\''), NumberStyles.Any, CultureInfo.InvariantCulture), DisplayUnitType.DUT_WATTS)
-                : double.MinValue) * 1000;
+            this.ParameterValueAsPower_3 = IMFCParameterValueAsSomething_3.Contains("IFCPOWERMEASURE") ?
+                UnitUtils.ConvertToInternalUnits(double.Parse(IMFCParameterValueAsSomething_3.Replace("IFCPOWERMEASURE", "").TrimStart('(').TrimEnd(')').Trim('\''), NumberStyles.Any, CultureInfo.InvariantCulture), DisplayUnitType.DUT_WATTS) * 1000
+                : double.MinValue;
             this.ParameterValueAsElectricCurrent_3 = IMFCParameterValueAsSomething_3.Contains("IFCELECTRICCURRENTMEASURE") ?
                 UnitUtils.ConvertToInternalUnits(double.Parse(IMFCParameterValueAsSomething_3.Replace("IFCELECTRICCURRENTMEASURE", "").TrimStart('(').TrimEnd(')').Trim('\''), NumberStyles.Any, CultureInfo.InvariantCulture), DisplayUnitType.DUT_AMPERES)
                 : double.MinValue;

@@ -1,0 +1,32 @@
+namespace BelriVel
+{
+    /// <summary>
+    /// Placement in a profile plane made of a location point and a reference direction. Both are
+    /// kept as reference strings, and their objects stay null here.
+    /// </summary>
+    public class IFCAXIS2PLACEMENT2D
+    {
+        public string Kod { get; set; }
+        public string IFCName { get; set; }
+
+        public string IFCCARTESIANPOINT_1ST { get; set; }
+        public IFCCARTESIANPOINT IFCCARTESIANPOINT_1 { get; set; }
+
+        public string IFCDIRECTION_2ST { get; set; }
+        public IFCDIRECTION IFCDIRECTION_2 { get; set; }
+
+
+        public IFCAXIS2PLACEMENT2D(string line)
+        {
+            IFCName = "IFCAXIS2PLACEMENT2D";
+            Kod = line.Substring(line.CustomIndexOf('#', 1), line.CustomIndexOf('=', 1) - line.CustomIndexOf('#', 1)).Trim();
+
+            this.IFCCARTESIANPOINT_1ST = line.Substring(line.CustomIndexOf('(', 1) + 1, line.CustomIndexOf(',', 1) - line.CustomIndexOf('(', 1) - 1).Trim();
+            this.IFCCARTESIANPOINT_1 = null;
+
+            // The second field ends at the first ')'. An omitted direction stays as the literal $.
+            this.IFCDIRECTION_2ST = line.Substring(line.CustomIndexOf(',', 1) + 1, line.CustomIndexOf(')', 1) - line.CustomIndexOf(',', 1) - 1).Trim();
+            this.IFCDIRECTION_2 = null;
+        }
+    }
+}
