@@ -138,7 +138,7 @@ namespace BelriVel
             IFCPROPERTYSET_6ST = new List<string>();
             if (aray[5].Contains(","))
             {
-                IFCPROPERTYSET_6ST = aray[5].Trim(')').Trim('(').Split(',').ToList();
+                IFCPROPERTYSET_6ST = aray[5].Trim(')').Trim('(').Split(',').Select(a => a.Trim()).ToList();
             }
             else
             {
@@ -147,7 +147,7 @@ namespace BelriVel
             IFCREPRESENTATIONMAP_7ST = new List<string>();
             if (aray[6].Contains(","))
             {
-                IFCREPRESENTATIONMAP_7ST = aray[6].Trim(')').Trim('(').Split(',').ToList();
+                IFCREPRESENTATIONMAP_7ST = aray[6].Trim(')').Trim('(').Split(',').Select(a => a.Trim()).ToList();
             }
             else
             {
@@ -240,7 +240,7 @@ namespace BelriVel
             IFCPRESENTATIONSTYLEASSIGNMENT_2ST = new List<string>();
             if (aray[1].Contains(","))
             {
-                IFCPRESENTATIONSTYLEASSIGNMENT_2ST = aray[1].Trim(')').Trim('(').Split(',').ToList();
+                IFCPRESENTATIONSTYLEASSIGNMENT_2ST = aray[1].Trim(')').Trim('(').Split(',').Select(a => a.Trim()).ToList();
             }
             else
             {
@@ -269,7 +269,7 @@ namespace BelriVel
             IFCSURFACESTYLE_1ST = new List<string>();
             if (aray[0].Contains(","))
             {
-                IFCSURFACESTYLE_1ST = aray[0].Trim(')').Trim('(').Split(',').ToList();
+                IFCSURFACESTYLE_1ST = aray[0].Trim(')').Trim('(').Split(',').Select(a => a.Trim()).ToList();
             }
             else
             {
@@ -304,7 +304,7 @@ namespace BelriVel
             IFCSURFACESTYLERENDERING_3ST = new List<string>();
             if (aray[2].Contains(","))
             {
-                IFCSURFACESTYLERENDERING_3ST = aray[2].Trim(')').Trim('(').Split(',').ToList();
+                IFCSURFACESTYLERENDERING_3ST = aray[2].Trim(')').Trim('(').Split(',').Select(a => a.Trim()).ToList();
             }
             else
             {
@@ -585,7 +585,7 @@ namespace BelriVel
             IFCPROPERTYSET_6ST = new List<string>();
             if (aray[5].Contains(","))
             {
-                IFCPROPERTYSET_6ST = aray[5].Trim(')').Trim('(').Split(',').ToList();
+                IFCPROPERTYSET_6ST = aray[5].Trim(')').Trim('(').Split(',').Select(a => a.Trim()).ToList();
             }
             else
             {
@@ -594,7 +594,7 @@ namespace BelriVel
             IFCREPRESENTATIONMAP_7ST = new List<string>();
             if (aray[6].Contains(","))
             {
-                IFCREPRESENTATIONMAP_7ST = aray[6].Trim(')').Trim('(').Split(',').ToList();
+                IFCREPRESENTATIONMAP_7ST = aray[6].Trim(')').Trim('(').Split(',').Select(a => a.Trim()).ToList();
             }
             else
             {

@@ -413,7 +413,7 @@ namespace WeldaVia
                             ICON_GROUP_TEXT = ss9
                         });
                     }
-                    key.Close();
+                    key?.Close();
                 }
                 index++;
             }
