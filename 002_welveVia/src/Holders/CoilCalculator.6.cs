@@ -99,7 +99,7 @@ namespace Holders
                         DesignParameters.TubeOuterDiameter = Holder048.Invoke(DesignParameters.SelectedTube);
                         DesignParameters.TubeWallThickness = TubeWallReader.Invoke(DesignParameters.SelectedTube);
                         circuits = Holder103.Invoke(DesignParameters.SelectedTube);
-                        DesignParameters.CircuitCount = InstanceHolder1234.Apply(ref circuits);
+                        DesignParameters.CircuitCount = circuits;
                         searchFlag = EmbeddedDataReader.ReadInt32(62612) != 0;
                     }
                 }
@@ -110,20 +110,20 @@ namespace Holders
                     DesignParameters.TubeOuterDiameter = Holder048.Invoke(DesignParameters.SelectedTube);
                     DesignParameters.TubeWallThickness = TubeWallReader.Invoke(DesignParameters.SelectedTube);
                     circuits = Holder103.Invoke(DesignParameters.SelectedTube);
-                    DesignParameters.CircuitCount = InstanceHolder1234.Apply(ref circuits);
+                    DesignParameters.CircuitCount = circuits;
 
                     DesignParameters.ScaleValue = (XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(tubes, EmbeddedDataReader.ReadInt32(62628));
                     DesignParameters.BaseValue = Holder048.Invoke(DesignParameters.ScaleValue);
                     DesignParameters.HeaderWallThickness = TubeWallReader.Invoke(DesignParameters.ScaleValue);
                     circuits = Holder103.Invoke(DesignParameters.ScaleValue);
-                    DesignParameters.HeaderCircuitCount = InstanceHolder1234.Apply(ref circuits);
+                    DesignParameters.HeaderCircuitCount = circuits;
 
                     DesignParameters.HeaderLength = EmbeddedDataReader.ReadDouble(62632);
                     DesignParameters.HeaderRows = EmbeddedDataReader.ReadInt32(62640);
                     DesignParameters.HeaderDensity = EmbeddedDataReader.ReadDouble(62644);
 
                     circuits = Holder103.Invoke(DesignParameters.ScaleValue);
-                    DesignParameters.HeaderCircuitCount = InstanceHolder1234.Apply(ref circuits);
+                    DesignParameters.HeaderCircuitCount = circuits;
                     DesignParameters.HeaderRoughness = EmbeddedDataReader.ReadDouble(62652);
                     DesignParameters.HeaderWallThickness = TubeWallReader.Invoke(DesignParameters.ScaleValue);
                     DesignParameters.ReferenceValue = ParameterStore.GetInstance().GetParameterValue(StringTable.ReadInternedString(4649));
@@ -161,7 +161,7 @@ namespace Holders
                         DesignParameters.TubeWallThickness = TubeWallReader.Invoke(DesignParameters.SelectedTube);
                     }
                     circuits = Holder103.Invoke(DesignParameters.SelectedTube);
-                    DesignParameters.CircuitCount = InstanceHolder1234.Apply(ref circuits);
+                    DesignParameters.CircuitCount = circuits;
                 }
 
                 double maxVelocity = EmbeddedDataReader.ReadDouble(62724) * Holder0743.Apply(DesignParameters.MaxMassFlux, EmbeddedDataReader.ReadDouble(62732)) * Holder0743.Apply(DesignParameters.DischargeCoefficient, EmbeddedDataReader.ReadDouble(62740)) / Holder0743.Apply(DesignParameters.CircuitDivisor, EmbeddedDataReader.ReadDouble(62748)) / Holder0743.Apply(DesignParameters.TangentCoefficient, EmbeddedDataReader.ReadDouble(62756));
@@ -221,7 +221,7 @@ namespace Holders
                 log.GetStatusCode(StringTable.ReadInternedString(4966), logPath);
 
                 circuits = Holder103.Invoke(DesignParameters.ScaleValue);
-                DesignParameters.HeaderCircuitCount = InstanceHolder1234.Apply(ref circuits);
+                DesignParameters.HeaderCircuitCount = circuits;
                 DesignParameters.HeaderDensity = DesignParameters.FluidDensity;
 
                 // The main-tube velocities use MaxHeaderFlow and PressureRatio and the possibly
@@ -245,7 +245,7 @@ namespace Holders
                     DesignParameters.TubeOuterDiameter = Holder048.Invoke(DesignParameters.SelectedTube);
                     DesignParameters.TubeWallThickness = TubeWallReader.Invoke(DesignParameters.SelectedTube);
                     circuits = Holder103.Invoke(DesignParameters.SelectedTube);
-                    DesignParameters.CircuitCount = InstanceHolder1234.Apply(ref circuits);
+                    DesignParameters.CircuitCount = circuits;
                 }
 
                 log.GetStatusCode(StringTable.ReadInternedString(5083), logPath);

@@ -12,7 +12,7 @@ namespace welveVia {
 
         static XML_T_FANS instance = null;
 
-        private XML_T_FANS() {
+        internal XML_T_FANS() {
             // Any failure while reading is swallowed instead of thrown, so the list stays unset.
             // Callers have to allow for that.
             try {

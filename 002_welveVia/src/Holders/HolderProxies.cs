@@ -1,0 +1,482 @@
+// Proxies named Holder*: each stands for the one call, operator or member access its callers make.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Security.Cryptography;
+using System.Text;
+using System.Xml;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using welveVia;
+
+namespace Holders
+{
+    internal static class Holder002
+    {
+        internal static double Call(XML_T_FREON a) { return a.RatedMass; }
+    }
+    internal static class Holder004
+    {
+        internal static string Get(Geometry a) { return a.OP_TUB_SUR; }
+    }
+    internal static class Holder006
+    {
+        internal static void Access(Variables a, double b) { a.DM_E = b; }
+        internal static void Call(Variables a, double b) { a.DM_E = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_E = b; }
+    }
+    internal static class Holder010
+    {
+        internal static int Call(List<Variables> a) { return a.Count; }
+        internal static int GetCount(List<Variables> a) { return a.Count; }
+    }
+    internal static class Holder017
+    {
+        internal static byte[] Invoke() { return ResourceStrings.BinaryBlob449A; }
+    }
+    internal static class Holder019
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_TETA = b; }
+    }
+    internal static class Holder023
+    {
+        internal static double Invoke(Variables a) { return a.ThresholdRpdHeaderGreater; }
+    }
+    internal static class Holder027
+    {
+        internal static string Call(string a, int b, int c) { return a.Substring(b, c); }
+        internal static string Invoke(string a, int b, int c) { return a.Substring(b, c); }
+    }
+    internal static class Holder031
+    {
+        internal static string GetName() { return ResourceStrings.T_HDR_SELECT; }
+    }
+    internal static class Holder0043
+    {
+        internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveLinearMeasure_DM_LG_CAP; }
+        internal static Enum GetCode(MeasurementSet a) { return a.ActiveLinearMeasure_DM_LG_CAP; }
+    }
+    internal static class Holder045
+    {
+        internal static double Access(Variables a) { return a.DM_HFT; }
+        internal static double Invoke(Variables a) { return a.DM_HFT; }
+    }
+    internal static class Holder046
+    {
+        internal static string GetName() { return ResourceStrings.T_OPTIONS; }
+    }
+    internal static class Holder047
+    {
+        internal static double Invoke(int a) { return Convert.ToDouble(a); }
+    }
+    internal static class Holder048
+    {
+        internal static double Call(XML_T_TUBO_COLLETT a) { return a.D1; }
+        internal static double Invoke(XML_T_TUBO_COLLETT a) { return a.D1; }
+    }
+    internal static class Holder062
+    {
+        internal static void Invoke(Geometry a, int b) { a.UNI_GEOM = b; }
+    }
+    internal static class Holder069
+    {
+        internal static double Call(Variables a) { return a.ThresholdLauRel; }
+    }
+    internal static class Holder071
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_PAS_RA; }
+    }
+    internal static class Holder077
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_LH = b; }
+    }
+    internal static class Holder0083
+    {
+        internal static void Invoke(string a) { File.Delete(a); }
+    }
+    internal static class Holder084
+    {
+        internal static double Invoke(Variables a) { return a.DM_FL1; }
+    }
+    internal static class Holder089
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdEft = b; }
+    }
+    internal static class Holder098
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_ST_SG = b; }
+    }
+    internal static class Holder099
+    {
+        internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveLinearMeasure_PA; }
+        internal static Enum GetCode(MeasurementSet a) { return a.ActiveLinearMeasure_PA; }
+    }
+    internal static class Holder100
+    {
+        internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveAltitudeMeasure; }
+        internal static Enum GetCode(MeasurementSet a) { return a.ActiveAltitudeMeasure; }
+    }
+    internal static class Holder102
+    {
+        internal static void Invoke(Geometry a, string b) { a.PN_TU_NIP = b; }
+    }
+    internal static class Holder103
+    {
+        internal static int Call(XML_T_TUBO_COLLETT a) { return a.Code; }
+        internal static int Invoke(XML_T_TUBO_COLLETT a) { return a.Code; }
+    }
+    internal static class Holder105
+    {
+        internal static int Get(Geometry a) { return a.ID; }
+    }
+    internal static class Holder108
+    {
+        internal static string Invoke() { return ResourceStrings.Data; }
+    }
+    internal static class Holder0112
+    {
+        internal static void Assign(Variables a, double b) { a.TH_VOL_A_FL_OUT = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_VOL_A_FL_OUT = b; }
+    }
+    internal static class Holder0113
+    {
+        internal static double Invoke(Variables a) { return a.Coefficient22; }
+    }
+    internal static class Holder115
+    {
+        internal static void Access(Variables a, double b) { a.ThresholdRpdHeaderGreater = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdRpdHeaderGreater = b; }
+    }
+    internal static class Holder118
+    {
+        internal static void Call(XML_T_FAN a, int b) { a.ID = b; }
+    }
+    internal static class Holder0122
+    {
+        internal static bool Call(string a, string b) { return a.Contains(b); }
+    }
+    internal static class Holder126
+    {
+        internal static double CallVirt(XML_T_FAN a) { return a.K2; }
+    }
+    internal static class Holder0132
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_PAMN = b; }
+    }
+    internal static class Holder0163
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.GEOM = b; }
+    }
+    internal static class Holder0172
+    {
+        internal static double Invoke(XML_T_SUDD_CIRCUITO a) { return a.SPLIT3; }
+    }
+    internal static class Holder0222
+    {
+        internal static void Invoke(Variables a, double b) { a.TH_FL_PERC_V = b; }
+    }
+    internal static class Holder0223
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_DIA_CP = b; }
+    }
+    internal static class Holder0233
+    {
+        internal static byte[] Invoke() { return ResourceStrings.BinaryBlob404A; }
+    }
+    internal static class Holder0242
+    {
+        internal static double Abs(double a) { return Math.Abs(a); }
+        internal static double Apply(double a) { return Math.Abs(a); }
+        internal static double Evaluate(double a) { return Math.Abs(a); }
+        internal static double Invoke(double a) { return Math.Abs(a); }
+        internal static double RoundValue(double a) { return Math.Abs(a); }
+    }
+    internal static class Holder0253
+    {
+        internal static void Access(Variables a, double b) { a.DM_DD = b; }
+        internal static void Call(Variables a, double b) { a.DM_DD = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_DD = b; }
+    }
+    internal static class Holder0263
+    {
+        internal static void Assign(Variables a, double b) { a.METRI_TRASP = b; }
+    }
+    internal static class Holder0283
+    {
+        internal static double Get(XML_GEOMETRY a) { return a.DM_PAS_RA; }
+    }
+    internal static class Holder0293
+    {
+        internal static string GetName() { return ResourceStrings.T_FLUID_TYPE; }
+    }
+    internal static class Holder0322
+    {
+        internal static void Assign(Variables a, double b) { a.PREZZO4 = b; }
+    }
+    internal static class Holder0333
+    {
+        internal static object[] Invoke(FieldInfo a, Type b, bool c) { return a.GetCustomAttributes(b, c); }
+    }
+    internal static class Holder0352
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.LinearUnit b) { a.ActiveLinearMeasure_DM_FL = b; }
+    }
+    internal static class Holder0353
+    {
+        internal static double Get(Geometry a) { return a.DM_X_RB_ST; }
+        internal static double Invoke(Geometry a) { return a.DM_X_RB_ST; }
+    }
+    internal static class Holder0372
+    {
+        internal static void Invoke(Variables a, double b) { a.TH_DL = b; }
+    }
+    internal static class Holder0382
+    {
+        internal static double Invoke(Variables a) { return a.Q_MAX; }
+    }
+    internal static class Holder0422
+    {
+        internal static double Invoke(XML_T_TUBO_SCAMBIO a) { return a.SP_TUBI; }
+    }
+    internal static class Holder0433
+    {
+        internal static double Invoke(Variables a) { return a.PREZZO4; }
+    }
+    internal static class Holder0503
+    {
+        internal static void Invoke(Geometry a, XML_T_PLANT b) { a.Plant = b; }
+    }
+    internal static class Holder0513
+    {
+        internal static void Access(Variables a, double b) { a.DM_PK5 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK5 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK5 = b; }
+    }
+    internal static class Holder0523
+    {
+        internal static void Call(XML_T_FAN a, double b) { a.K0 = b; }
+    }
+    internal static class Holder0533
+    {
+        internal static double Invoke(Variables a) { return a.HeatFlowBr; }
+    }
+    internal static class Holder0572
+    {
+        internal static byte[] Invoke() { return ResourceStrings.BinaryBlob1234Yf; }
+    }
+    internal static class Holder0582
+    {
+        internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveAirDensityDaMeasure; }
+        internal static Enum GetCode(MeasurementSet a) { return a.ActiveAirDensityDaMeasure; }
+    }
+    internal static class Holder0592
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_PAMX; }
+    }
+    internal static class Holder0622
+    {
+        internal static XML_T_SUDD_CIRCUITO Access(Variables a) { return a.SUDDCIRC_COLL; }
+        internal static XML_T_SUDD_CIRCUITO Invoke(Variables a) { return a.SUDDCIRC_COLL; }
+    }
+    internal static class Holder0632
+    {
+        internal static int Call(Variables a) { return a.AirTypeInput2; }
+        internal static int Invoke(Variables a) { return a.AirTypeInput2; }
+    }
+    internal static class Holder0653
+    {
+        internal static void Assign(Variables a, double b) { a.ThresholdApdDry = b; }
+    }
+    internal static class Holder0673
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_PK3 = b; }
+    }
+    internal static class Holder0703
+    {
+        internal static double CallVirt(XML_T_FAN a) { return a.K4; }
+    }
+    internal static class Holder0723
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerRequired = b; }
+    }
+    internal static class Holder0743
+    {
+        internal static double Apply(double a, double b) { return Math.Pow(a, b); }
+        internal static double Call(double a, double b) { return Math.Pow(a, b); }
+        internal static double Invoke(double a, double b) { return Math.Pow(a, b); }
+        internal static double Pow(double a, double b) { return Math.Pow(a, b); }
+        internal static double Power(double a, double b) { return Math.Pow(a, b); }
+    }
+    internal static class Holder0753
+    {
+        internal static double Access(XML_T_TUBO_COLLETT a) { return a.D3; }
+        internal static double Call(XML_T_TUBO_COLLETT a) { return a.D3; }
+        internal static double Invoke(XML_T_TUBO_COLLETT a) { return a.D3; }
+    }
+    internal static class Holder0803
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_PR; }
+    }
+    internal static class Holder0822
+    {
+        internal static string GetName() { return ResourceStrings.T_TIPO_TUBO; }
+    }
+    internal static class Holder0853
+    {
+        internal static int Access(Variables a) { return a.Option61; }
+        internal static int Invoke(Variables a) { return a.Option61; }
+    }
+    internal static class Holder0863
+    {
+        internal static double Apply(List<double> a, int b) { return a[b]; }
+        internal static double Get(List<double> a, int b) { return a[b]; }
+        internal static double GetItem(List<double> a, int b) { return a[b]; }
+        internal static double Invoke(List<double> a, int b) { return a[b]; }
+        internal static double ItemAt(List<double> a, int b) { return a[b]; }
+    }
+    internal static class Holder0882
+    {
+        internal static string[] Call(string a, char[] b) { return a.Split(b); }
+        internal static string[] Invoke(string a, char[] b) { return a.Split(b); }
+    }
+    internal static class Holder0883
+    {
+        internal static double Access(Geometry a) { return a.DM_NOM_SD_PLT; }
+        internal static double Call(Geometry a) { return a.DM_NOM_SD_PLT; }
+        internal static double Get(Geometry a) { return a.DM_NOM_SD_PLT; }
+        internal static double Invoke(Geometry a) { return a.DM_NOM_SD_PLT; }
+    }
+    internal static class Holder0893
+    {
+        internal static double Access(Variables a) { return a.DM_PK7; }
+        internal static double Call(Variables a) { return a.DM_PK7; }
+        internal static double Invoke(Variables a) { return a.DM_PK7; }
+    }
+    internal static class Holder0903
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_SCA; }
+    }
+    internal static class Holder0912
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.T_PR_RO_IM = b; }
+    }
+    internal static class Holder0913
+    {
+        internal static double Invoke(string a) { return double.Parse(a); }
+    }
+    internal static class Holder0923
+    {
+        internal static double Access(Variables a) { return a.DM_PK3; }
+        internal static double Call(Variables a) { return a.DM_PK3; }
+        internal static double Invoke(Variables a) { return a.DM_PK3; }
+    }
+    internal static class Holder0933
+    {
+        internal static double Get(XML_GEOMETRY a) { return a.DM_X_RIF_SP; }
+    }
+    internal static class Holder0972
+    {
+        internal static double Access(Geometry a) { return a.DM_E2; }
+        internal static double Call(Geometry a) { return a.DM_E2; }
+        internal static double Get(Geometry a) { return a.DM_E2; }
+        internal static double Invoke(Geometry a) { return a.DM_E2; }
+    }
+    internal static class Holder1053
+    {
+        internal static void Assign(ResVariables a, int b) { a.AirTypeInput2 = b; }
+    }
+    internal static class Holder1063
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_LAT_DB_RQ = b; }
+    }
+    internal static class Holder1072
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.PD = b; }
+    }
+    internal static class Holder1082
+    {
+        internal static void Invoke(ParameterStore a, int b) { a.IDPLANT = b; }
+    }
+    internal static class Holder1083
+    {
+        internal static double Access(Variables a) { return a.DM_DD; }
+        internal static double Call(Variables a) { return a.DM_DD; }
+        internal static double Invoke(Variables a) { return a.DM_DD; }
+    }
+    internal static class Holder1132
+    {
+        internal static void Call(XML_T_FANS a, List<XML_T_FAN> b) { a.Fan_List = b; }
+    }
+    internal static class Holder1133
+    {
+        internal static void Invoke(Variables a, double b) { a.DM_FL1 = b; }
+    }
+    internal static class Holder1142
+    {
+        internal static double Call(XML_T_TUBO_COLLETT a) { return a.Weight; }
+    }
+    internal static class Holder1152
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_SPMX; }
+    }
+    internal static class Holder1153
+    {
+        internal static void Invoke(Variables a, double b) { a.Coefficient22 = b; }
+    }
+    internal static class Holder1183
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.DESCR_UNCOIL = b; }
+    }
+    internal static class Holder1213
+    {
+        internal static int Access(Variables a) { return a.Option11; }
+        internal static int Invoke(Variables a) { return a.Option11; }
+    }
+    internal static class Holder1243
+    {
+        internal static void Assign(Variables a, string b) { a.SURF = b; }
+    }
+    internal static class Holder1253
+    {
+        internal static void Assign(Variables a, double b) { a.K_RIC_TRASP = b; }
+    }
+    internal static class Holder1302
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_TETA; }
+    }
+    internal static class Holder1303
+    {
+        internal static object Call(XmlObjectSerializer a, XmlDictionaryReader b) { return a.ReadObject(b); }
+        internal static object CallVirt(XmlObjectSerializer a, XmlDictionaryReader b) { return a.ReadObject(b); }
+    }
+    internal static class Holder1312
+    {
+        internal static double Invoke(Variables a) { return a.ThresholdEauRelative; }
+    }
+    internal static class Holder1323
+    {
+        internal static bool Call(CultureInfo a) { return a.UseUserOverride; }
+    }
+    internal static class Holder1352
+    {
+        internal static void Assign(Variables a, double b) { a.PREZZO1 = b; }
+        internal static void Invoke(Variables a, double b) { a.PREZZO1 = b; }
+    }
+    internal static class Holder5676
+    {
+        internal static string Invoke(ref KeyValuePair<string, JToken> a) { return a.Key; }
+    }
+    internal static class Holder5732
+    {
+        internal static NumberFormatInfo Invoke() { return NumberFormatInfo.CurrentInfo; }
+    }
+    internal static class Holder9856
+    {
+        internal static double Invoke(string a) { return double.Parse(a); }
+    }
+}

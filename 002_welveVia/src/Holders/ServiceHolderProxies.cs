@@ -1,0 +1,164 @@
+// Proxies named ServiceHolder*: each stands for the one call, operator or member access its callers make.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Security.Cryptography;
+using System.Text;
+using System.Xml;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using welveVia;
+
+namespace Holders
+{
+    internal static class ServiceHolder011
+    {
+        internal static bool Apply(string a, string b) { return a == b; }
+        internal static bool Call(string a, string b) { return a == b; }
+        internal static bool Execute(string a, string b) { return a == b; }
+        internal static bool Invoke(string a, string b) { return a == b; }
+        internal static bool Matches(string a, string b) { return a == b; }
+    }
+    internal static class ServiceHolder012
+    {
+        internal static FieldInfo Invoke(Type a, string b) { return a.GetField(b); }
+    }
+    internal static class ServiceHolder023
+    {
+        internal static double Invoke(Variables a) { return a.DM_FL; }
+    }
+    internal static class ServiceHolder024
+    {
+        internal static XML_T_PLANT Get(Geometry a) { return a.Plant; }
+    }
+    internal static class ServiceHolder025
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.PowerUnit b) { a.ActivePowerMeasure = b; }
+    }
+    internal static class ServiceHolder029
+    {
+        internal static double Apply(double a) { return Math.Round(a); }
+        internal static double Call(double a) { return Math.Round(a); }
+        internal static double Invoke(double a) { return Math.Round(a); }
+        internal static double c91b57255e37507017d0396d5e32e1f93(double a) { return Math.Round(a); }
+    }
+    internal static class ServiceHolder034
+    {
+        internal static XmlNode Call(XmlDocument a) { return a.DocumentElement; }
+    }
+    internal static class ServiceHolder037
+    {
+        internal static double Access(Variables a) { return a.DM_F; }
+        internal static double Call(Variables a) { return a.DM_F; }
+        internal static double Invoke(Variables a) { return a.DM_F; }
+    }
+    internal static class ServiceHolder045
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.XF = b; }
+    }
+    internal static class ServiceHolder049
+    {
+        internal static string ReadSecond(Calculation a, int b) { return a.ReadSecond(b); }
+    }
+    internal static class ServiceHolder051
+    {
+        internal static double Access(Geometry a) { return a.DM_DIA_TB; }
+        internal static double Get(Geometry a) { return a.DM_DIA_TB; }
+        internal static double Invoke(Geometry a) { return a.DM_DIA_TB; }
+    }
+    internal static class ServiceHolder054
+    {
+        internal static string Invoke(string a, string b) { return Path.Combine(a, b); }
+    }
+    internal static class ServiceHolder055
+    {
+        internal static void Invoke(Geometry a, string b) { a.PN_C1R = b; }
+    }
+    internal static class ServiceHolder058
+    {
+        internal static int Get(XML_GEOMETRY a) { return a.UNI_GEOM; }
+    }
+    internal static class ServiceHolder069
+    {
+        internal static void Assign(Variables a, double b) { a.TH_W_COND = b; }
+    }
+    internal static class ServiceHolder075
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_DPA_WET; }
+    }
+    internal static class ServiceHolder076
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.VolumeFlowUnit b) { a.ActiveFlowMeasure = b; }
+    }
+    internal static class ServiceHolder077
+    {
+        internal static XML_T_FAN CallVirt(FanHolder<XML_T_FAN> a) { return a.Value; }
+    }
+    internal static class ServiceHolder079
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_MO; }
+    }
+    internal static class ServiceHolder081
+    {
+        internal static void Invoke(Variables a, XML_T_MANDRINATURA b) { a.MANDRINATURA = b; }
+    }
+    internal static class ServiceHolder102
+    {
+        internal static void Invoke(Variables a, int b) { a.Option11 = b; }
+    }
+    internal static class ServiceHolder112
+    {
+        internal static double Access(Geometry a) { return a.DM_D; }
+        internal static double Call(Geometry a) { return a.DM_D; }
+        internal static double Get(Geometry a) { return a.DM_D; }
+        internal static double Invoke(Geometry a) { return a.DM_D; }
+    }
+    internal static class ServiceHolder113
+    {
+        internal static double Invoke(Variables a) { return a.TH_REF_AD; }
+    }
+    internal static class ServiceHolder117
+    {
+        internal static void Access(Variables a, double b) { a.ThresholdOverPowerRequired = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdOverPowerRequired = b; }
+    }
+    internal static class ServiceHolder121
+    {
+        internal static IFormatProvider Invoke() { return CultureInfo.InvariantCulture; }
+    }
+    internal static class ServiceHolder126
+    {
+        internal static void Call(Variables a, bool b) { a.RESULT_RAW = b; }
+    }
+    internal static class ServiceHolder128
+    {
+        internal static int Apply(int a, int b) { return Math.Min(a, b); }
+    }
+    internal static class ServiceHolder130
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_Y = b; }
+    }
+    internal static class ServiceHolder131
+    {
+        internal static void Access(Variables a, double b) { a.DM_PK8 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK8 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK8 = b; }
+    }
+    internal static class ServiceHolder133
+    {
+        internal static double Invoke(Variables a) { return a.TH_REF_AP; }
+    }
+    internal static class ServiceHolder134
+    {
+        internal static double Invoke(Variables a) { return a.HeatFlowMb; }
+    }
+    internal static class ServiceHolder137
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.MassFlowUnit b) { a.ActiveAirMassMaFlowMeasure = b; }
+    }
+}

@@ -1,0 +1,706 @@
+// Proxies named SingletonHolder*: each stands for the one call, operator or member access its callers make.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Security.Cryptography;
+using System.Text;
+using System.Xml;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using welveVia;
+
+namespace Holders
+{
+    internal static class SingletonHolder004
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.LIM2_PA; }
+    }
+    internal static class SingletonHolder005
+    {
+        internal static void Access(Variables a, double b) { a.ThresholdFpdHeader = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdFpdHeader = b; }
+    }
+    internal static class SingletonHolder006
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.RIPPLED_EDGE = b; }
+    }
+    internal static class SingletonHolder008
+    {
+        internal static string Invoke(Variables a) { return a.DM_PK4; }
+    }
+    internal static class SingletonHolder0013
+    {
+        internal static void Call(Variables a, XML_T_TUBO_COLLETT b) { a.TUBO_COLLETTORE = b; }
+    }
+    internal static class SingletonHolder019
+    {
+        internal static void Invoke(Variables a, double b) { a.SpecLambdaSp = b; }
+    }
+    internal static class SingletonHolder0022
+    {
+        internal static string Apply(string[] a) { return string.Concat(a); }
+        internal static string Call(string[] a) { return string.Concat(a); }
+        internal static string Invoke(string[] a) { return string.Concat(a); }
+    }
+    internal static class SingletonHolder022
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.PESO_MAX = b; }
+    }
+    internal static class SingletonHolder0024
+    {
+        internal static double Get(Geometry a) { return a.PA_NA_MX; }
+    }
+    internal static class SingletonHolder028
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.HumidityRatioUnit b) { a.ActiveAirUmidityMeasure = b; }
+    }
+    internal static class SingletonHolder030
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_PM5; }
+    }
+    internal static class SingletonHolder0032
+    {
+        internal static void Invoke(Variables a, double b) { a.HeatFlowHb = b; }
+    }
+    internal static class SingletonHolder032
+    {
+        internal static string Get(XML_T_PLANT a) { return a.PlantCode; }
+    }
+    internal static class SingletonHolder0033
+    {
+        internal static XML_T_LAV_TUBO Invoke(XML_T_LAV_TUBO a) { return new XML_T_LAV_TUBO(a); }
+    }
+    internal static class SingletonHolder036
+    {
+        internal static int Invoke(XML_T_SUDD_CIRCUITO a) { return a.ID; }
+    }
+    internal static class SingletonHolder037
+    {
+        internal static double Call(Variables a) { return a.DM_DIA_CG; }
+        internal static double Invoke(Variables a) { return a.DM_DIA_CG; }
+    }
+    internal static class SingletonHolder040
+    {
+        internal static double Get(Geometry a) { return a.SVI_RB_ST; }
+    }
+    internal static class SingletonHolder0043
+    {
+        internal static MemoryStream Invoke(byte[] a) { return new MemoryStream(a); }
+    }
+    internal static class SingletonHolder051
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_PM4; }
+    }
+    internal static class SingletonHolder0052
+    {
+        internal static decimal Invoke(decimal a, decimal b) { return a - b; }
+    }
+    internal static class SingletonHolder052
+    {
+        internal static XML_T_MANDRINATURA Invoke(XML_T_MANDRINATURA a) { return new XML_T_MANDRINATURA(a); }
+    }
+    internal static class SingletonHolder057
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_LG_TOT = b; }
+    }
+    internal static class SingletonHolder059
+    {
+        internal static IEnumerator<FanHolder<XML_T_FAN>> CallVirt(IEnumerable<FanHolder<XML_T_FAN>> a) { return a.GetEnumerator(); }
+    }
+    internal static class SingletonHolder0063
+    {
+        internal static double Get(Geometry a) { return a.K_ETAW; }
+    }
+    internal static class SingletonHolder063
+    {
+        internal static int Call(ArrayList a) { return a.Count; }
+        internal static int Invoke(ArrayList a) { return a.Count; }
+    }
+    internal static class SingletonHolder065
+    {
+        internal static bool Invoke(ref double a, double b) { return a.Equals(b); }
+    }
+    internal static class SingletonHolder069
+    {
+        internal static void Call(Dictionary<string, string> a, string b, string c) { a[b] = c; }
+        internal static void Invoke(Dictionary<string, string> a, string b, string c) { a[b] = c; }
+        internal static void Log(Dictionary<string, string> a, string b, string c) { a[b] = c; }
+        internal static void Store(Dictionary<string, string> a, string b, string c) { a[b] = c; }
+        internal static void Write(Dictionary<string, string> a, string b, string c) { a[b] = c; }
+    }
+    internal static class SingletonHolder0072
+    {
+        internal static double Access(Variables a) { return a.DM_DIA_C1; }
+        internal static double Call(Variables a) { return a.DM_DIA_C1; }
+        internal static double Invoke(Variables a) { return a.DM_DIA_C1; }
+    }
+    internal static class SingletonHolder074
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_DD = b; }
+    }
+    internal static class SingletonHolder076
+    {
+        internal static void Call(XML_T_FAN a, double b) { a.Q_MIN = b; }
+    }
+    internal static class SingletonHolder0082
+    {
+        internal static double Apply(double a) { return Math.Truncate(a); }
+        internal static double Compute(double a) { return Math.Truncate(a); }
+        internal static double Invoke(double a) { return Math.Truncate(a); }
+    }
+    internal static class SingletonHolder082
+    {
+        internal static bool Invoke(string a, NumberStyles b, IFormatProvider c, ref double d) { return double.TryParse(a, b, c, out d); }
+    }
+    internal static class SingletonHolder0084
+    {
+        internal static void Invoke(Geometry a, double b) { a.K6 = b; }
+    }
+    internal static class SingletonHolder084
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.T_PR_PM1 = b; }
+    }
+    internal static class SingletonHolder094
+    {
+        internal static string Get(XML_TIPO_TUBO a) { return a.OP_TUB_SUR; }
+    }
+    internal static class SingletonHolder097
+    {
+        internal static double Invoke(Variables a) { return a.OPT_EMPTY_TUBES; }
+    }
+    internal static class SingletonHolder101
+    {
+        internal static double Invoke(Variables a) { return a.SpecLambdaCo; }
+    }
+    internal static class SingletonHolder0103
+    {
+        internal static void Assign(ResVariables a, string b) { a.USER_ID = b; }
+    }
+    internal static class SingletonHolder104
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_PK1 = b; }
+    }
+    internal static class SingletonHolder105
+    {
+        internal static void Invoke(Geometry a, double b) { a.DM_X_RB_PT = b; }
+    }
+    internal static class SingletonHolder108
+    {
+        internal static void Invoke(Geometry a, double b) { a.K5 = b; }
+    }
+    internal static class SingletonHolder111
+    {
+        internal static XML_T_PRESSA Invoke(XML_T_PRESSA a) { return new XML_T_PRESSA(a); }
+    }
+    internal static class SingletonHolder113
+    {
+        internal static void Assign(Variables a, string b) { a.FAN_DESCR = b; }
+    }
+    internal static class SingletonHolder114
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_DIA_C; }
+    }
+    internal static class SingletonHolder115
+    {
+        internal static double Call(Variables a) { return a.ThresholdMassDryAirFluid; }
+        internal static double Invoke(Variables a) { return a.ThresholdMassDryAirFluid; }
+    }
+    internal static class SingletonHolder116
+    {
+        internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveFluidFlowMeasure; }
+        internal static Enum GetCode(MeasurementSet a) { return a.ActiveFluidFlowMeasure; }
+    }
+    internal static class SingletonHolder117
+    {
+        internal static byte[] Invoke() { return ResourceStrings.BinaryBlob452B; }
+    }
+    internal static class SingletonHolder120
+    {
+        internal static void CallVirt(MD5CryptoServiceProvider a) { a.Clear(); }
+    }
+    internal static class SingletonHolder121
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.DIE = b; }
+    }
+    internal static class SingletonHolder0123
+    {
+        internal static string Call(NumberFormatInfo a) { return a.NumberDecimalSeparator; }
+    }
+    internal static class SingletonHolder123
+    {
+        internal static void Invoke(Variables a, double b) { a.DM_PG_CI = b; }
+    }
+    internal static class SingletonHolder124
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_DIA_CM = b; }
+    }
+    internal static class SingletonHolder0132
+    {
+        internal static double Access(Variables a) { return a.DM_C; }
+        internal static double Call(Variables a) { return a.DM_C; }
+        internal static double Invoke(Variables a) { return a.DM_C; }
+    }
+    internal static class SingletonHolder0133
+    {
+        internal static double Invoke(XML_T_TUBO_SCAMBIO a) { return a.OD_TUBI; }
+    }
+    internal static class SingletonHolder134
+    {
+        internal static void Invoke(Variables a, double b) { a.HeatFlowBs = b; }
+    }
+    internal static class SingletonHolder136
+    {
+        internal static void Call(XML_T_FAN a, double b) { a.Q_MAX = b; }
+    }
+    internal static class SingletonHolder139
+    {
+        internal static bool Invoke(List<string> a, string b) { return a.Contains(b); }
+    }
+    internal static class SingletonHolder140
+    {
+        internal static void Invoke(Geometry a, double b) { a.K12 = b; }
+    }
+    internal static class SingletonHolder141
+    {
+        internal static void Access(Variables a, double b) { a.ThresholdFpdRequired = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdFpdRequired = b; }
+    }
+    internal static class SingletonHolder0144
+    {
+        internal static string Invoke(XML_T_TUBO_COLLETT a) { return a.Model; }
+    }
+    internal static class SingletonHolder145
+    {
+        internal static double Get(Geometry a) { return a.SVI_RB_PT; }
+    }
+    internal static class SingletonHolder0193
+    {
+        internal static XmlNode Call(XmlNode a, string b) { return a.SelectSingleNode(b); }
+    }
+    internal static class SingletonHolder0194
+    {
+        internal static double Get(XML_GEOMETRY a) { return a.K13; }
+    }
+    internal static class SingletonHolder0202
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_SUP_HTG = b; }
+    }
+    internal static class SingletonHolder0212
+    {
+        internal static byte[] Invoke() { return ResourceStrings.BinaryBlob417A; }
+    }
+    internal static class SingletonHolder0213
+    {
+        internal static void Assign(Variables a, double b) { a.KG_COIL = b; }
+    }
+    internal static class SingletonHolder0224
+    {
+        internal static string Get(Geometry a) { return a.OTTIM; }
+    }
+    internal static class SingletonHolder0243
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_EFT = b; }
+    }
+    internal static class SingletonHolder0262
+    {
+        internal static TripleDESCryptoServiceProvider Call() { return new TripleDESCryptoServiceProvider(); }
+    }
+    internal static class SingletonHolder0274
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.XF; }
+    }
+    internal static class SingletonHolder0283
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.K_DPA_WET = b; }
+    }
+    internal static class SingletonHolder0293
+    {
+        internal static Type CallVirt(MethodBase a) { return a.DeclaringType; }
+    }
+    internal static class SingletonHolder0294
+    {
+        internal static double Invoke(Variables a) { return a.VOL_COIL; }
+    }
+    internal static class SingletonHolder0312
+    {
+        internal static void Assign(Variables a, double b) { a.RadialCount = b; }
+    }
+    internal static class SingletonHolder0342
+    {
+        internal static void Invoke(Geometry a, double b) { a.K2 = b; }
+    }
+    internal static class SingletonHolder0353
+    {
+        internal static bool Invoke(double a) { return double.IsNaN(a); }
+    }
+    internal static class SingletonHolder0363
+    {
+        internal static int c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.UNI_GEOM; }
+    }
+    internal static class SingletonHolder0372
+    {
+        internal static double Call(Variables a) { return a.DM_FH; }
+        internal static double Invoke(Variables a) { return a.DM_FH; }
+    }
+    internal static class SingletonHolder0383
+    {
+        internal static int Get(Geometry a) { return a.UNI_GEOM; }
+    }
+    internal static class SingletonHolder0384
+    {
+        internal static double Invoke(Variables a) { return a.TH_FL_PERC_V; }
+    }
+    internal static class SingletonHolder0422
+    {
+        internal static string Call(object a) { return a.ToString(); }
+        internal static string Invoke(object a) { return a.ToString(); }
+    }
+    internal static class SingletonHolder0423
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdAirSpeed = b; }
+    }
+    internal static class SingletonHolder0454
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdHighPowerOk = b; }
+    }
+    internal static class SingletonHolder0472
+    {
+        internal static double Apply(double a) { return Math.Ceiling(a); }
+        internal static double Call(double a) { return Math.Ceiling(a); }
+        internal static double Invoke(double a) { return Math.Ceiling(a); }
+        internal static double c91b57255e37507017d0396d5e32e1f93(double a) { return Math.Ceiling(a); }
+    }
+    internal static class SingletonHolder0484
+    {
+        internal static int Access(Variables a) { return a.FluidTypeInput2; }
+        internal static int Call(Variables a) { return a.FluidTypeInput2; }
+        internal static int Invoke(Variables a) { return a.FluidTypeInput2; }
+    }
+    internal static class SingletonHolder0502
+    {
+        internal static string Get() { return ResourceStrings.T_PLANTS; }
+    }
+    internal static class SingletonHolder0503
+    {
+        internal static int CallVirt(ArrayList a, object b) { return a.Add(b); }
+    }
+    internal static class SingletonHolder0504
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_LP = b; }
+    }
+    internal static class SingletonHolder0512
+    {
+        internal static string Get(Geometry a) { return a.PN_RB_ST; }
+    }
+    internal static class SingletonHolder0514
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_PK11 = b; }
+    }
+    internal static class SingletonHolder0532
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdEauRelative = b; }
+    }
+    internal static class SingletonHolder0533
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_LH; }
+    }
+    internal static class SingletonHolder0544
+    {
+        internal static string Call(Geometry a) { return a.PN_TU_NIP; }
+        internal static string Get(Geometry a) { return a.PN_TU_NIP; }
+        internal static string Invoke(Geometry a) { return a.PN_TU_NIP; }
+    }
+    internal static class SingletonHolder0573
+    {
+        internal static void Invoke(Variables a, double b) { a.TH_REF_AD_DEN_D = b; }
+    }
+    internal static class SingletonHolder0582
+    {
+        internal static string Get(Geometry a) { return a.COIL_USE; }
+    }
+    internal static class SingletonHolder0592
+    {
+        internal static string Get(XML_GEOMETRY a) { return a.OTTIM; }
+    }
+    internal static class SingletonHolder0612
+    {
+        internal static double Invoke(Variables a) { return a.TH_F_VEL; }
+    }
+    internal static class SingletonHolder0613
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_PAS_RA = b; }
+    }
+    internal static class SingletonHolder0624
+    {
+        internal static double Invoke(Variables a) { return a.PREZZO3; }
+    }
+    internal static class SingletonHolder0633
+    {
+        internal static void Invoke(Variables a, double b) { a.TH_LAT_DB_RQ = b; }
+    }
+    internal static class SingletonHolder0644
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerMin = b; }
+    }
+    internal static class SingletonHolder0673
+    {
+        internal static void Assign(Variables a, double b) { a.SpInteger = b; }
+    }
+    internal static class SingletonHolder0684
+    {
+        internal static string Apply(ref double a) { return a.ToString(); }
+        internal static string Invoke(ref double a) { return a.ToString(); }
+    }
+    internal static class SingletonHolder0692
+    {
+        internal static double Invoke(Variables a) { return a.HeatFlowBs; }
+    }
+    internal static class SingletonHolder0704
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, int b) { a.IDGEOM = b; }
+    }
+    internal static class SingletonHolder0723
+    {
+        internal static List<double> Call() { return new List<double>(); }
+        internal static List<double> CreateList() { return new List<double>(); }
+        internal static List<double> Execute() { return new List<double>(); }
+        internal static List<double> Invoke() { return new List<double>(); }
+    }
+    internal static class SingletonHolder0742
+    {
+        internal static void Assign(ResVariables a, int b) { a.RANGE = b; }
+    }
+    internal static class SingletonHolder0753
+    {
+        internal static double Call(Variables a) { return a.DM_PK8; }
+        internal static double Invoke(Variables a) { return a.DM_PK8; }
+    }
+    internal static class SingletonHolder0754
+    {
+        internal static double Get(XML_GEOMETRY a) { return a.K11; }
+    }
+    internal static class SingletonHolder0792
+    {
+        internal static double Invoke(double a) { return Math.Sqrt(a); }
+        internal static double Sqrt(double a) { return Math.Sqrt(a); }
+    }
+    internal static class SingletonHolder0794
+    {
+        internal static double Get(XML_GEOMETRY a) { return a.DM_NOM_SD_PLT; }
+    }
+    internal static class SingletonHolder0803
+    {
+        internal static double Invoke(double a) { return Convert.ToDouble(a); }
+    }
+    internal static class SingletonHolder0812
+    {
+        internal static void Invoke(Geometry a, double b) { a.SVI_RB_ST = b; }
+    }
+    internal static class SingletonHolder0823
+    {
+        internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DESCR_PRESS; }
+    }
+    internal static class SingletonHolder0832
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdEnteringAirWb = b; }
+    }
+    internal static class SingletonHolder0834
+    {
+        internal static byte[] Invoke() { return ResourceStrings.BinaryBlob134A; }
+    }
+    internal static class SingletonHolder0842
+    {
+        internal static double Get(Geometry a) { return a.K1; }
+        internal static double GetValue(Geometry a) { return a.K1; }
+    }
+    internal static class SingletonHolder0863
+    {
+        internal static int Call(Variables a) { return a.OPT_METRIC_TUBE; }
+    }
+    internal static class SingletonHolder0873
+    {
+        internal static double Get(XML_GEOMETRY a) { return a.K5; }
+    }
+    internal static class SingletonHolder0884
+    {
+        internal static void Call(XML_T_FAN a, double b) { a.K3 = b; }
+    }
+    internal static class SingletonHolder0934
+    {
+        internal static int Invoke(decimal a) { return (int)a; }
+    }
+    internal static class SingletonHolder0943
+    {
+        internal static double Invoke(double a) { return Math.Abs(a); }
+    }
+    internal static class SingletonHolder0953
+    {
+        internal static void Assign(Variables a, double b) { a.ThresholdMassMoistAirFluid = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdMassMoistAirFluid = b; }
+    }
+    internal static class SingletonHolder0954
+    {
+        internal static void Invoke(Geometry a, int b) { a.ID = b; }
+    }
+    internal static class SingletonHolder0963
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_DIA_C = b; }
+    }
+    internal static class SingletonHolder0964
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, int b) { a.ID = b; }
+    }
+    internal static class SingletonHolder0972
+    {
+        internal static double Invoke(Variables a) { return a.TH_LAT_DB; }
+    }
+    internal static class SingletonHolder0974
+    {
+        internal static void Call(Variables a, double b) { a.DM_DIA_C4 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_DIA_C4 = b; }
+    }
+    internal static class SingletonHolder0984
+    {
+        internal static void Invoke(Geometry a, double b) { a.DM_X_RB_ST = b; }
+    }
+    internal static class SingletonHolder0993
+    {
+        internal static void Invoke(object a) { GC.SuppressFinalize(a); }
+    }
+    internal static class SingletonHolder1002
+    {
+        internal static XML_T_TUBO_COLLETT Normalize(XML_T_TUBO_COLLETT a) { return new XML_T_TUBO_COLLETT(a); }
+        internal static XML_T_TUBO_COLLETT XML_T_TUBO_COLLETT_Clone(XML_T_TUBO_COLLETT a) { return new XML_T_TUBO_COLLETT(a); }
+    }
+    internal static class SingletonHolder1012
+    {
+        internal static void Access(Variables a, double b) { a.DM_F = b; }
+        internal static void Call(Variables a, double b) { a.DM_F = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_F = b; }
+    }
+    internal static class SingletonHolder1044
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_E = b; }
+    }
+    internal static class SingletonHolder1052
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_DT_SUB = b; }
+    }
+    internal static class SingletonHolder1054
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdEnteringAirDb = b; }
+    }
+    internal static class SingletonHolder1064
+    {
+        internal static string Call() { return ResourceStrings.Fan; }
+        internal static string GetName() { return ResourceStrings.Fan; }
+    }
+    internal static class SingletonHolder1072
+    {
+        internal static byte[] Invoke() { return ResourceStrings.BinaryBlob454C; }
+    }
+    internal static class SingletonHolder1092
+    {
+        internal static decimal Invoke(int a) { return a; }
+    }
+    internal static class SingletonHolder1102
+    {
+        internal static double Invoke(Variables a) { return a.DM_LG_TOT; }
+    }
+    internal static class SingletonHolder1113
+    {
+        internal static double Access(Variables a) { return a.TH_DL; }
+        internal static double Invoke(Variables a) { return a.TH_DL; }
+    }
+    internal static class SingletonHolder1172
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdLauRel = b; }
+    }
+    internal static class SingletonHolder1174
+    {
+        internal static void Invoke(Geometry a, double b) { a.DM_PAS_RA = b; }
+    }
+    internal static class SingletonHolder1184
+    {
+        internal static byte[] Invoke() { return ResourceStrings.BinaryBlob466A; }
+    }
+    internal static class SingletonHolder1243
+    {
+        internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_TC = b; }
+    }
+    internal static class SingletonHolder1263
+    {
+        internal static void Assign(ResVariables a, double b) { a.DM_FIN_TH = b; }
+    }
+    internal static class SingletonHolder1282
+    {
+        internal static void CallVirt(TripleDESCryptoServiceProvider a, CipherMode b) { a.Mode = b; }
+    }
+    internal static class SingletonHolder1284
+    {
+        internal static int Call(Variables a) { return a.FluidTypeInput1; }
+    }
+    internal static class SingletonHolder1292
+    {
+        internal static string Call(string a, string b, string c) { return a.Replace(b, c); }
+        internal static string Invoke(string a, string b, string c) { return a.Replace(b, c); }
+    }
+    internal static class SingletonHolder1303
+    {
+        internal static double Access(Geometry a) { return a.DM_PAS_RA; }
+        internal static double Call(Geometry a) { return a.DM_PAS_RA; }
+        internal static double Get(Geometry a) { return a.DM_PAS_RA; }
+        internal static double Invoke(Geometry a) { return a.DM_PAS_RA; }
+    }
+    internal static class SingletonHolder1304
+    {
+        internal static void Invoke(Geometry a, double b) { a.K_DPA = b; }
+    }
+    internal static class SingletonHolder1312
+    {
+        internal static void Invoke(Variables a, double b) { a.TH_LAU_ABS = b; }
+    }
+    internal static class SingletonHolder1323
+    {
+        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPower = b; }
+    }
+    internal static class SingletonHolder1343
+    {
+        internal static void Invoke(Variables a, string b) { a.OPT_FS_CD = b; }
+    }
+    internal static class SingletonHolder1354
+    {
+        internal static double Invoke(Variables a) { return a.Coefficient0; }
+    }
+    internal static class SingletonHolder1374
+    {
+        internal static void Invoke(Geometry a, double b) { a.DM_X_RIF_SP = b; }
+    }
+    internal static class SingletonHolder1384
+    {
+        internal static MD5CryptoServiceProvider Call() { return new MD5CryptoServiceProvider(); }
+    }
+    internal static class SingletonHolder1392
+    {
+        internal static double Access(Geometry a) { return a.DM_LG_NIP; }
+        internal static double Get(Geometry a) { return a.DM_LG_NIP; }
+        internal static double Invoke(Geometry a) { return a.DM_LG_NIP; }
+    }
+    internal static class SingletonHolder1394
+    {
+        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.PD; }
+    }
+    internal static class SingletonHolder1404
+    {
+        internal static void Call(XmlDocument a, Stream b) { a.Load(b); }
+    }
+    internal static class SingletonHolder1432
+    {
+        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_PR = b; }
+    }
+}
