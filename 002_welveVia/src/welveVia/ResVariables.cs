@@ -23,9 +23,6 @@ namespace welveVia
 		/// </summary>
 		private Variables.CoilMode variableSet;
 		private Geometry geometryData;
-		private XML_T_TUBO_COLLETT headerTubeA;
-		private XML_T_TUBO_COLLETT headerTubeB;
-		private XML_T_TUBO_COLLETT headerTubeC;
 		private XML_T_MANDRINATURA tubeExpansion;
 		private XML_T_LAV_TUBO tubeMachiningA;
 		private XML_T_LAV_TUBO tubeMachiningB;

@@ -2,7 +2,6 @@ namespace welveVia
 {
     using System.Runtime.Serialization;
 
-    [DataContract]
     internal sealed partial class Variables
     {
         /// <summary>

@@ -8,19 +8,13 @@ namespace welveVia
     /// Only members marked DataMember are written or read, both by DataContractSerializer and by
     /// Json.NET, which honours these attributes.
     /// </summary>
-    [DataContract]
-    internal sealed class Variables
+    internal sealed partial class Variables
     {
         /// <summary>
         /// A field of this type defaults to 0, which is none of the named values, so Undefined has
         /// to be set explicitly.
         /// </summary>
         internal enum CoilMode { Undefined = -999999, Option1 = 1, Option2 = 2 }
-        /// <summary>
-        /// Alpha has no DataMember, so it is left out of serialization and keeps its default after
-        /// deserializing.
-        /// </summary>
-        internal double Alpha { get; set; }
         [DataMember]
         internal string DESCR_NOZZLE_S { get; set; }
         [DataMember]
