@@ -394,6 +394,36 @@ namespace welveVia
         [DataMember]
         internal double TH_VOL_LA_FL { get; set; }
 
+        private string codeText01;
+        private string codeText02;
+        private string codeText03;
+        private string codeText04;
+        private string codeText05;
+        private string codeText06;
+        private string codeText07;
+        private string codeText08;
+        private string codeText09;
+        private string codeText10;
+        private string codeText11;
+        private string codeText12;
+        private string codeText13;
+        private string codeText14;
+        private string codeText15;
+        private string codeText16;
+        private string codeText17;
+        private string codeText18;
+        private string codeText19;
+        private string codeText20;
+        private string codeText21;
+        private string codeText22;
+        private string codeText23;
+        private string codeText24;
+        private string codeText25;
+        private string codeText26;
+        private string codeText27;
+        private string codeText28;
+        private string codeText29;
+
         /// <summary>
         /// Fills codeText01 through codeText29 from one measurement set. Each text is the
         /// description of the coded option that the matching holder's FromMeasurements reads from

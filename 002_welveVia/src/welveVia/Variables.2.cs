@@ -53,7 +53,7 @@ namespace welveVia
       Percento = EmbeddedDataReader.ReadDouble(101668);
       StringaUni = EmbeddedDataReader.ReadDouble(101676);
       NomeCircuitoDef = EmbeddedDataReader.ReadDouble(101684);
-      MANDRINATURA = EmbeddedDataReader.ReadDouble(101692);
+      MANDRINATURE = EmbeddedDataReader.ReadDouble(101692);
       LAV_TUBO_SCAM = EmbeddedDataReader.ReadDouble(101700);
       ALETTE = EmbeddedDataReader.ReadDouble(101708);
       PALETTE = EmbeddedDataReader.ReadDouble(101716);
@@ -87,7 +87,7 @@ namespace welveVia
       FileAggPerToleranza = EmbeddedDataReader.ReadDouble(101916);
       // A cast from int to an enum does not check that the value is defined. A table value outside
       // CoilMode's members is stored unchanged.
-      AccertaVersione = (CoilMode)EmbeddedDataReader.ReadInt32(101924);
+      collectorSide = (CoilMode)EmbeddedDataReader.ReadInt32(101924);
       TestoSanityCheck = EmbeddedDataReader.ReadDouble(101928);
       ServizioPatch = EmbeddedDataReader.ReadDouble(101936);
       Totem61850FName = EmbeddedDataReader.ReadDouble(101944);
@@ -176,31 +176,31 @@ namespace welveVia
       // that is kept.
       SoloBuildNuovi = EmbeddedDataReader.ReadInt32(102464) != 0;
       // From here on each record is a separate new object, even where two fields share a type such
-      // as XML_T_TUBO_COLLETT. Changing ManifoldTubeA does not touch ManifoldTubeB or the Ipps_
+      // as XML_T_TUBO_COLLETT. Changing ManifoldTubeA does not touch ManifoldTubeB or the other
       // records. Reusing one instance for two fields would tie them together.
       GeometryData = new Geometry();
       ManifoldTubeA = new XML_T_TUBO_COLLETT();
       ManifoldTubeB = new XML_T_TUBO_COLLETT();
-      Ipps_T_R_Conc = new XML_T_TUBO_COLLETT();
-      Ipps_T_R_Eli = new XML_T_TUBO_COLLETT();
-      Ipps_T_Tap = new XML_T_TUBO_COLLETT();
-      intXML_T_TUBO_COLLETT = new XML_T_TUBO_COLLETT();
-      intXMLApp_T_TUBO_COLLETT = new XML_T_TUBO_COLLETT();
-      XMLApp_T_TUBO_COLLETT = new XML_T_TUBO_COLLETT();
-      Ipps_R_Mandrino = new XML_T_TUBO_COLLETT();
-      XML_T_MADRE_Ext = new XML_T_TUBO_COLLETT();
-      XML_T_MADRE_Int = new XML_T_TUBO_COLLETT();
+      manifoldTubeM = new XML_T_TUBO_COLLETT();
+      manifoldTubeG = new XML_T_TUBO_COLLETT();
+      manifoldTube1 = new XML_T_TUBO_COLLETT();
+      manifoldTube2 = new XML_T_TUBO_COLLETT();
+      manifoldTube3 = new XML_T_TUBO_COLLETT();
+      manifoldTube4 = new XML_T_TUBO_COLLETT();
+      manifoldTubeDistributor1 = new XML_T_TUBO_COLLETT();
+      manifoldTubeDistributor2 = new XML_T_TUBO_COLLETT();
+      manifoldTubeCap = new XML_T_TUBO_COLLETT();
       TubeExpansion = new XML_T_MANDRINATURA();
-      Eeconf_TS = new XML_T_LAV_TUBO();
-      Ipps_T_TS = new XML_T_LAV_TUBO();
-      Eeconf_palrig = new XML_T_LAV_TUBO();
+      lavTuboMaTubiY = new XML_T_LAV_TUBO();
+      lavTuboMaHpPtY = new XML_T_LAV_TUBO();
+      lavTuboMaHpStY = new XML_T_LAV_TUBO();
       SelfHolder121.Assign(this, new XML_T_TUBO_SCAMBIO());
       Sentinel030.Assign(this, new XML_T_ALETTA());
       PressSpec = new XML_T_PRESSA();
       DistributionA = new XML_T_DISTRIBUZIONE();
-      Distributori_H = new XML_T_DISTRIBUZIONE();
+      DistributionB = new XML_T_DISTRIBUZIONE();
       CircuitDividerA = new XML_T_SUDD_CIRCUITO();
-      XML_SPEC_SALD = new XML_T_SUDD_CIRCUITO();
+      CircuitDividerB = new XML_T_SUDD_CIRCUITO();
       // ReportXXXX starts empty like the other report names (NomeReport, DirReportAppo) set just
       // above.
       ReportXXXX = "";

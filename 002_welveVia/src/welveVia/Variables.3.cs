@@ -6,6 +6,36 @@ namespace welveVia
 
 	internal sealed partial class Variables
 	{
+		private string instanceHolder0964Description;
+		private string holder0582Description;
+		private string codeKind03Description;
+		private string instanceHolder006Description;
+		private string glacierHolderDescription;
+		private string holder099Description;
+		private string holder0043Description;
+		private string holder100Description;
+		private string instanceHolder0884Description;
+		private string instanceHolder067Description;
+		private string codeKind11Description;
+		private string instanceHolder0725Description;
+		private string instanceHolder0033Description;
+		private string instanceHolder62Description;
+		private string sentinel036Description;
+		private string instanceHolder0655Description;
+		private string selfHolder31Description;
+		private string codeKind18Description;
+		private string selfHolder129Description;
+		private string selfHolder1223Description;
+		private string codeKind21Description;
+		private string singletonHolder116Description;
+		private string codeKind23Description;
+		private string singletonMarker118Description;
+		private string instanceHolder0025Description;
+		private string singletonMarker100Description;
+		private string instanceHolder1275Description;
+		private string instanceHolder0974Description;
+		private string instanceHolder0687Description;
+
 		/// <summary>
 		/// Copies a readable description for each measurement code the given set reports into the
 		/// matching description field. This is a snapshot: if the set's codes change later, the
@@ -45,10 +75,27 @@ namespace welveVia
 		}
 
 		/// <summary>
+		/// The factor is kept as a double; the setter takes a whole number, as Calculation passes it
+		/// after truncating the value it read.
+		/// </summary>
+		private double materialCorrectionFactor;
+
+		internal double GetMaterialCorrectionFactor()
+		{
+			return this.materialCorrectionFactor;
+		}
+
+		internal void SetMaterialCorrectionFactor(int value)
+		{
+			this.materialCorrectionFactor = value;
+		}
+
+		/// <summary>
 		/// DataContractSerializer writes internal members too, because they carry [DataMember]. No
 		/// Name is given, so the property name is the serialized name. Renaming any property here
 		/// stops data saved under the old name from loading into it.
 		/// </summary>
+		private bool resultRaw;
 		[DataMember]
 		internal bool RESULT_RAW
 		{
@@ -62,6 +109,7 @@ namespace welveVia
 			}
 		}
 
+		private int airTypeInput1;
 		[DataMember]
 		internal int AirTypeInput1
 		{
@@ -75,6 +123,7 @@ namespace welveVia
 			}
 		}
 
+		private int airTypeInput2;
 		[DataMember]
 		internal int AirTypeInput2
 		{
@@ -88,6 +137,7 @@ namespace welveVia
 			}
 		}
 
+		private int fluidTypeInput1;
 		[DataMember]
 		internal int FluidTypeInput1
 		{
@@ -101,6 +151,7 @@ namespace welveVia
 			}
 		}
 
+		private int fluidTypeInput2;
 		[DataMember]
 		internal int FluidTypeInput2
 		{
@@ -117,6 +168,7 @@ namespace welveVia
 		/// <summary>
 		/// Stays null until it is set, and a null value is serialized as such.
 		/// </summary>
+		private string userId;
 		[DataMember]
 		internal string USER_ID
 		{
@@ -124,6 +176,7 @@ namespace welveVia
 			set => this.userId = value;
 		}
 
+		private string coilUse;
 		[DataMember]
 		internal string COIL_USE
 		{
@@ -142,6 +195,7 @@ namespace welveVia
 		/// are stored and serialized as given, so the code that reads them has to handle those
 		/// cases.
 		/// </summary>
+		private double dmDiaC1;
 		[DataMember]
 		internal double DM_DIA_C1
 		{
@@ -159,6 +213,7 @@ namespace welveVia
 		/// Despite the temporary-looking name, this value is a [DataMember] and is saved and
 		/// restored with the permanent dimensions.
 		/// </summary>
+		private double dmDiaCTmp;
 		[DataMember]
 		internal double DM_DIA_C_TMP
 		{
@@ -166,6 +221,7 @@ namespace welveVia
 			set => this.dmDiaCTmp = value;
 		}
 
+		private double dmDiaC2;
 		[DataMember]
 		internal double DM_DIA_C2
 		{
@@ -179,6 +235,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmDiaC3;
 		[DataMember]
 		internal double DM_DIA_C3
 		{
@@ -192,6 +249,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmDiaC4;
 		[DataMember]
 		internal double DM_DIA_C4
 		{
@@ -205,6 +263,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmDiaCG;
 		[DataMember]
 		internal double DM_DIA_CG
 		{
@@ -218,6 +277,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmDiaCM;
 		[DataMember]
 		internal double DM_DIA_CM
 		{
@@ -231,6 +291,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmDiaCP;
 		[DataMember]
 		internal double DM_DIA_CP
 		{
@@ -244,6 +305,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmFH;
 		[DataMember]
 		internal double DM_FH
 		{
@@ -257,6 +319,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmFW;
 		[DataMember]
 		internal double DM_FW
 		{
@@ -270,6 +333,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmY;
 		[DataMember]
 		internal double DM_Y
 		{
@@ -277,6 +341,7 @@ namespace welveVia
 			set => this.dmY = value;
 		}
 
+		private double dmC;
 		[DataMember]
 		internal double DM_C
 		{
@@ -284,6 +349,7 @@ namespace welveVia
 			set => this.dmC = value;
 		}
 
+		private double dmD;
 		[DataMember]
 		internal double DM_D
 		{
@@ -291,6 +357,7 @@ namespace welveVia
 			set => this.dmD = value;
 		}
 
+		private double dmDD;
 		[DataMember]
 		internal double DM_DD
 		{
@@ -298,6 +365,7 @@ namespace welveVia
 			set => this.dmDD = value;
 		}
 
+		private double dmE;
 		[DataMember]
 		internal double DM_E
 		{
@@ -305,6 +373,7 @@ namespace welveVia
 			set => this.dmE = value;
 		}
 
+		private double dmF;
 		[DataMember]
 		internal double DM_F
 		{
@@ -312,6 +381,7 @@ namespace welveVia
 			set => this.dmF = value;
 		}
 
+		private double dmF0;
 		[DataMember]
 		internal double DM_F0
 		{
@@ -319,6 +389,7 @@ namespace welveVia
 			set => this.dmF0 = value;
 		}
 
+		private double dmPK1;
 		[DataMember]
 		internal double DM_PK1
 		{
@@ -326,6 +397,7 @@ namespace welveVia
 			set => this.dmPK1 = value;
 		}
 
+		private double dmPK2;
 		[DataMember]
 		internal double DM_PK2
 		{
@@ -333,6 +405,7 @@ namespace welveVia
 			set => this.dmPK2 = value;
 		}
 
+		private double dmPK3;
 		[DataMember]
 		internal double DM_PK3
 		{
@@ -344,6 +417,7 @@ namespace welveVia
 		/// This is the only DM_PK value held as a string rather than a double. It serializes as
 		/// text and stays null until it is set.
 		/// </summary>
+		private string dmPK4;
 		[DataMember]
 		internal string DM_PK4
 		{
@@ -351,6 +425,7 @@ namespace welveVia
 			set => this.dmPK4 = value;
 		}
 
+		private double dmPK5;
 		[DataMember]
 		internal double DM_PK5
 		{
@@ -358,6 +433,7 @@ namespace welveVia
 			set => this.dmPK5 = value;
 		}
 
+		private double dmPK6;
 		[DataMember]
 		internal double DM_PK6
 		{
@@ -365,6 +441,7 @@ namespace welveVia
 			set => this.dmPK6 = value;
 		}
 
+		private double dmPK7;
 		[DataMember]
 		internal double DM_PK7
 		{
@@ -372,6 +449,7 @@ namespace welveVia
 			set => this.dmPK7 = value;
 		}
 
+		private double dmPK8;
 		[DataMember]
 		internal double DM_PK8
 		{
@@ -379,6 +457,7 @@ namespace welveVia
 			set => this.dmPK8 = value;
 		}
 
+		private double dmPK9;
 		[DataMember]
 		internal double DM_PK9
 		{
@@ -386,6 +465,7 @@ namespace welveVia
 			set => this.dmPK9 = value;
 		}
 
+		private double dmPK10;
 		[DataMember]
 		internal double DM_PK10
 		{
@@ -393,6 +473,7 @@ namespace welveVia
 			set => this.dmPK10 = value;
 		}
 
+		private double dmPK11;
 		[DataMember]
 		internal double DM_PK11
 		{
@@ -400,6 +481,7 @@ namespace welveVia
 			set => this.dmPK11 = value;
 		}
 
+		private double dmFHMax;
 		[DataMember]
 		internal double DM_FH_MAX
 		{
@@ -413,6 +495,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmFinTh;
 		[DataMember]
 		internal double DM_FIN_TH
 		{
@@ -426,6 +509,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmFL;
 		[DataMember]
 		internal double DM_FL
 		{
@@ -439,6 +523,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmFL1;
 		[DataMember]
 		internal double DM_FL1
 		{
@@ -452,6 +537,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmFL2;
 		[DataMember]
 		internal double DM_FL2
 		{
@@ -465,6 +551,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmFL3;
 		[DataMember]
 		internal double DM_FL3
 		{
@@ -478,6 +565,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmPgCi;
 		[DataMember]
 		internal double DM_PG_CI
 		{
@@ -491,6 +579,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmLgTot;
 		[DataMember]
 		internal double DM_LG_TOT
 		{
@@ -504,6 +593,7 @@ namespace welveVia
 			}
 		}
 
+		private double dmHFT;
 		[DataMember]
 		internal double DM_HFT
 		{
@@ -521,6 +611,7 @@ namespace welveVia
 		/// Volumes are stored as given. Nothing here derives them from the dimensions, so they can
 		/// fall out of step if a dimension changes later.
 		/// </summary>
+		private double volCo1;
 		[DataMember]
 		internal double VOL_CO1
 		{
@@ -528,6 +619,7 @@ namespace welveVia
 			set => this.volCo1 = value;
 		}
 
+		private double volCoil;
 		[DataMember]
 		internal double VOL_COIL
 		{
@@ -535,6 +627,7 @@ namespace welveVia
 			set => this.volCoil = value;
 		}
 
+		private double thFVel;
 		[DataMember]
 		internal double TH_F_VEL
 		{
@@ -716,6 +809,7 @@ namespace welveVia
 		/// The thermal reference values are plain stored inputs or results with no validation.
 		/// Whatever the calculation writes here is persisted unchanged.
 		/// </summary>
+		private double thRefSlm;
 		[DataMember]
 		internal double TH_REF_SLM
 		{
@@ -729,6 +823,7 @@ namespace welveVia
 			}
 		}
 
+		private double thRefAp;
 		[DataMember]
 		internal double TH_REF_AP
 		{
@@ -742,6 +837,7 @@ namespace welveVia
 			}
 		}
 
+		private double thRefAd;
 		[DataMember]
 		internal double TH_REF_AD
 		{
@@ -755,6 +851,7 @@ namespace welveVia
 			}
 		}
 
+		private double thRefAdDen;
 		[DataMember]
 		internal double TH_REF_AD_DEN
 		{
@@ -768,6 +865,7 @@ namespace welveVia
 			}
 		}
 
+		private double thRefAdDenD;
 		[DataMember]
 		internal double TH_REF_AD_DEN_D
 		{
@@ -781,6 +879,7 @@ namespace welveVia
 			}
 		}
 
+		private double thDL;
 		[DataMember]
 		internal double TH_DL
 		{
@@ -788,6 +887,7 @@ namespace welveVia
 			set => this.thDL = value;
 		}
 
+		private double thFP;
 		[DataMember]
 		internal double TH_FP
 		{
@@ -801,6 +901,7 @@ namespace welveVia
 			}
 		}
 
+		private double thLad;
 		[DataMember]
 		internal double TH_LAD
 		{
@@ -808,6 +909,7 @@ namespace welveVia
 			set => this.thLad = value;
 		}
 
+		private double thVolLaFl;
 		[DataMember]
 		internal double TH_VOL_LA_FL
 		{

@@ -13,24 +13,28 @@ namespace welveVia
         /// keeps old data loadable, but editing a Name string makes earlier saved values load as
         /// defaults.
         /// </summary>
+        private Int32 operatingPoint31;
         [DataMember(Name = "OP_31")]
         internal Int32 OperatingPoint31
         {
             get{return this.operatingPoint31;}
             set{this.operatingPoint31 = value;}
         }
+        private Int32 operatingPoint50;
         [DataMember(Name = "OP_50")]
         internal Int32 OperatingPoint50
         {
             get{return this.operatingPoint50;}
             set{this.operatingPoint50 = value;}
         }
+        private Int32 operatingPoint22;
         [DataMember(Name = "OP_22")]
         internal Int32 OperatingPoint22
         {
             get{return this.operatingPoint22;}
             set{this.operatingPoint22 = value;}
         }
+        private Int32 operatingPoint35;
         [DataMember(Name = "OP_35")]
         internal Int32 OperatingPoint35
         {
@@ -41,12 +45,14 @@ namespace welveVia
         /// This key and the next differ only by the trailing "_c". Keys are compared exactly, and
         /// two members with one key make the whole contract invalid, so keep them distinct.
         /// </summary>
+        private Int32 headerSizeId;
         [DataMember(Name = "OP_HDR_SZ_ID")]
         internal Int32 HeaderSizeId
         {
             get {return this.headerSizeId;}
             set {this.headerSizeId = value;}
         }
+        private Int32 headerSizeIdSecondary;
         [DataMember(Name = "OP_HDR_SZ_ID_c")]
         internal Int32 HeaderSizeIdSecondary
         {
@@ -57,84 +63,98 @@ namespace welveVia
         /// The setters accept any Int32 or Double, including negatives, zero and NaN. Range rules,
         /// if any, have to be enforced by the callers.
         /// </summary>
+        private Int32 operatingPoint24;
         [DataMember(Name = "OP_24")]
         internal Int32 OperatingPoint24
         {
             get{return this.operatingPoint24;}
             set{this.operatingPoint24 = value;}
         }
+        private Int32 operatingPoint20;
         [DataMember(Name = "OP_20")]
         internal Int32 OperatingPoint20
         {
             get{return this.operatingPoint20;}
             set{this.operatingPoint20 = value;}
         }
+        private Double thresholdApdDry;
         [DataMember(Name = "TH_APD_DRY")]
         internal Double ThresholdApdDry
         {
             get {return this.thresholdApdDry;}
             set {this.thresholdApdDry = value;}
         }
+        private Int32 operatingPoint42;
         [DataMember(Name = "OP_42")]
         internal Int32 OperatingPoint42
         {
             get{return this.operatingPoint42;}
             set{this.operatingPoint42 = value;}
         }
+        private Int32 operatingPoint48;
         [DataMember(Name = "OP_48")]
         internal Int32 OperatingPoint48
         {
             get{return this.operatingPoint48;}
             set{this.operatingPoint48 = value;}
         }
+        private Int32 operatingPoint41;
         [DataMember(Name = "OP_41")]
         internal Int32 OperatingPoint41
         {
             get{return this.operatingPoint41;}
             set{this.operatingPoint41 = value;}
         }
+        private Int32 operatingPoint21;
         [DataMember(Name = "OP_21")]
         internal Int32 OperatingPoint21
         {
             get{return this.operatingPoint21;}
             set{this.operatingPoint21 = value;}
         }
+        private Int32 operatingPoint23;
         [DataMember(Name = "OP_23")]
         internal Int32 OperatingPoint23
         {
             get{return this.operatingPoint23;}
             set{this.operatingPoint23 = value;}
         }
+        private Int32 operatingPoint30;
         [DataMember(Name = "OP_30")]
         internal Int32 OperatingPoint30
         {
             get{return this.operatingPoint30;}
             set{this.operatingPoint30 = value;}
         }
+        private Int32 operatingPoint13;
         [DataMember(Name = "OP_13")]
         internal Int32 OperatingPoint13
         {
             get{return this.operatingPoint13;}
             set{this.operatingPoint13 = value;}
         }
+        private Int32 operatingPoint44;
         [DataMember(Name = "OP_44")]
         internal Int32 OperatingPoint44
         {
             get{return this.operatingPoint44;}
             set{this.operatingPoint44 = value;}
         }
+        private Int32 operatingPoint45;
         [DataMember(Name = "OP_45")]
         internal Int32 OperatingPoint45
         {
             get{return this.operatingPoint45;}
             set{this.operatingPoint45 = value;}
         }
+        private Int32 operatingPoint07;
         [DataMember(Name = "OP_07")]
         internal Int32 OperatingPoint07
         {
             get{return this.operatingPoint07;}
             set{this.operatingPoint07 = value;}
         }
+        private Int32 operatingPoint43;
         [DataMember(Name = "OP_43")]
         internal Int32 OperatingPoint43
         {
@@ -145,6 +165,7 @@ namespace welveVia
         /// NV and NV_REAL are stored under separate keys. Nothing in this class links them, so
         /// setting one leaves the other unchanged.
         /// </summary>
+        private Int32 nominalValue;
         [DataMember(Name = "NV")]
         internal Int32 NominalValue
         {
@@ -156,6 +177,7 @@ namespace welveVia
         /// or any other member here without a Name, changes the key and orphans values already
         /// saved.
         /// </summary>
+        private Int32 nominalValueReal;
         [DataMember]
         internal Int32 NV_REAL
         {
@@ -166,12 +188,14 @@ namespace welveVia
         /// NU_TU_SALT and NU_TU_SALT_REAL are independent members. Writing one never updates the
         /// other.
         /// </summary>
+        private Double nuTuSalt;
         [DataMember]
         internal Double NU_TU_SALT
         {
             get {return this.nuTuSalt;}
             set {this.nuTuSalt = value;}
         }
+        private Double nuTuSaltReal;
         [DataMember]
         internal Double NU_TU_SALT_REAL
         {
@@ -182,24 +206,28 @@ namespace welveVia
         /// The key keeps the "NU_" prefix while the property name does not. Searches for this value
         /// in saved data must use "NU_SP_INT".
         /// </summary>
+        private Double spInteger;
         [DataMember(Name = "NU_SP_INT")]
         internal Double SpInteger
         {
             get {return this.spInteger;}
             set {this.spInteger = value;}
         }
+        private Double avCount;
         [DataMember(Name = "NU_AV")]
         internal Double AvCount
         {
             get {return this.avCount;}
             set {this.avCount = value;}
         }
+        private Double headCoverPlateCount;
         [DataMember(Name = "NU_HD_COV_PLT")]
         internal Double HeadCoverPlateCount
         {
             get {return this.headCoverPlateCount;}
             set {this.headCoverPlateCount = value;}
         }
+        private Double rollerBarCoverPlateCount;
         [DataMember(Name = "NU_RB_COV_PLT")]
         internal Double RollerBarCoverPlateCount
         {
@@ -210,30 +238,35 @@ namespace welveVia
         /// Stored under "L2". Only this key, not the property name, must stay stable for
         /// compatibility.
         /// </summary>
+        private Double inductance2;
         [DataMember(Name = "L2")]
         internal Double Inductance2
         {
             get {return this.inductance2;}
             set {this.inductance2 = value;}
         }
+        private Double thWCond;
         [DataMember]
         internal Double TH_W_COND
         {
             get {return this.thWCond;}
             set {this.thWCond = value;}
         }
+        private Double turnCount;
         [DataMember(Name = "NT")]
         internal Double TurnCount
         {
             get {return this.turnCount;}
             set {this.turnCount = value;}
         }
+        private Double radialCount;
         [DataMember(Name = "NR")]
         internal Double RadialCount
         {
             get {return this.radialCount;}
             set {this.radialCount = value;}
         }
+        private Double poleCount;
         [DataMember(Name = "NP")]
         internal Double PoleCount
         {
@@ -244,18 +277,21 @@ namespace welveVia
         /// NPnext, NP_injection and NPnext_injection all rely on their property names as keys.
         /// Renaming any of them breaks reading existing data.
         /// </summary>
+        private Double poleCountNext;
         [DataMember]
         internal Double NPnext
         {
             get {return this.poleCountNext;}
             set {this.poleCountNext = value;}
         }
+        private Double poleCountInjection;
         [DataMember]
         internal Double NP_injection
         {
             get {return this.poleCountInjection;}
             set {this.poleCountInjection = value;}
         }
+        private Double poleCountNextInjection;
         [DataMember]
         internal Double NPnext_injection
         {
@@ -276,6 +312,7 @@ namespace welveVia
         /// Null when never set or absent from the input. Readers of NOTE should allow for null as
         /// well as an empty string.
         /// </summary>
+        private string note;
         [DataMember]
         internal string NOTE
         {
@@ -286,12 +323,14 @@ namespace welveVia
         /// Both CALCOLO flags load as false when their keys are absent. Code that tests them sees
         /// "not set" and "false" the same way.
         /// </summary>
+        private Boolean calcoloVerifica;
         [DataMember]
         internal Boolean CALCOLO_VERIFICA
         {
             get {return this.calcoloVerifica;}
             set {this.calcoloVerifica = value;}
         }
+        private Boolean calcoloFindMode;
         [DataMember]
         internal Boolean CALCOLO_FIND_MODE_STEVE
         {
@@ -302,6 +341,7 @@ namespace welveVia
         /// The flag is stored as its negated form under "NO_TH_FPD_RQ". A true value here keeps
         /// that meaning across save and load.
         /// </summary>
+        private Boolean noThresholdFpdRequest;
         [DataMember(Name = "NO_TH_FPD_RQ")]
         internal Boolean NoThresholdFpdRequest
         {
@@ -311,54 +351,63 @@ namespace welveVia
         /// <summary>
         /// Stored under "NC", a separate key from the "NU_" and "OP_" members around it.
         /// </summary>
+        private Int32 conductorCount;
         [DataMember(Name = "NC")]
         internal Int32 ConductorCount
         {
             get {return this.conductorCount;}
             set {this.conductorCount = value;}
         }
+        private Int32 operatingPoint02;
         [DataMember(Name = "OP_02")]
         internal Int32 OperatingPoint02
         {
             get{return this.operatingPoint02;}
             set{this.operatingPoint02 = value;}
         }
+        private Int32 operatingPoint03;
         [DataMember(Name = "OP_03")]
         internal Int32 OperatingPoint03
         {
             get{return this.operatingPoint03;}
             set{this.operatingPoint03 = value;}
         }
+        private Int32 operatingPoint01;
         [DataMember(Name = "OP_01")]
         internal Int32 OperatingPoint01
         {
             get{return this.operatingPoint01;}
             set{this.operatingPoint01 = value;}
         }
+        private Int32 operatingPoint09;
         [DataMember(Name = "OP_09")]
         internal Int32 OperatingPoint09
         {
             get{return this.operatingPoint09;}
             set{this.operatingPoint09 = value;}
         }
+        private Int32 operatingPoint04;
         [DataMember(Name = "OP_04")]
         internal Int32 OperatingPoint04
         {
             get{return this.operatingPoint04;}
             set{this.operatingPoint04 = value;}
         }
+        private Int32 operatingPoint06;
         [DataMember(Name = "OP_06")]
         internal Int32 OperatingPoint06
         {
             get{return this.operatingPoint06;}
             set{this.operatingPoint06 = value;}
         }
+        private Int32 operatingPoint05;
         [DataMember(Name = "OP_05")]
         internal Int32 OperatingPoint05
         {
             get{return this.operatingPoint05;}
             set{this.operatingPoint05 = value;}
         }
+        private Int32 operatingPoint08;
         [DataMember(Name = "OP_08")]
         internal Int32 OperatingPoint08
         {
@@ -369,18 +418,21 @@ namespace welveVia
         /// The three MTL_COL members are unnamed, so their property names are the keys. They are
         /// saved and loaded independently of each other.
         /// </summary>
+        private Int32 mtlColG;
         [DataMember]
         internal Int32 MTL_COL_G
         {
             get {return this.mtlColG;}
             set {this.mtlColG = value;}
         }
+        private Int32 mtlColM;
         [DataMember]
         internal Int32 MTL_COL_M
         {
             get {return this.mtlColM;}
             set {this.mtlColM = value;}
         }
+        private Int32 mtlColP;
         [DataMember]
         internal Int32 MTL_COL_P
         {
@@ -390,12 +442,14 @@ namespace welveVia
         /// <summary>
         /// Null when absent from the input, like the other string members.
         /// </summary>
+        private string headMaterial;
         [DataMember(Name = "M_HD_MTL")]
         internal string HeadMaterial
         {
             get {return this.headMaterial;}
             set {this.headMaterial = value;}
         }
+        private Double ahCount;
         [DataMember(Name = "NU_AH")]
         internal Double AhCount
         {
@@ -406,18 +460,21 @@ namespace welveVia
         /// METRI_TRASP, CAT_TRASP and K_RIC_TRASP are separate keys. None is derived from another
         /// inside this class.
         /// </summary>
+        private Double metriTrasp;
         [DataMember]
         internal Double METRI_TRASP
         {
             get {return this.metriTrasp;}
             set {this.metriTrasp = value;}
         }
+        private string catTrasp;
         [DataMember]
         internal string CAT_TRASP
         {
             get {return this.catTrasp;}
             set {this.catTrasp = value;}
         }
+        private Double kRicTrasp;
         [DataMember]
         internal Double K_RIC_TRASP
         {
@@ -427,18 +484,21 @@ namespace welveVia
         /// <summary>
         /// KG_COIL is stored as given. Nothing here recomputes it from the dimensions or counts.
         /// </summary>
+        private Double kgCoil;
         [DataMember]
         internal Double KG_COIL
         {
             get {return this.kgCoil;}
             set {this.kgCoil = value;}
         }
+        private Int32 operatingPoint14;
         [DataMember(Name = "OP_14")]
         internal Int32 OperatingPoint14
         {
             get{return this.operatingPoint14;}
             set{this.operatingPoint14 = value;}
         }
+        private Double dayCountLt;
         [DataMember(Name = "GG_LT")]
         internal Double DayCountLt
         {
@@ -458,6 +518,7 @@ namespace welveVia
         /// <summary>
         /// GEOM is a string kept beside GEOMETRIA. No code here keeps the two in step.
         /// </summary>
+        private string geom;
         [DataMember]
         internal string GEOM
         {
@@ -468,12 +529,14 @@ namespace welveVia
         /// DV1 and DV2 are Double keys, while "DV" below holds a string. The three keys must stay
         /// distinct.
         /// </summary>
+        private Double deltaVoltage1;
         [DataMember(Name = "DV1")]
         internal Double DeltaVoltage1
         {
             get {return this.deltaVoltage1;}
             set {this.deltaVoltage1 = value;}
         }
+        private Double deltaVoltage2;
         [DataMember(Name = "DV2")]
         internal Double DeltaVoltage2
         {
@@ -484,42 +547,49 @@ namespace welveVia
         /// All DM_ members are stored exactly as set. No unit conversion or rounding happens in
         /// this class.
         /// </summary>
+        private Double dimensionZrC2;
         [DataMember(Name = "DM_ZR_C2")]
         internal Double DimensionZrC2
         {
             get {return this.dimensionZrC2;}
             set {this.dimensionZrC2 = value;}
         }
+        private Double dimensionZrAxSl;
         [DataMember(Name = "DM_ZR_AX_SL")]
         internal Double DimensionZrAxSl
         {
             get {return this.dimensionZrAxSl;}
             set {this.dimensionZrAxSl = value;}
         }
+        private Double dimensionZlPr;
         [DataMember(Name = "DM_ZL_PR")]
         internal Double DimensionZlPr
         {
             get {return this.dimensionZlPr;}
             set {this.dimensionZlPr = value;}
         }
+        private Double dimensionZlUr;
         [DataMember(Name = "DM_ZL_UR")]
         internal Double DimensionZlUr
         {
             get {return this.dimensionZlUr;}
             set {this.dimensionZlUr = value;}
         }
+        private Double dimensionZlC1;
         [DataMember(Name = "DM_ZL_C1")]
         internal Double DimensionZlC1
         {
             get {return this.dimensionZlC1;}
             set {this.dimensionZlC1 = value;}
         }
+        private Double dimensionZlC2;
         [DataMember(Name = "DM_ZL_C2")]
         internal Double DimensionZlC2
         {
             get {return this.dimensionZlC2;}
             set {this.dimensionZlC2 = value;}
         }
+        private Double dimensionZlAxSl;
         [DataMember(Name = "DM_ZL_AX_SL")]
         internal Double DimensionZlAxSl
         {
@@ -530,6 +600,7 @@ namespace welveVia
         /// DM_Z_IAX_SLAB and DM_Z_AX_SLAB have no Name. Their property names are their keys and
         /// must not be renamed.
         /// </summary>
+        private Double dimensionZIaxSlab;
         [DataMember]
         internal Double DM_Z_IAX_SLAB
         {
@@ -539,6 +610,7 @@ namespace welveVia
         /// <summary>
         /// GEOM_OPTIM loads as false when absent.
         /// </summary>
+        private Boolean geomOptim;
         [DataMember]
         internal Boolean GEOM_OPTIM
         {
@@ -548,42 +620,49 @@ namespace welveVia
         /// <summary>
         /// Stored under "DV", which sits next to "DV1" and "DV2" in the alphabetical member order.
         /// </summary>
+        private string voltageLabel;
         [DataMember(Name = "DV")]
         internal string VoltageLabel
         {
             get { return this.voltageLabel; }
             set { this.voltageLabel = value; }
         }
+        private Double dimensionZAxSlab;
         [DataMember]
         internal Double DM_Z_AX_SLAB
         {
             get {return this.dimensionZAxSlab;}
             set {this.dimensionZAxSlab = value;}
         }
+        private Double dimensionXpMx;
         [DataMember(Name = "DM_XP_MX")]
         internal Double DimensionXpMx
         {
             get {return this.dimensionXpMx;}
             set {this.dimensionXpMx = value;}
         }
+        private Double dimensionXaMx;
         [DataMember(Name = "DM_XA_MX")]
         internal Double DimensionXaMx
         {
             get {return this.dimensionXaMx;}
             set {this.dimensionXaMx = value;}
         }
+        private Double dimensionXaCop;
         [DataMember(Name = "DM_XA_COP")]
         internal Double DimensionXaCop
         {
             get {return this.dimensionXaCop;}
             set {this.dimensionXaCop = value;}
         }
+        private Double dimensionXSpM;
         [DataMember(Name = "DM_X_SP_M")]
         internal Double DimensionXSpM
         {
             get {return this.dimensionXSpM;}
             set {this.dimensionXSpM = value;}
         }
+        private Double dimensionXRbMx;
         [DataMember(Name = "DM_X_RB_MX")]
         internal Double DimensionXRbMx
         {
@@ -594,60 +673,70 @@ namespace welveVia
         /// DM_W, DM_W0, DM_W1 and DM_W2 are independent values. None is computed from the others
         /// here.
         /// </summary>
+        private Double dimensionW;
         [DataMember(Name = "DM_W")]
         internal Double DimensionW
         {
             get {return this.dimensionW;}
             set {this.dimensionW = value;}
         }
+        private Double dimensionW0;
         [DataMember(Name = "DM_W0")]
         internal Double DimensionW0
         {
             get {return this.dimensionW0;}
             set {this.dimensionW0 = value;}
         }
+        private Double dimensionW1;
         [DataMember(Name = "DM_W1")]
         internal Double DimensionW1
         {
             get {return this.dimensionW1;}
             set {this.dimensionW1 = value;}
         }
+        private Double dimensionW2;
         [DataMember(Name = "DM_W2")]
         internal Double DimensionW2
         {
             get {return this.dimensionW2;}
             set {this.dimensionW2 = value;}
         }
+        private Double dimensionQyTa;
         [DataMember(Name = "DM_QY_TA")]
         internal Double DimensionQyTa
         {
             get {return this.dimensionQyTa;}
             set {this.dimensionQyTa = value;}
         }
+        private Double dimensionQyTb;
         [DataMember(Name = "DM_QY_TB")]
         internal Double DimensionQyTb
         {
             get {return this.dimensionQyTb;}
             set {this.dimensionQyTb = value;}
         }
+        private Double dimensionQyCs;
         [DataMember(Name = "DM_QY_CS")]
         internal Double DimensionQyCs
         {
             get {return this.dimensionQyCs;}
             set {this.dimensionQyCs = value;}
         }
+        private Double dimensionQyCi;
         [DataMember(Name = "DM_QY_CI")]
         internal Double DimensionQyCi
         {
             get {return this.dimensionQyCi;}
             set {this.dimensionQyCi = value;}
         }
+        private Double dimensionQxQl1;
         [DataMember(Name = "DM_QX_QL1")]
         internal Double DimensionQxQl1
         {
             get {return this.dimensionQxQl1;}
             set {this.dimensionQxQl1 = value;}
         }
+        private Double dimensionQxQl2;
         [DataMember(Name = "DM_QX_QL2")]
         internal Double DimensionQxQl2
         {
@@ -657,18 +746,21 @@ namespace welveVia
         /// <summary>
         /// DM_POS_ASOLE uses its property name as its key.
         /// </summary>
+        private Double dimensionPosAsole;
         [DataMember]
         internal Double DM_POS_ASOLE
         {
             get {return this.dimensionPosAsole;}
             set {this.dimensionPosAsole = value;}
         }
+        private Double dimensionPgluSp;
         [DataMember(Name = "DM_PGLU_SP")]
         internal Double DimensionPgluSp
         {
             get {return this.dimensionPgluSp;}
             set {this.dimensionPgluSp = value;}
         }
+        private Double dimensionPgluSa;
         [DataMember(Name = "DM_PGLU_SA")]
         internal Double DimensionPgluSa
         {
@@ -679,48 +771,56 @@ namespace welveVia
         /// DM_PGLU_SA1 to DM_PGLU_SA3 are stored alongside DM_PGLU_SA, not as parts of it. No sum
         /// or total is kept in step here.
         /// </summary>
+        private Double dimensionPgluSa1;
         [DataMember(Name = "DM_PGLU_SA1")]
         internal Double DimensionPgluSa1
         {
             get {return this.dimensionPgluSa1;}
             set {this.dimensionPgluSa1 = value;}
         }
+        private Double dimensionPgluSa2;
         [DataMember(Name = "DM_PGLU_SA2")]
         internal Double DimensionPgluSa2
         {
             get {return this.dimensionPgluSa2;}
             set {this.dimensionPgluSa2 = value;}
         }
+        private Double dimensionPgluSa3;
         [DataMember(Name = "DM_PGLU_SA3")]
         internal Double DimensionPgluSa3
         {
             get {return this.dimensionPgluSa3;}
             set {this.dimensionPgluSa3 = value;}
         }
+        private Double dimensionXpCop;
         [DataMember(Name = "DM_XP_COP")]
         internal Double DimensionXpCop
         {
             get {return this.dimensionXpCop;}
             set {this.dimensionXpCop = value;}
         }
+        private Double dimensionPgcoSa;
         [DataMember(Name = "DM_PGCO_SA")]
         internal Double DimensionPgcoSa
         {
             get {return this.dimensionPgcoSa;}
             set {this.dimensionPgcoSa = value;}
         }
+        private Double dimensionPgcoSp;
         [DataMember(Name = "DM_PGCO_SP")]
         internal Double DimensionPgcoSp
         {
             get {return this.dimensionPgcoSp;}
             set {this.dimensionPgcoSp = value;}
         }
+        private Double dimensionPgSc;
         [DataMember(Name = "DM_PG_SC")]
         internal Double DimensionPgSc
         {
             get {return this.dimensionPgSc;}
             set {this.dimensionPgSc = value;}
         }
+        private Double dimensionPasSp;
         [DataMember(Name = "DM_PAS_SP")]
         internal Double DimensionPasSp
         {
@@ -730,30 +830,35 @@ namespace welveVia
         /// <summary>
         /// Stored under "DM_LG_TU_M1". The key, not the property name, must stay stable.
         /// </summary>
+        private Double dimensionLgTuM1;
         [DataMember(Name = "DM_LG_TU_M1")]
         internal Double DimensionLgTuM1
         {
             get {return this.dimensionLgTuM1;}
             set {this.dimensionLgTuM1 = value;}
         }
+        private Double dimensionLgFlDu;
         [DataMember(Name = "DM_LG_FL_DU")]
         internal Double DimensionLgFlDu
         {
             get {return this.dimensionLgFlDu;}
             set {this.dimensionLgFlDu = value;}
         }
+        private Double dimensionLgC1;
         [DataMember(Name = "DM_LG_C1")]
         internal Double DimensionLgC1
         {
             get {return this.dimensionLgC1;}
             set {this.dimensionLgC1 = value;}
         }
+        private Double dimensionLgC2;
         [DataMember(Name = "DM_LG_C2")]
         internal Double DimensionLgC2
         {
             get {return this.dimensionLgC2;}
             set {this.dimensionLgC2 = value;}
         }
+        private Double dimensionIaxTm;
         [DataMember(Name = "DM_IAX_TM")]
         internal Double DimensionIaxTm
         {
@@ -764,18 +869,21 @@ namespace welveVia
         /// DM_IAX_DUCT, DM_IAX_COL_MN and DM_IAX_COL_ST have no Name. Renaming any of these
         /// properties changes their stored keys.
         /// </summary>
+        private Double dimensionIaxDuct;
         [DataMember]
         internal Double DM_IAX_DUCT
         {
             get {return this.dimensionIaxDuct;}
             set {this.dimensionIaxDuct = value;}
         }
+        private Double dimensionIaxColMn;
         [DataMember]
         internal Double DM_IAX_COL_MN
         {
             get {return this.dimensionIaxColMn;}
             set {this.dimensionIaxColMn = value;}
         }
+        private Double dimensionIaxColSt;
         [DataMember]
         internal Double DM_IAX_COL_ST
         {
