@@ -116,14 +116,14 @@ namespace Holders
                     DesignParameters.BaseValue = Holder048.Invoke(DesignParameters.ScaleValue);
                     DesignParameters.HeaderWallThickness = TubeWallReader.Invoke(DesignParameters.ScaleValue);
                     circuits = Holder103.Invoke(DesignParameters.ScaleValue);
-                    DesignParameters.HeaderCircuitCount = circuits;
+                    DesignParameters.HeaderCircuitCount = InstanceHolder1234.Apply(ref circuits);
 
                     DesignParameters.HeaderLength = EmbeddedDataReader.ReadDouble(62632);
                     DesignParameters.HeaderRows = EmbeddedDataReader.ReadInt32(62640);
                     DesignParameters.HeaderDensity = EmbeddedDataReader.ReadDouble(62644);
 
                     circuits = Holder103.Invoke(DesignParameters.ScaleValue);
-                    DesignParameters.HeaderCircuitCount = circuits;
+                    DesignParameters.HeaderCircuitCount = InstanceHolder1234.Apply(ref circuits);
                     DesignParameters.HeaderRoughness = EmbeddedDataReader.ReadDouble(62652);
                     DesignParameters.HeaderWallThickness = TubeWallReader.Invoke(DesignParameters.ScaleValue);
                     DesignParameters.ReferenceValue = ParameterStore.GetInstance().GetParameterValue(StringTable.ReadInternedString(4649));
@@ -221,7 +221,7 @@ namespace Holders
                 log.GetStatusCode(StringTable.ReadInternedString(4966), logPath);
 
                 circuits = Holder103.Invoke(DesignParameters.ScaleValue);
-                DesignParameters.HeaderCircuitCount = circuits;
+                DesignParameters.HeaderCircuitCount = InstanceHolder1234.Apply(ref circuits);
                 DesignParameters.HeaderDensity = DesignParameters.FluidDensity;
 
                 // The main-tube velocities use MaxHeaderFlow and PressureRatio and the possibly

@@ -26,9 +26,9 @@ namespace Holders
     }
     internal static class Holder006
     {
-        internal static void Access(Variables a, double b) { a.DM_E = b; }
-        internal static void Call(Variables a, double b) { a.DM_E = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_E = b; }
+        internal static void Access(Variables a, double b) { a.DM_F = b; }
+        internal static void Call(Variables a, double b) { a.DM_F = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_F = b; }
     }
     internal static class Holder010
     {
@@ -105,7 +105,7 @@ namespace Holders
     }
     internal static class Holder089
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdEft = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdApdWet = b; }
     }
     internal static class Holder098
     {
@@ -140,8 +140,8 @@ namespace Holders
     }
     internal static class Holder0112
     {
-        internal static void Assign(Variables a, double b) { a.TH_VOL_A_FL_OUT = b; }
-        internal static void Invoke(Variables a, double b) { a.TH_VOL_A_FL_OUT = b; }
+        internal static void Assign(Variables a, double b) { a.ThresholdMassDryAirFluid = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdMassDryAirFluid = b; }
     }
     internal static class Holder0113
     {
@@ -149,8 +149,8 @@ namespace Holders
     }
     internal static class Holder115
     {
-        internal static void Access(Variables a, double b) { a.ThresholdRpdHeaderGreater = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdRpdHeaderGreater = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdFpdRequiredHot = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdFpdRequiredHot = b; }
     }
     internal static class Holder118
     {
@@ -178,7 +178,7 @@ namespace Holders
     }
     internal static class Holder0222
     {
-        internal static void Invoke(Variables a, double b) { a.TH_FL_PERC_V = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdEnteringAirDb = b; }
     }
     internal static class Holder0223
     {
@@ -198,13 +198,13 @@ namespace Holders
     }
     internal static class Holder0253
     {
-        internal static void Access(Variables a, double b) { a.DM_DD = b; }
-        internal static void Call(Variables a, double b) { a.DM_DD = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_DD = b; }
+        internal static void Access(Variables a, double b) { a.DM_E = b; }
+        internal static void Call(Variables a, double b) { a.DM_E = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_E = b; }
     }
     internal static class Holder0263
     {
-        internal static void Assign(Variables a, double b) { a.METRI_TRASP = b; }
+        internal static void Assign(Variables a, double b) { a.K_RIC_TRASP = b; }
     }
     internal static class Holder0283
     {
@@ -216,7 +216,7 @@ namespace Holders
     }
     internal static class Holder0322
     {
-        internal static void Assign(Variables a, double b) { a.PREZZO4 = b; }
+        internal static void Assign(Variables a, double b) { a.PREZZO1_NO_MARKUP = b; }
     }
     internal static class Holder0333
     {
@@ -233,7 +233,7 @@ namespace Holders
     }
     internal static class Holder0372
     {
-        internal static void Invoke(Variables a, double b) { a.TH_DL = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_FP = b; }
     }
     internal static class Holder0382
     {
@@ -253,9 +253,9 @@ namespace Holders
     }
     internal static class Holder0513
     {
-        internal static void Access(Variables a, double b) { a.DM_PK5 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK5 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK5 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK6 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK6 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK6 = b; }
     }
     internal static class Holder0523
     {
@@ -290,7 +290,7 @@ namespace Holders
     }
     internal static class Holder0653
     {
-        internal static void Assign(Variables a, double b) { a.ThresholdApdDry = b; }
+        internal static void Assign(Variables a, double b) { a.NU_TU_SALT = b; }
     }
     internal static class Holder0673
     {
@@ -302,7 +302,7 @@ namespace Holders
     }
     internal static class Holder0723
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerRequired = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerNominal = b; }
     }
     internal static class Holder0743
     {
@@ -414,7 +414,7 @@ namespace Holders
     }
     internal static class Holder1133
     {
-        internal static void Invoke(Variables a, double b) { a.DM_FL1 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_FL2 = b; }
     }
     internal static class Holder1142
     {
@@ -426,7 +426,7 @@ namespace Holders
     }
     internal static class Holder1153
     {
-        internal static void Invoke(Variables a, double b) { a.Coefficient22 = b; }
+        internal static void Invoke(Variables a, double b) { a.Coefficient32 = b; }
     }
     internal static class Holder1183
     {
@@ -443,7 +443,7 @@ namespace Holders
     }
     internal static class Holder1253
     {
-        internal static void Assign(Variables a, double b) { a.K_RIC_TRASP = b; }
+        internal static void Assign(Variables a, double b) { a.KG_COIL = b; }
     }
     internal static class Holder1302
     {
@@ -464,8 +464,8 @@ namespace Holders
     }
     internal static class Holder1352
     {
-        internal static void Assign(Variables a, double b) { a.PREZZO1 = b; }
-        internal static void Invoke(Variables a, double b) { a.PREZZO1 = b; }
+        internal static void Assign(Variables a, double b) { a.PREZZO2 = b; }
+        internal static void Invoke(Variables a, double b) { a.PREZZO2 = b; }
     }
     internal static class Holder5676
     {

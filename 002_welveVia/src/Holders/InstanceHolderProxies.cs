@@ -35,12 +35,12 @@ namespace Holders
     }
     internal static class InstanceHolder008
     {
-        internal static void Assign(Variables a, double b) { a.NPnext_injection = b; }
+        internal static void Assign(Variables a, double b) { a.AhCount = b; }
     }
     internal static class InstanceHolder09
     {
-        internal static void Access(Variables a, double b) { a.ThresholdFpdOk = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdFpdOk = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdFpdRequired = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdFpdRequired = b; }
     }
     internal static class InstanceHolder9
     {
@@ -68,7 +68,7 @@ namespace Holders
     }
     internal static class InstanceHolder20
     {
-        internal static void Assign(Variables a, double b) { a.TurnCount = b; }
+        internal static void Assign(Variables a, double b) { a.RadialCount = b; }
     }
     internal static class InstanceHolder22
     {
@@ -93,7 +93,7 @@ namespace Holders
     }
     internal static class InstanceHolder0027
     {
-        internal static void Invoke(Variables a, double b) { a.TH_PERC_FPD_OK = b; }
+        internal static void Invoke(Variables a, double b) { a.Q_MIN = b; }
     }
     internal static class InstanceHolder28
     {
@@ -127,11 +127,11 @@ namespace Holders
     }
     internal static class InstanceHolder40
     {
-        internal static void Invoke(Variables a, int b) { a.Option40 = b; }
+        internal static void Invoke(Variables a, int b) { a.Option10 = b; }
     }
     internal static class InstanceHolder43
     {
-        internal static void Invoke(Variables a, int b) { a.Option32 = b; }
+        internal static void Invoke(Variables a, int b) { a.Option51 = b; }
     }
     internal static class InstanceHolder0044
     {
@@ -143,8 +143,8 @@ namespace Holders
     }
     internal static class InstanceHolder46
     {
-        internal static void Access(Variables a, double b) { a.ThresholdMassFlowFluid = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdMassFlowFluid = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdFpdTotal = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdFpdTotal = b; }
     }
     internal static class InstanceHolder47
     {
@@ -168,7 +168,7 @@ namespace Holders
     }
     internal static class InstanceHolder51
     {
-        internal static void Invoke(Variables a, double b) { a.Coefficient42 = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdVolumeFluid = b; }
     }
     internal static class InstanceHolder54
     {
@@ -216,8 +216,8 @@ namespace Holders
     }
     internal static class InstanceHolder068
     {
-        internal static void Assign(Variables a, double b) { a.HeatFlowBp = b; }
-        internal static void Invoke(Variables a, double b) { a.HeatFlowBp = b; }
+        internal static void Assign(Variables a, double b) { a.HeatFlowBa = b; }
+        internal static void Invoke(Variables a, double b) { a.HeatFlowBa = b; }
     }
     internal static class InstanceHolder0075
     {
@@ -249,12 +249,12 @@ namespace Holders
     }
     internal static class InstanceHolder0082
     {
-        internal static void Call(Variables a, double b) { a.Coefficient0 = b; }
-        internal static void Invoke(Variables a, double b) { a.Coefficient0 = b; }
+        internal static void Call(Variables a, double b) { a.Coefficient12 = b; }
+        internal static void Invoke(Variables a, double b) { a.Coefficient12 = b; }
     }
     internal static class InstanceHolder82
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdVolumeFluid = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdVolumeAFluid = b; }
     }
     internal static class InstanceHolder0083
     {
@@ -316,9 +316,9 @@ namespace Holders
     }
     internal static class InstanceHolder106
     {
-        internal static void Access(Variables a, double b) { a.DM_PK6 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK6 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK6 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK7 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK7 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK7 = b; }
     }
     internal static class InstanceHolder109
     {
@@ -326,7 +326,7 @@ namespace Holders
     }
     internal static class InstanceHolder110
     {
-        internal static void Assign(Variables a, double b) { a.NU_TU_SALT_REAL = b; }
+        internal static void Assign(Variables a, double b) { a.SpInteger = b; }
     }
     internal static class InstanceHolder0114
     {
@@ -339,7 +339,7 @@ namespace Holders
     }
     internal static class InstanceHolder117
     {
-        internal static void Assign(Variables a, double b) { a.NPnext = b; }
+        internal static void Assign(Variables a, double b) { a.NP_injection = b; }
     }
     internal static class InstanceHolder121
     {
@@ -347,7 +347,7 @@ namespace Holders
     }
     internal static class InstanceHolder0123
     {
-        internal static void Invoke(Variables a, double b) { a.HeatFlowMb = b; }
+        internal static void Invoke(Variables a, double b) { a.HeatFlowBs = b; }
     }
     internal static class InstanceHolder126
     {
@@ -396,8 +396,8 @@ namespace Holders
     }
     internal static class InstanceHolder0153
     {
-        internal static void Access(Variables a, double b) { a.ThresholdFpdTube = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdFpdTube = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdFpdOk = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdFpdOk = b; }
     }
     internal static class InstanceHolder0165
     {
@@ -501,21 +501,21 @@ namespace Holders
     }
     internal static class InstanceHolder0327
     {
-        internal static void Assign(Variables a, double b) { a.ThresholdApdOk = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdApdOk = b; }
+        internal static void Assign(Variables a, double b) { a.PREZZO1 = b; }
+        internal static void Invoke(Variables a, double b) { a.PREZZO1 = b; }
     }
     internal static class InstanceHolder0336
     {
-        internal static void Call(Variables a, double b) { a.DM_DIA_C2 = b; }
+        internal static void Call(Variables a, double b) { a.DM_DIA_C3 = b; }
     }
     internal static class InstanceHolder0357
     {
-        internal static void Assign(Variables a, double b) { a.HeatFlowLb = b; }
-        internal static void Invoke(Variables a, double b) { a.HeatFlowLb = b; }
+        internal static void Assign(Variables a, double b) { a.ThresholdApdOk = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdApdOk = b; }
     }
     internal static class InstanceHolder0364
     {
-        internal static void Invoke(Variables a, double b) { a.OPT_RESULT_FOR_ROW = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_LAT_DB_RQ_TOL = b; }
     }
     internal static class InstanceHolder0365
     {
@@ -531,23 +531,23 @@ namespace Holders
     }
     internal static class InstanceHolder0372
     {
-        internal static void Assign(Variables a, int b) { a.OperatingPoint20 = b; }
+        internal static void Assign(Variables a, int b) { a.OperatingPoint24 = b; }
     }
     internal static class InstanceHolder0384
     {
-        internal static void Assign(Variables a, double b) { a.NP_injection = b; }
+        internal static void Assign(Variables a, double b) { a.NPnext_injection = b; }
     }
     internal static class InstanceHolder0407
     {
-        internal static void Invoke(Variables a, int b) { a.Option34 = b; }
+        internal static void Invoke(Variables a, int b) { a.Option12 = b; }
     }
     internal static class InstanceHolder0415
     {
-        internal static void Assign(Variables a, double b) { a.HeadCoverPlateCount = b; }
+        internal static void Assign(Variables a, double b) { a.RollerBarCoverPlateCount = b; }
     }
     internal static class InstanceHolder0427
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdLift = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdLauRel = b; }
     }
     internal static class InstanceHolder0432
     {
@@ -556,9 +556,9 @@ namespace Holders
     }
     internal static class InstanceHolder0447
     {
-        internal static void Access(Variables a, double b) { a.DM_F0 = b; }
-        internal static void Call(Variables a, double b) { a.DM_F0 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_F0 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK1 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK1 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK1 = b; }
     }
     internal static class InstanceHolder0455
     {
@@ -566,7 +566,7 @@ namespace Holders
     }
     internal static class InstanceHolder0456
     {
-        internal static void Invoke(Variables a, double b) { a.VOL_COIL = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_F_VEL = b; }
     }
     internal static class InstanceHolder0463
     {
@@ -600,7 +600,7 @@ namespace Holders
     }
     internal static class InstanceHolder0502
     {
-        internal static void Assign(Variables a, double b) { a.PREZZO3 = b; }
+        internal static void Assign(Variables a, double b) { a.PREZZO4 = b; }
     }
     internal static class InstanceHolder0505
     {
@@ -649,7 +649,7 @@ namespace Holders
     }
     internal static class InstanceHolder0584
     {
-        internal static void Assign(Variables a, double b) { a.NU_TU_SALT = b; }
+        internal static void Assign(Variables a, double b) { a.NU_TU_SALT_REAL = b; }
     }
     internal static class InstanceHolder0595
     {
@@ -659,12 +659,12 @@ namespace Holders
     }
     internal static class InstanceHolder0596
     {
-        internal static void Assign(Variables a, double b) { a.Pressure = b; }
+        internal static void Assign(Variables a, double b) { a.Option36 = b; }
     }
     internal static class InstanceHolder0607
     {
-        internal static void Call(Variables a, double b) { a.DM_DIA_CG = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_DIA_CG = b; }
+        internal static void Call(Variables a, double b) { a.DM_DIA_CM = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_DIA_CM = b; }
     }
     internal static class InstanceHolder0614
     {
@@ -684,7 +684,7 @@ namespace Holders
     }
     internal static class InstanceHolder0653
     {
-        internal static void Assign(Variables a, double b) { a.PoleCount = b; }
+        internal static void Assign(Variables a, double b) { a.NPnext = b; }
     }
     internal static class InstanceHolder0655
     {
@@ -693,7 +693,7 @@ namespace Holders
     }
     internal static class InstanceHolder0656
     {
-        internal static void Assign(Variables a, double b) { a.PREZZO2_NO_MARKUP = b; }
+        internal static void Assign(Variables a, double b) { a.PREZZO3_NO_MARKUP = b; }
     }
     internal static class InstanceHolder0662
     {
@@ -701,7 +701,7 @@ namespace Holders
     }
     internal static class InstanceHolder0665
     {
-        internal static void Assign(Variables a, double b) { a.Option68 = b; }
+        internal static void Assign(Variables a, double b) { a.ThresholdApdDry = b; }
     }
     internal static class InstanceHolder0672
     {
@@ -742,7 +742,7 @@ namespace Holders
     }
     internal static class InstanceHolder0735
     {
-        internal static void Invoke(Variables a, int b) { a.FluidTypeInput2 = b; }
+        internal static void Invoke(Variables a, int b) { a.FluidTypeInput1 = b; }
     }
     internal static class InstanceHolder0752
     {
@@ -752,7 +752,7 @@ namespace Holders
     }
     internal static class InstanceHolder0757
     {
-        internal static void Invoke(Variables a, double b) { a.DM_FL2 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_FL3 = b; }
     }
     internal static class InstanceHolder0764
     {
@@ -772,13 +772,13 @@ namespace Holders
     }
     internal static class InstanceHolder0786
     {
-        internal static void Access(Variables a, double b) { a.DM_FIN_TH = b; }
-        internal static void Call(Variables a, double b) { a.DM_FIN_TH = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_FIN_TH = b; }
+        internal static void Access(Variables a, double b) { a.DM_FL = b; }
+        internal static void Call(Variables a, double b) { a.DM_FL = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_FL = b; }
     }
     internal static class InstanceHolder0804
     {
-        internal static void Call(Variables a, double b) { a.Coefficient12 = b; }
+        internal static void Call(Variables a, double b) { a.Coefficient22 = b; }
     }
     internal static class InstanceHolder0805
     {
@@ -841,12 +841,12 @@ namespace Holders
     }
     internal static class InstanceHolder0867
     {
-        internal static void Invoke(Variables a, double b) { a.Q_MAX = b; }
+        internal static void Invoke(Variables a, double b) { a.Coefficient0 = b; }
     }
     internal static class InstanceHolder0883
     {
-        internal static void Access(Variables a, double b) { a.ThresholdFpdTotal = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdFpdTotal = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdFpdTube = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdFpdTube = b; }
     }
     internal static class InstanceHolder0884
     {
@@ -863,12 +863,12 @@ namespace Holders
     }
     internal static class InstanceHolder0907
     {
-        internal static void Invoke(Variables a, double b) { a.QyMaSupply = b; }
+        internal static void Invoke(Variables a, double b) { a.QyMaInferior = b; }
     }
     internal static class InstanceHolder0912
     {
-        internal static void Access(Variables a, double b) { a.ThresholdRpdHeaderLow = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdRpdHeaderLow = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdRpdHeaderGreater = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdRpdHeaderGreater = b; }
     }
     internal static class InstanceHolder0914
     {
@@ -884,7 +884,7 @@ namespace Holders
     }
     internal static class InstanceHolder0946
     {
-        internal static void Invoke(Variables a, int b) { a.FluidTypeInput1 = b; }
+        internal static void Invoke(Variables a, int b) { a.AirTypeInput2 = b; }
     }
     internal static class InstanceHolder0947
     {
@@ -922,7 +922,7 @@ namespace Holders
     }
     internal static class InstanceHolder0977
     {
-        internal static void Invoke(Variables a, double b) { a.HeatFlowWetBulb = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerMax = b; }
     }
     internal static class InstanceHolder0992
     {
@@ -963,7 +963,7 @@ namespace Holders
     }
     internal static class InstanceHolder1025
     {
-        internal static void Invoke(Variables a, int b) { a.ILIQ = b; }
+        internal static void Invoke(Variables a, int b) { a.RANGE = b; }
     }
     internal static class InstanceHolder1027
     {
@@ -991,12 +991,12 @@ namespace Holders
     }
     internal static class InstanceHolder1048
     {
-        internal static void Assign(Variables a, double b) { a.PREZZO4_NO_MARKUP = b; }
+        internal static void Assign(Variables a, double b) { a.Pressure = b; }
     }
     internal static class InstanceHolder1054
     {
-        internal static void Access(Variables a, double b) { a.VaporHeaderFlow = b; }
-        internal static void Invoke(Variables a, double b) { a.VaporHeaderFlow = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdOverPowerRequired = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdOverPowerRequired = b; }
     }
     internal static class InstanceHolder1056
     {
@@ -1010,7 +1010,7 @@ namespace Holders
     }
     internal static class InstanceHolder1073
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdApdWet = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdApdWet3 = b; }
     }
     internal static class InstanceHolder1082
     {
@@ -1089,8 +1089,8 @@ namespace Holders
     }
     internal static class InstanceHolder1203
     {
-        internal static void Assign(Variables a, double b) { a.HeatFlowBa = b; }
-        internal static void Invoke(Variables a, double b) { a.HeatFlowBa = b; }
+        internal static void Assign(Variables a, double b) { a.HeatFlowHb = b; }
+        internal static void Invoke(Variables a, double b) { a.HeatFlowHb = b; }
     }
     internal static class InstanceHolder1214
     {
@@ -1115,7 +1115,7 @@ namespace Holders
     }
     internal static class InstanceHolder1228
     {
-        internal static void Invoke(Variables a, int b) { a.RANGE = b; }
+        internal static void Invoke(Variables a, int b) { a.OPT_METRIC_TUBE = b; }
     }
     internal static class InstanceHolder1234
     {
@@ -1137,8 +1137,8 @@ namespace Holders
     }
     internal static class InstanceHolder1247
     {
-        internal static void Access(Variables a, double b) { a.TH_VOL_LA_FL = b; }
-        internal static void Invoke(Variables a, double b) { a.TH_VOL_LA_FL = b; }
+        internal static void Access(Variables a, double b) { a.VaporHeaderFlow = b; }
+        internal static void Invoke(Variables a, double b) { a.VaporHeaderFlow = b; }
     }
     internal static class InstanceHolder1254
     {
@@ -1163,7 +1163,7 @@ namespace Holders
     }
     internal static class InstanceHolder1268
     {
-        internal static void Invoke(Variables a, double b) { a.HeatFlowBl = b; }
+        internal static void Invoke(Variables a, double b) { a.HeatFlowBr = b; }
     }
     internal static class InstanceHolder1272
     {
@@ -1189,7 +1189,7 @@ namespace Holders
     }
     internal static class InstanceHolder1302
     {
-        internal static void Assign(Variables a, int b) { a.HeaderSizeIdSecondary = b; }
+        internal static void Assign(Variables a, int b) { a.HeaderSizeId = b; }
     }
     internal static class InstanceHolder1308
     {
@@ -1206,9 +1206,9 @@ namespace Holders
     }
     internal static class InstanceHolder1332
     {
-        internal static void Access(Variables a, double b) { a.DM_PK1 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK1 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK1 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK2 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK2 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK2 = b; }
     }
     internal static class InstanceHolder1336
     {
@@ -1221,17 +1221,17 @@ namespace Holders
     }
     internal static class InstanceHolder1353
     {
-        internal static void Access(Variables a, double b) { a.DM_C = b; }
-        internal static void Call(Variables a, double b) { a.DM_C = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_C = b; }
+        internal static void Access(Variables a, double b) { a.DM_D = b; }
+        internal static void Call(Variables a, double b) { a.DM_D = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_D = b; }
     }
     internal static class InstanceHolder1362
     {
-        internal static void Invoke(Variables a, double b) { a.TH_REF_AP = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_REF_AD = b; }
     }
     internal static class InstanceHolder1365
     {
-        internal static void Call(Variables a, int b) { a.OperatingPoint31 = b; }
+        internal static void Call(Variables a, int b) { a.Option40 = b; }
     }
     internal static class InstanceHolder1367
     {
@@ -1256,7 +1256,7 @@ namespace Holders
     }
     internal static class InstanceHolder1414
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdLowPowerOk = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdLift = b; }
     }
     internal static class InstanceHolder1422
     {

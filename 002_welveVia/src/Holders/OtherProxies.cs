@@ -27,12 +27,12 @@ namespace Holders
     }
     internal static class AmberAnchor
     {
-        internal static void Assign(Variables a, int b) { a.HeaderSizeId = b; }
+        internal static void Assign(Variables a, int b) { a.OperatingPoint35 = b; }
     }
     internal static class AmberField
     {
-        internal static void Call(Variables a, double b) { a.DM_FH = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_FH = b; }
+        internal static void Call(Variables a, double b) { a.DM_FW = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_FW = b; }
     }
     internal static class AmberGrove
     {
@@ -40,7 +40,7 @@ namespace Holders
     }
     internal static class AmberHaven
     {
-        internal static void Invoke(Variables a, double b) { a.TH_PERC_RPD_OK = b; }
+        internal static void Invoke(Variables a, double b) { a.OPT_EMPTY_TUBES = b; }
     }
     internal static class AmberMesa
     {
@@ -68,7 +68,7 @@ namespace Holders
     }
     internal static class BasaltGrove
     {
-        internal static void Invoke(Variables a, int b) { a.TH_EXCH_TYP = b; }
+        internal static void Invoke(Variables a, int b) { a.ILIQ = b; }
     }
     internal static class BasaltLagoon
     {
@@ -84,7 +84,7 @@ namespace Holders
     }
     internal static class BayouHolder
     {
-        internal static void Assign(Variables a, double b) { a.RollerBarCoverPlateCount = b; }
+        internal static void Assign(Variables a, double b) { a.Inductance2 = b; }
     }
     internal static class BirchHolder
     {
@@ -141,7 +141,7 @@ namespace Holders
     }
     internal static class CobaltHolder
     {
-        internal static void Invoke(Variables a, double b) { a.TH_REF_AD_DEN = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_REF_AD_DEN_D = b; }
     }
     internal static class CodeKind03
     {
@@ -222,7 +222,7 @@ namespace Holders
     }
     internal static class EmberDune
     {
-        internal static void Invoke(Variables a, double b) { a.TH_LAT_DB = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerMin = b; }
     }
     internal static class EmberInlet
     {
@@ -314,7 +314,7 @@ namespace Holders
     }
     internal static class GraniteKnoll
     {
-        internal static void Invoke(Variables a, int b) { a.OPT_METRIC_TUBE = b; }
+        internal static void Invoke(Variables a, int b) { a.FluidTypeInput2 = b; }
     }
     internal static class GraniteMesa
     {
@@ -346,8 +346,8 @@ namespace Holders
     }
     internal static class InletHolder
     {
-        internal static void Access(Variables a, double b) { a.TH_FP = b; }
-        internal static void Invoke(Variables a, double b) { a.TH_FP = b; }
+        internal static void Access(Variables a, double b) { a.TH_LAD = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_LAD = b; }
     }
     internal static class InputDecoder
     {
@@ -368,11 +368,11 @@ namespace Holders
     }
     internal static class JadeField
     {
-        internal static void Invoke(Variables a, double b) { a.TH_REF_SLM = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_REF_AP = b; }
     }
     internal static class JadeKnoll
     {
-        internal static void Invoke(Variables a, double b) { a.TH_EAU_ABS = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdEauRelative = b; }
     }
     internal static class KettleHolder
     {
@@ -392,7 +392,7 @@ namespace Holders
     }
     internal static class LanternHolder
     {
-        internal static void Assign(Variables a, double b) { a.PREZZO1_NO_MARKUP = b; }
+        internal static void Assign(Variables a, double b) { a.PREZZO2_NO_MARKUP = b; }
     }
     internal static class LimitHolder
     {
@@ -420,7 +420,7 @@ namespace Holders
     }
     internal static class OffsetHolder
     {
-        internal static void Invoke(Variables a, double b) { a.OPT_EMPTY_TUBES = b; }
+        internal static void Invoke(Variables a, double b) { a.OPT_RESULT_FOR_ROW = b; }
     }
     internal static class OperationReader
     {
@@ -432,8 +432,8 @@ namespace Holders
     }
     internal static class OutcropHolder
     {
-        internal static void Assign(Variables a, double b) { a.HeatFlowBr = b; }
-        internal static void Invoke(Variables a, double b) { a.HeatFlowBr = b; }
+        internal static void Assign(Variables a, double b) { a.HeatFlowBp = b; }
+        internal static void Invoke(Variables a, double b) { a.HeatFlowBp = b; }
     }
     internal static class PartValueReader
     {
@@ -445,7 +445,7 @@ namespace Holders
     }
     internal static class ProxyHolder01
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdVolumeAFluid = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_VOL_A_FL_OUT = b; }
     }
     internal static class ProxyHolder02
     {
@@ -465,7 +465,7 @@ namespace Holders
     }
     internal static class QuartzHolder
     {
-        internal static void Invoke(Variables a, double b) { a.Coefficient32 = b; }
+        internal static void Invoke(Variables a, double b) { a.Coefficient42 = b; }
     }
     internal static class QuillHolder
     {
@@ -561,7 +561,7 @@ namespace Holders
     }
     internal static class StoreTorsion
     {
-        internal static void Invoke(Variables a, double b) { a.DM_HFT = b; }
+        internal static void Invoke(Variables a, double b) { a.VOL_CO1 = b; }
     }
     internal static class TagReader
     {
@@ -577,14 +577,14 @@ namespace Holders
     }
     internal static class ThicketHolder
     {
-        internal static void Access(Variables a, double b) { a.DM_PK2 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK2 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK2 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK3 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK3 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK3 = b; }
     }
     internal static class ThistleHolder
     {
-        internal static void Call(Variables a, int b) { a.AirTypeInput2 = b; }
-        internal static void Invoke(Variables a, int b) { a.AirTypeInput2 = b; }
+        internal static void Call(Variables a, double b) { a.DM_DIA_C2 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_DIA_C2 = b; }
     }
     internal static class TorHolder
     {
@@ -619,19 +619,19 @@ namespace Holders
     }
     internal static class ValueWriterM
     {
-        internal static void Invoke(Variables a, int b) { a.Option63 = b; }
+        internal static void Invoke(Variables a, int b) { a.Option34 = b; }
     }
     internal static class VariableRegistrar10
     {
-        internal static void Assign(Variables a, double b) { a.PREZZO3_NO_MARKUP = b; }
+        internal static void Assign(Variables a, double b) { a.PREZZO4_NO_MARKUP = b; }
     }
     internal static class VariableRegistrar14
     {
-        internal static void Assign(Variables a, double b) { a.Option36 = b; }
+        internal static void Assign(Variables a, double b) { a.Option38 = b; }
     }
     internal static class VariableRegistrar30
     {
-        internal static void Assign(Variables a, int b) { a.OperatingPoint24 = b; }
+        internal static void Assign(Variables a, int b) { a.HeaderSizeIdSecondary = b; }
     }
     internal static class ViscosityHolder
     {
@@ -650,7 +650,7 @@ namespace Holders
     }
     internal static class WillowHolder
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerMax = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdLowPowerOk = b; }
     }
     internal static class XenonHolder
     {

@@ -22,7 +22,7 @@ namespace Holders
     }
     internal static class SelfHolder007
     {
-        internal static void Invoke(Variables a, int b) { a.Option10 = b; }
+        internal static void Invoke(Variables a, int b) { a.Option11 = b; }
     }
     internal static class SelfHolder010
     {
@@ -38,7 +38,7 @@ namespace Holders
     }
     internal static class SelfHolder17
     {
-        internal static void Invoke(Variables a, int b) { a.Option61 = b; }
+        internal static void Invoke(Variables a, int b) { a.Option32 = b; }
     }
     internal static class SelfHolder018
     {
@@ -104,7 +104,7 @@ namespace Holders
     }
     internal static class SelfHolder048
     {
-        internal static void Invoke(Variables a, double b) { a.VOL_CO1 = b; }
+        internal static void Invoke(Variables a, double b) { a.VOL_COIL = b; }
     }
     internal static class SelfHolder49
     {
@@ -132,9 +132,9 @@ namespace Holders
     }
     internal static class SelfHolder54
     {
-        internal static void Access(Variables a, double b) { a.DM_D = b; }
-        internal static void Call(Variables a, double b) { a.DM_D = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_D = b; }
+        internal static void Access(Variables a, double b) { a.DM_DD = b; }
+        internal static void Call(Variables a, double b) { a.DM_DD = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_DD = b; }
     }
     internal static class SelfHolder056
     {
@@ -151,11 +151,11 @@ namespace Holders
     }
     internal static class SelfHolder64
     {
-        internal static void Invoke(Variables a, double b) { a.SpecLambdaCo = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPower = b; }
     }
     internal static class SelfHolder66
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdFpdRequiredCold = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_PERC_RPD_OK = b; }
     }
     internal static class SelfHolder071
     {
@@ -164,7 +164,7 @@ namespace Holders
     }
     internal static class SelfHolder72
     {
-        internal static void Invoke(Variables a, double b) { a.Q_MIN = b; }
+        internal static void Invoke(Variables a, double b) { a.Q_MAX = b; }
     }
     internal static class SelfHolder075
     {
@@ -212,7 +212,7 @@ namespace Holders
     }
     internal static class SelfHolder111
     {
-        internal static void Invoke(Variables a, int b) { a.Option33 = b; }
+        internal static void Invoke(Variables a, int b) { a.Option61 = b; }
     }
     internal static class SelfHolder114
     {
@@ -220,7 +220,7 @@ namespace Holders
     }
     internal static class SelfHolder115
     {
-        internal static void Invoke(Variables a, double b) { a.QyMaInferior = b; }
+        internal static void Invoke(Variables a, double b) { a.HeatFlowWetBulb = b; }
     }
     internal static class SelfHolder120
     {
@@ -275,8 +275,8 @@ namespace Holders
     }
     internal static class SelfHolder0172
     {
-        internal static void Call(Variables a, double b) { a.DM_FW = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_FW = b; }
+        internal static void Call(Variables a, double b) { a.DM_Y = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_Y = b; }
     }
     internal static class SelfHolder0212
     {
@@ -308,13 +308,13 @@ namespace Holders
     }
     internal static class SelfHolder0462
     {
-        internal static void Assign(Variables a, double b) { a.ThresholdMassDryAirFluid = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdMassDryAirFluid = b; }
+        internal static void Assign(Variables a, double b) { a.ThresholdMassMoistAirFluid = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdMassMoistAirFluid = b; }
     }
     internal static class SelfHolder0492
     {
-        internal static void Assign(Variables a, double b) { a.TH_LAT_DB_RQ_TOL = b; }
-        internal static void Invoke(Variables a, double b) { a.TH_LAT_DB_RQ_TOL = b; }
+        internal static void Assign(Variables a, double b) { a.TH_PERC_FPD_OK = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_PERC_FPD_OK = b; }
     }
     internal static class SelfHolder0522
     {
@@ -344,20 +344,20 @@ namespace Holders
     }
     internal static class SelfHolder0942
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdFpdRequiredHot = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdFpdRequiredCold = b; }
     }
     internal static class SelfHolder0992
     {
-        internal static void Call(Variables a, int b) { a.OperatingPoint50 = b; }
+        internal static void Call(Variables a, int b) { a.OperatingPoint31 = b; }
     }
     internal static class SelfHolder1072
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdApdWet3 = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdAirSpeed = b; }
     }
     internal static class SelfHolder1093
     {
-        internal static void Access(Variables a, double b) { a.TH_LAD = b; }
-        internal static void Invoke(Variables a, double b) { a.TH_LAD = b; }
+        internal static void Access(Variables a, double b) { a.TH_VOL_LA_FL = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_VOL_LA_FL = b; }
     }
     internal static class SelfHolder1123
     {
@@ -394,9 +394,9 @@ namespace Holders
     }
     internal static class SelfHolder1413
     {
-        internal static void Access(Variables a, double b) { a.DM_Y = b; }
-        internal static void Call(Variables a, double b) { a.DM_Y = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_Y = b; }
+        internal static void Access(Variables a, double b) { a.DM_C = b; }
+        internal static void Call(Variables a, double b) { a.DM_C = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_C = b; }
     }
     internal static class SelfHolder1442
     {

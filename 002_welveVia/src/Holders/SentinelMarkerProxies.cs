@@ -30,9 +30,9 @@ namespace Holders
     }
     internal static class Sentinel002
     {
-        internal static void Access(Variables a, double b) { a.DM_PK9 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK9 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK9 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK10 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK10 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK10 = b; }
     }
     internal static class Sentinel004
     {
@@ -56,9 +56,9 @@ namespace Holders
     }
     internal static class Sentinel016
     {
-        internal static void Access(Variables a, double b) { a.DM_PK10 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK10 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK10 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK11 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK11 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK11 = b; }
     }
     internal static class Sentinel023
     {
@@ -91,7 +91,7 @@ namespace Holders
     }
     internal static class Sentinel039
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerNominal = b; }
+        internal static void Invoke(Variables a, double b) { a.SpecLambdaSp = b; }
     }
     internal static class Sentinel042
     {
@@ -123,7 +123,7 @@ namespace Holders
     }
     internal static class Sentinel068
     {
-        internal static void Assign(Variables a, double b) { a.Inductance2 = b; }
+        internal static void Assign(Variables a, double b) { a.TH_W_COND = b; }
     }
     internal static class Sentinel072
     {
@@ -150,7 +150,7 @@ namespace Holders
     }
     internal static class Sentinel096
     {
-        internal static void Invoke(Variables a, int b) { a.Option12 = b; }
+        internal static void Invoke(Variables a, int b) { a.TH_EXCH_TYP = b; }
     }
     internal static class Sentinel102
     {
@@ -158,11 +158,11 @@ namespace Holders
     }
     internal static class Sentinel105
     {
-        internal static void Assign(Variables a, double b) { a.AhCount = b; }
+        internal static void Assign(Variables a, double b) { a.METRI_TRASP = b; }
     }
     internal static class Sentinel110
     {
-        internal static void Call(Variables a, int b) { a.OperatingPoint22 = b; }
+        internal static void Call(Variables a, int b) { a.OperatingPoint50 = b; }
     }
     internal static class Sentinel111
     {
@@ -185,9 +185,9 @@ namespace Holders
     }
     internal static class SingletonMarker006
     {
-        internal static void Access(Variables a, double b) { a.DM_FH_MAX = b; }
-        internal static void Call(Variables a, double b) { a.DM_FH_MAX = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_FH_MAX = b; }
+        internal static void Access(Variables a, double b) { a.DM_FIN_TH = b; }
+        internal static void Call(Variables a, double b) { a.DM_FIN_TH = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_FIN_TH = b; }
     }
     internal static class SingletonMarker007
     {
@@ -222,7 +222,7 @@ namespace Holders
     }
     internal static class SingletonMarker062
     {
-        internal static void Invoke(Variables a, double b) { a.DM_FL3 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PG_CI = b; }
     }
     internal static class SingletonMarker065
     {
@@ -254,8 +254,8 @@ namespace Holders
     }
     internal static class SingletonMarker091
     {
-        internal static void Call(Variables a, double b) { a.DM_DIA_C3 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_DIA_C3 = b; }
+        internal static void Call(Variables a, double b) { a.DM_DIA_C4 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_DIA_C4 = b; }
     }
     internal static class SingletonMarker100
     {
@@ -264,12 +264,12 @@ namespace Holders
     }
     internal static class SingletonMarker104
     {
-        internal static void Call(Variables a, double b) { a.DM_DIA_CM = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_DIA_CM = b; }
+        internal static void Call(Variables a, double b) { a.DM_DIA_CP = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_DIA_CP = b; }
     }
     internal static class SingletonMarker109
     {
-        internal static void Invoke(Variables a, int b) { a.Option51 = b; }
+        internal static void Invoke(Variables a, int b) { a.Option63 = b; }
     }
     internal static class SingletonMarker110
     {
@@ -291,11 +291,11 @@ namespace Holders
     }
     internal static class SingletonMarker119
     {
-        internal static void Invoke(Variables a, double b) { a.TH_F_VEL = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_REF_SLM = b; }
     }
     internal static class SingletonMarker120
     {
-        internal static void Invoke(Variables a, double b) { a.DM_LG_TOT = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_HFT = b; }
     }
     internal static class SingletonMarker124
     {
@@ -305,7 +305,7 @@ namespace Holders
     }
     internal static class SingletonMarker127
     {
-        internal static void Assign(Variables a, double b) { a.Option38 = b; }
+        internal static void Assign(Variables a, double b) { a.Option68 = b; }
     }
     internal static class SingletonMarker138
     {

@@ -85,7 +85,7 @@ namespace Holders
     }
     internal static class ServiceHolder069
     {
-        internal static void Assign(Variables a, double b) { a.TH_W_COND = b; }
+        internal static void Assign(Variables a, double b) { a.TurnCount = b; }
     }
     internal static class ServiceHolder075
     {
@@ -109,7 +109,7 @@ namespace Holders
     }
     internal static class ServiceHolder102
     {
-        internal static void Invoke(Variables a, int b) { a.Option11 = b; }
+        internal static void Invoke(Variables a, int b) { a.Option33 = b; }
     }
     internal static class ServiceHolder112
     {
@@ -124,8 +124,8 @@ namespace Holders
     }
     internal static class ServiceHolder117
     {
-        internal static void Access(Variables a, double b) { a.ThresholdOverPowerRequired = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdOverPowerRequired = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdMassFlowFluid = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdMassFlowFluid = b; }
     }
     internal static class ServiceHolder121
     {
@@ -145,9 +145,9 @@ namespace Holders
     }
     internal static class ServiceHolder131
     {
-        internal static void Access(Variables a, double b) { a.DM_PK8 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK8 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK8 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK9 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK9 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK9 = b; }
     }
     internal static class ServiceHolder133
     {

@@ -60,7 +60,7 @@ namespace Holders
     }
     internal static class SharedHolder031
     {
-        internal static void Assign(Variables a, double b) { a.AvCount = b; }
+        internal static void Assign(Variables a, double b) { a.HeadCoverPlateCount = b; }
     }
     internal static class SharedHolder038
     {
@@ -128,7 +128,7 @@ namespace Holders
     }
     internal static class SharedHolder103
     {
-        internal static void Assign(Variables a, int b) { a.OperatingPoint35 = b; }
+        internal static void Assign(Variables a, int b) { a.OperatingPoint22 = b; }
     }
     internal static class SharedHolder111
     {
@@ -144,9 +144,9 @@ namespace Holders
     }
     internal static class SharedHolder121
     {
-        internal static void Access(Variables a, double b) { a.DM_PK7 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK7 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK7 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK8 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK8 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK8 = b; }
     }
     internal static class SharedHolder124
     {
@@ -166,7 +166,7 @@ namespace Holders
     }
     internal static class SharedInstanceHolder016
     {
-        internal static void Invoke(Variables a, double b) { a.TH_REF_AD = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_REF_AD_DEN = b; }
     }
     internal static class SharedInstanceHolder018
     {
@@ -182,8 +182,8 @@ namespace Holders
     }
     internal static class SharedInstanceHolder029
     {
-        internal static void Call(Variables a, double b) { a.DM_DIA_CP = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_DIA_CP = b; }
+        internal static void Call(Variables a, double b) { a.DM_FH = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_FH = b; }
     }
     internal static class SharedInstanceHolder030
     {
@@ -213,7 +213,7 @@ namespace Holders
     }
     internal static class SharedInstanceHolder053
     {
-        internal static void Invoke(Variables a, double b) { a.DM_FL = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_FL1 = b; }
     }
     internal static class SharedInstanceHolder054
     {
@@ -227,7 +227,7 @@ namespace Holders
     }
     internal static class SharedInstanceHolder062
     {
-        internal static void Invoke(Variables a, double b) { a.TH_FL_PERC = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_FL_PERC_V = b; }
     }
     internal static class SharedInstanceHolder065
     {
@@ -250,14 +250,14 @@ namespace Holders
     }
     internal static class SharedInstanceHolder072
     {
-        internal static void Assign(Variables a, double b) { a.PREZZO2 = b; }
-        internal static void Invoke(Variables a, double b) { a.PREZZO2 = b; }
+        internal static void Assign(Variables a, double b) { a.PREZZO3 = b; }
+        internal static void Invoke(Variables a, double b) { a.PREZZO3 = b; }
     }
     internal static class SharedInstanceHolder075
     {
-        internal static void Access(Variables a, double b) { a.DM_PK11 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK11 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK11 = b; }
+        internal static void Access(Variables a, double b) { a.DM_FH_MAX = b; }
+        internal static void Call(Variables a, double b) { a.DM_FH_MAX = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_FH_MAX = b; }
     }
     internal static class SharedInstanceHolder077
     {
@@ -295,7 +295,7 @@ namespace Holders
     }
     internal static class SharedInstanceHolder120
     {
-        internal static void Assign(Variables a, int b) { a.OperatingPoint42 = b; }
+        internal static void Assign(Variables a, int b) { a.OperatingPoint20 = b; }
     }
     internal static class SharedInstanceHolder122
     {
@@ -320,8 +320,8 @@ namespace Holders
     }
     internal static class SharedMarker
     {
-        internal static void Access(Variables a, double b) { a.DM_PK3 = b; }
-        internal static void Call(Variables a, double b) { a.DM_PK3 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_PK3 = b; }
+        internal static void Access(Variables a, double b) { a.DM_PK5 = b; }
+        internal static void Call(Variables a, double b) { a.DM_PK5 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_PK5 = b; }
     }
 }

@@ -22,8 +22,8 @@ namespace Holders
     }
     internal static class SingletonHolder005
     {
-        internal static void Access(Variables a, double b) { a.ThresholdFpdHeader = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdFpdHeader = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdRpdHeaderLow = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdRpdHeaderLow = b; }
     }
     internal static class SingletonHolder006
     {
@@ -39,7 +39,7 @@ namespace Holders
     }
     internal static class SingletonHolder019
     {
-        internal static void Invoke(Variables a, double b) { a.SpecLambdaSp = b; }
+        internal static void Invoke(Variables a, double b) { a.SpecLambdaCo = b; }
     }
     internal static class SingletonHolder0022
     {
@@ -65,7 +65,7 @@ namespace Holders
     }
     internal static class SingletonHolder0032
     {
-        internal static void Invoke(Variables a, double b) { a.HeatFlowHb = b; }
+        internal static void Invoke(Variables a, double b) { a.HeatFlowLb = b; }
     }
     internal static class SingletonHolder032
     {
@@ -233,7 +233,7 @@ namespace Holders
     }
     internal static class SingletonHolder123
     {
-        internal static void Invoke(Variables a, double b) { a.DM_PG_CI = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_LG_TOT = b; }
     }
     internal static class SingletonHolder124
     {
@@ -251,7 +251,7 @@ namespace Holders
     }
     internal static class SingletonHolder134
     {
-        internal static void Invoke(Variables a, double b) { a.HeatFlowBs = b; }
+        internal static void Invoke(Variables a, double b) { a.HeatFlowBl = b; }
     }
     internal static class SingletonHolder136
     {
@@ -267,8 +267,8 @@ namespace Holders
     }
     internal static class SingletonHolder141
     {
-        internal static void Access(Variables a, double b) { a.ThresholdFpdRequired = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdFpdRequired = b; }
+        internal static void Access(Variables a, double b) { a.ThresholdFpdHeader = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdFpdHeader = b; }
     }
     internal static class SingletonHolder0144
     {
@@ -296,7 +296,7 @@ namespace Holders
     }
     internal static class SingletonHolder0213
     {
-        internal static void Assign(Variables a, double b) { a.KG_COIL = b; }
+        internal static void Assign(Variables a, double b) { a.DayCountLt = b; }
     }
     internal static class SingletonHolder0224
     {
@@ -328,7 +328,7 @@ namespace Holders
     }
     internal static class SingletonHolder0312
     {
-        internal static void Assign(Variables a, double b) { a.RadialCount = b; }
+        internal static void Assign(Variables a, double b) { a.PoleCount = b; }
     }
     internal static class SingletonHolder0342
     {
@@ -362,11 +362,11 @@ namespace Holders
     }
     internal static class SingletonHolder0423
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdAirSpeed = b; }
+        internal static void Invoke(Variables a, double b) { a.HeatFlowMb = b; }
     }
     internal static class SingletonHolder0454
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdHighPowerOk = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_FL_PERC = b; }
     }
     internal static class SingletonHolder0472
     {
@@ -403,7 +403,7 @@ namespace Holders
     }
     internal static class SingletonHolder0532
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdEauRelative = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdEft = b; }
     }
     internal static class SingletonHolder0533
     {
@@ -417,7 +417,7 @@ namespace Holders
     }
     internal static class SingletonHolder0573
     {
-        internal static void Invoke(Variables a, double b) { a.TH_REF_AD_DEN_D = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_DL = b; }
     }
     internal static class SingletonHolder0582
     {
@@ -441,15 +441,15 @@ namespace Holders
     }
     internal static class SingletonHolder0633
     {
-        internal static void Invoke(Variables a, double b) { a.TH_LAT_DB_RQ = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_LAT_DB = b; }
     }
     internal static class SingletonHolder0644
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerMin = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdHighPowerOk = b; }
     }
     internal static class SingletonHolder0673
     {
-        internal static void Assign(Variables a, double b) { a.SpInteger = b; }
+        internal static void Assign(Variables a, double b) { a.AvCount = b; }
     }
     internal static class SingletonHolder0684
     {
@@ -507,7 +507,7 @@ namespace Holders
     }
     internal static class SingletonHolder0832
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdEnteringAirWb = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_EAU_ABS = b; }
     }
     internal static class SingletonHolder0834
     {
@@ -540,8 +540,8 @@ namespace Holders
     }
     internal static class SingletonHolder0953
     {
-        internal static void Assign(Variables a, double b) { a.ThresholdMassMoistAirFluid = b; }
-        internal static void Invoke(Variables a, double b) { a.ThresholdMassMoistAirFluid = b; }
+        internal static void Assign(Variables a, double b) { a.ThresholdTotalPowerRequired = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerRequired = b; }
     }
     internal static class SingletonHolder0954
     {
@@ -561,8 +561,8 @@ namespace Holders
     }
     internal static class SingletonHolder0974
     {
-        internal static void Call(Variables a, double b) { a.DM_DIA_C4 = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_DIA_C4 = b; }
+        internal static void Call(Variables a, double b) { a.DM_DIA_CG = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_DIA_CG = b; }
     }
     internal static class SingletonHolder0984
     {
@@ -579,9 +579,9 @@ namespace Holders
     }
     internal static class SingletonHolder1012
     {
-        internal static void Access(Variables a, double b) { a.DM_F = b; }
-        internal static void Call(Variables a, double b) { a.DM_F = b; }
-        internal static void Invoke(Variables a, double b) { a.DM_F = b; }
+        internal static void Access(Variables a, double b) { a.DM_F0 = b; }
+        internal static void Call(Variables a, double b) { a.DM_F0 = b; }
+        internal static void Invoke(Variables a, double b) { a.DM_F0 = b; }
     }
     internal static class SingletonHolder1044
     {
@@ -593,7 +593,7 @@ namespace Holders
     }
     internal static class SingletonHolder1054
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdEnteringAirDb = b; }
+        internal static void Invoke(Variables a, double b) { a.ThresholdEnteringAirWb = b; }
     }
     internal static class SingletonHolder1064
     {
@@ -619,7 +619,7 @@ namespace Holders
     }
     internal static class SingletonHolder1172
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdLauRel = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_LAU_ABS = b; }
     }
     internal static class SingletonHolder1174
     {
@@ -663,11 +663,11 @@ namespace Holders
     }
     internal static class SingletonHolder1312
     {
-        internal static void Invoke(Variables a, double b) { a.TH_LAU_ABS = b; }
+        internal static void Invoke(Variables a, double b) { a.TH_LAT_DB_RQ = b; }
     }
     internal static class SingletonHolder1323
     {
-        internal static void Invoke(Variables a, double b) { a.ThresholdTotalPower = b; }
+        internal static void Invoke(Variables a, double b) { a.QyMaSupply = b; }
     }
     internal static class SingletonHolder1343
     {
