@@ -99,7 +99,7 @@ namespace Holders
                         DesignParameters.TubeOuterDiameter = Holder048.Invoke(DesignParameters.SelectedTube);
                         DesignParameters.TubeWallThickness = TubeWallReader.Invoke(DesignParameters.SelectedTube);
                         circuits = Holder103.Invoke(DesignParameters.SelectedTube);
-                        DesignParameters.CircuitCount = InstanceHolder1234.Apply(ref circuits);
+                        DesignParameters.CircuitCount = circuits;
                         searchFlag = EmbeddedDataReader.ReadInt32(62612) != 0;
                     }
                 }
@@ -110,7 +110,7 @@ namespace Holders
                     DesignParameters.TubeOuterDiameter = Holder048.Invoke(DesignParameters.SelectedTube);
                     DesignParameters.TubeWallThickness = TubeWallReader.Invoke(DesignParameters.SelectedTube);
                     circuits = Holder103.Invoke(DesignParameters.SelectedTube);
-                    DesignParameters.CircuitCount = InstanceHolder1234.Apply(ref circuits);
+                    DesignParameters.CircuitCount = circuits;
 
                     DesignParameters.ScaleValue = (XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(tubes, EmbeddedDataReader.ReadInt32(62628));
                     DesignParameters.BaseValue = Holder048.Invoke(DesignParameters.ScaleValue);
@@ -161,7 +161,7 @@ namespace Holders
                         DesignParameters.TubeWallThickness = TubeWallReader.Invoke(DesignParameters.SelectedTube);
                     }
                     circuits = Holder103.Invoke(DesignParameters.SelectedTube);
-                    DesignParameters.CircuitCount = InstanceHolder1234.Apply(ref circuits);
+                    DesignParameters.CircuitCount = circuits;
                 }
 
                 double maxVelocity = EmbeddedDataReader.ReadDouble(62724) * Holder0743.Apply(DesignParameters.MaxMassFlux, EmbeddedDataReader.ReadDouble(62732)) * Holder0743.Apply(DesignParameters.DischargeCoefficient, EmbeddedDataReader.ReadDouble(62740)) / Holder0743.Apply(DesignParameters.CircuitDivisor, EmbeddedDataReader.ReadDouble(62748)) / Holder0743.Apply(DesignParameters.TangentCoefficient, EmbeddedDataReader.ReadDouble(62756));
@@ -245,7 +245,7 @@ namespace Holders
                     DesignParameters.TubeOuterDiameter = Holder048.Invoke(DesignParameters.SelectedTube);
                     DesignParameters.TubeWallThickness = TubeWallReader.Invoke(DesignParameters.SelectedTube);
                     circuits = Holder103.Invoke(DesignParameters.SelectedTube);
-                    DesignParameters.CircuitCount = InstanceHolder1234.Apply(ref circuits);
+                    DesignParameters.CircuitCount = circuits;
                 }
 
                 log.GetStatusCode(StringTable.ReadInternedString(5083), logPath);
