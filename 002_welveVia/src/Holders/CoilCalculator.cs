@@ -67,7 +67,7 @@ namespace Holders
 					}
 				}
 
-				cycleCalculator.Calculate(ref variables, ref error);
+				cycleCalculator.EvaluateVariables(variables, ref error);
 				// Everything below runs only when the error check after the cycle calculation
 				// passes.
 				if (ServiceHolder011.Call(error, ""))
@@ -153,6 +153,25 @@ namespace Holders
 				error = Sentinel095.Invoke(ex);
 				return(EmbeddedDataReader.ReadInt32(59576) != 0); // failure exit - there is an issue with running the calculation...
 			}
+		}
+
+		/// <summary>
+		/// Runs one design: validation, the calculation, the bundle sizing, the extended dimensions
+		/// and the export into collection, in that order. Each step reports a failure through
+		/// message, so the first non-empty message ends the run and is the result text.
+		/// </summary>
+		internal static void Run(ref VariableCollection collection, MeasurementSet measures, ref Variables variables, ref Variables sharedVariables, string input, ref string message)
+		{
+			TryValidate(input, ref variables, ref message);
+			if (message != "") return;
+			TryUpdate(ref variables, ref message);
+			if (message != "") return;
+			// The sizing sets ScaleValue, which TryExecute reads.
+			SizeTubeBundle(ref message);
+			if (message != "") return;
+			TryExecute(ref variables, ref message);
+			if (message != "") return;
+			TryExport(ref collection, ref variables, ref message);
 		}
 	}
 }

@@ -541,6 +541,19 @@ namespace Holders
                 return EmbeddedDataReader.ReadInt32(85636) != 0;
             }
         }
+        /// <summary>
+        /// Runs one design: the tubes, whose sizing loop also works out the shell and its drops,
+        /// then the nozzles, and commits variables to collection. Each step reports a failure
+        /// through msg, so the first non-empty msg ends the run before the commit.
+        /// </summary>
+        internal static void Run(ref VariableCollection collection, ref ResVariableCollection results, MeasurementSet measures, ref Variables IngCoD, ref Variables shared, string input, ref string msg)
+        {
+            TryCalculateTubes(ref IngCoD, ref msg);
+            if (msg != "") return;
+            TryCalculateNozzles(ref IngCoD, ref msg);
+            if (msg != "") return;
+            collection.Add(IngCoD);
+        }
         internal static string EmptyNote(Variables IngCoD) => "";
         internal static double CalculateHeatDuty(Variables IngCoD, ref string msg)
         {

@@ -150,7 +150,7 @@ namespace Holders {
                 return;
             }
             double totalArea = dryArea + wetArea;
-            DesignParameters.Equations.ComputePressureDrop(fluidFlow, totalArea, fluidInlet, pressureDropInput, out fluidPressureDrop, out pressureDropDetail);
+            DesignParameters.Equations.ComputeSpeedAndPressure(fluidFlow, totalArea, fluidInlet, pressureDropInput, out fluidPressureDrop, out pressureDropDetail);
             totalPressureDrop = basePressureDrop + fluidPressureDrop;
         }
     }

@@ -325,7 +325,7 @@ namespace Holders
                 }
 
                 double totalArea = dryArea + wetArea;
-                DesignParameters.Equations.ComputePressureDrop(circuit, massFlow, outletRatio, inletRatio, totalArea, DesignParameters.Equations.PressureDropParameter1, DesignParameters.Equations.PressureDropParameter2, DesignParameters.Equations.PressureDropParameter3, DesignParameters.Equations.PressureDropParameter4, pressureDropInput, DesignParameters.Equations.PressureDropParameter5, out pressureDrop, ref pressureDropState);
+                DesignParameters.Equations.ComputeOutflow(circuit, massFlow, outletRatio, inletRatio, totalArea, DesignParameters.Equations.LiquidDensity, DesignParameters.Equations.VaporDensity, DesignParameters.Equations.LiquidViscosity, DesignParameters.Equations.VaporViscosity, pressureDropInput, DesignParameters.Equations.SurfaceTension, out pressureDrop, ref pressureDropState);
                 // When the check on pressureDrop holds, a stored value replaces it.
                 if (SingletonHolder0353.Invoke(pressureDrop)) pressureDrop = EmbeddedDataReader.ReadDouble(41916);
                 double previousPressure = outletPressure;

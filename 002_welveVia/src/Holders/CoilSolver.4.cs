@@ -251,8 +251,8 @@ namespace Holders{
 				double totalArea = dryArea + wetArea;
 				// The drop uses the combined dry and wet area, so both areas must be set before
 				// this call.
-				DesignParameters.Equations.ComputePressureDrop(circuitType,fluidFlow,outletQuality,inletQuality,totalArea,
-				 DesignParameters.Equations.DropFactorA,DesignParameters.Equations.DropFactorB,DesignParameters.Equations.DropFactorC,DesignParameters.Equations.DropFactorD,dropFactor,DesignParameters.Equations.DropFactorE,out
+				DesignParameters.Equations.ComputeOutflow(circuitType,fluidFlow,outletQuality,inletQuality,totalArea,
+				 DesignParameters.Equations.LiquidDensity,DesignParameters.Equations.VaporDensity,DesignParameters.Equations.LiquidViscosity,DesignParameters.Equations.VaporViscosity,dropFactor,DesignParameters.Equations.SurfaceTension,out
 				 pressureDrop,ref dropDetail);
 				// The old outlet pressure is kept so the damping step below can average it with
 				// the new one.

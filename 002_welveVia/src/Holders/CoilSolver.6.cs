@@ -72,7 +72,7 @@ namespace Holders {
             fluidInletTemperature = DesignParameters.FluidInletTemperature;
             superheat = DesignParameters.Superheat;
             // When partialValue equals ReferencePressure, the ratio below divides by zero.
-            partialValue = calculator.EvaluateBase(inletPressure) * secondaryInput / EmbeddedDataReader.ReadDouble(46236);
+            partialValue = calculator.ComputeSaturationPressure(inletPressure) * secondaryInput / EmbeddedDataReader.ReadDouble(46236);
             ratioValue = EmbeddedDataReader.ReadDouble(46244) * partialValue / (DesignParameters.ReferencePressure - partialValue);
             rootSeed = ((EmbeddedDataReader.ReadDouble(46260) + EmbeddedDataReader.ReadDouble(46268) * ratioValue) * inletPressure + ratioValue * EmbeddedDataReader.ReadDouble(46276)) * EmbeddedDataReader.ReadDouble(46284);
             inletRoot = calculator.SolveIterativeRoot(rootSeed, DesignParameters.ReferencePressure);

@@ -247,7 +247,7 @@ namespace Holders {
                 if (SingletonHolder0353.Invoke(dryFraction)) dryFraction = EmbeddedDataReader.ReadDouble(40960);
                 if (SingletonHolder0353.Invoke(pressureDrop)) pressureDrop = EmbeddedDataReader.ReadDouble(40968);
                 double totalFraction = dryFraction + wetFraction;
-                DesignParameters.Equations.ComputePressureDrop(waterFlow, totalFraction, waterTemp, tubeLength, out pressureDrop, out waterVelocity);
+                DesignParameters.Equations.ComputeSpeedAndPressure(waterFlow, totalFraction, waterTemp, tubeLength, out pressureDrop, out waterVelocity);
                 stateMode = EmbeddedDataReader.ReadInt32(40976);
                 // The new head includes this pass's pressure drop, and ConvertState turns it back
                 // into a temperature. heatOffset is never changed above, so its term has the same
@@ -255,7 +255,7 @@ namespace Holders {
                 head = baseHead + pressureDrop;
                 relativeTemp = EmbeddedDataReader.ReadDouble(40980);
                 DesignParameters.Equations.ConvertState(stateMode, ref relativeTemp, ref head, ref auxiliary1, ref auxiliary2, out status, out message);
-                double newWaterTemp = relativeTemp + DesignParameters.ReferenceTemperature + heatOffset * DesignParameters.Equations.HeadFactor;
+                double newWaterTemp = relativeTemp + DesignParameters.ReferenceTemperature + heatOffset * DesignParameters.Equations.TemperatureGlide;
                 double newHead = head;
                 // If the temperature has not settled, the whole pass repeats with the new water
                 // temperature. The air state, coefficients and fractions are all recomputed.

@@ -14,7 +14,7 @@ namespace Holders
         /// <summary>
         /// Sizes the inlet and outlet header tubes and fills in surfaces, pressure drops and losses
         /// in DesignParameters. The result comes from stored flags. The message in a is rewritten
-        /// by each solve, by the early exit, by CheckWarnings and by the exception handler.
+        /// by each solve, by the early exit, by CoilCalculator.TryCalculate and by the exception handler.
         /// </summary>
         internal static bool TryCalculate(ref string a)
         {
@@ -342,9 +342,9 @@ namespace Holders
                 var pcoefo = EmbeddedDataReader.ReadDouble(70156);
                 DesignParameters.TotalLoss = piin + poout + pout_collett + pcoefon + pcoefo;
                 DesignParameters.TotalLossScaled = DesignParameters.TotalLoss * DesignParameters.FluidDensity;
-                // CheckWarnings may rewrite the message in a even when the method goes on to
+                // CoilCalculator.TryCalculate may rewrite the message in a even when the method goes on to
                 // return normally.
-                bool warnings_appear = CheckWarnings(SelfHolder0102.Invoke(rc), ref a);
+                bool warnings_appear = CoilCalculator.TryCalculate(SelfHolder0102.Invoke(rc), ref a);
                 if((SelfHolder0102.Invoke(rc) == EmbeddedDataReader.ReadInt32(70164))) SingletonHolder069.Invoke(DesignParameters.LogKey, StringTable.ReadInternedString(2778), StringTable.ReadInternedString(2778));
                 return EmbeddedDataReader.ReadInt32(70168) != 0;
             } catch (System.Exception ex) {

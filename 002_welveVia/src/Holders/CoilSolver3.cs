@@ -44,7 +44,7 @@ namespace Holders {
                         resetWorkingValue = EmbeddedDataReader.ReadInt32(65924) != 0;
                     }
                 }
-                solver.Calculate(ref variables, ref message);
+                solver.Compute(variables, ref message);
                 if (ServiceHolder011.Execute(message, "")) {
                     if ((InstanceHolder1216.Invoke(variables) == EmbeddedDataReader.ReadDouble(65928))) {
                         // Picks a proportional section length or the full SectionLength. Example:
@@ -110,6 +110,26 @@ namespace Holders {
                 message = Sentinel095.Invoke(ex);
                 return EmbeddedDataReader.ReadInt32(66116) != 0;
             }
+        }
+
+        /// <summary>
+        /// Runs one design: validation, the solving step, the header sizing, the extended and the
+        /// coded values, then the report that adds variables to collection. Each step reports a
+        /// failure through message, so the first non-empty message ends the run.
+        /// </summary>
+        internal static void Run(ref VariableCollection collection, MeasurementSet measures, ref welveVia.Variables variables, ref welveVia.Variables sharedVariables, string record, ref string message) {
+            TryValidateRecord(record, ref variables, ref message);
+            if (message != "") return;
+            TryRunStep(ref variables, ref message);
+            if (message != "") return;
+            // The header sizing sets ScaleValue, which the two steps after it read.
+            TryCalculate(ref message);
+            if (message != "") return;
+            TryExecute(ref variables, ref message);
+            if (message != "") return;
+            TryCalculate(ref variables, ref message);
+            if (message != "") return;
+            TryBuildReport(ref collection, ref variables, ref message);
         }
     }
 }

@@ -36,11 +36,11 @@ namespace Holders
                 message = StringTable.ReadInternedString(1228);
                 return EmbeddedDataReader.ReadInt32(28132); //물질 환경 조건이 잘못됨
             }
-            // The flags set here hold for the whole of ExecuteCycle. The call below sets them
+            // The flags set here hold for the whole of SolveCycle. The call below sets them
             // again only after it returns.
             DesignParameters.CheckFlags(EmbeddedDataReader.ReadInt32(28136) != 0, EmbeddedDataReader.ReadInt32(28140) != 0);
             int result = EmbeddedDataReader.ReadInt32(28144);
-            ExecuteCycle(ref result, ref message);
+            SolveCycle(ref result, ref message);
             DesignParameters.CheckFlags(EmbeddedDataReader.ReadInt32(28148) != 0, EmbeddedDataReader.ReadInt32(28152) != 0);
             return result;
         }
@@ -106,7 +106,7 @@ namespace Holders
                     firstCase = EmbeddedDataReader.ReadInt32(29848);
                 if (firstCase != 0)
                 {
-                    double tv0 = calc.ComputeSaturationValue(DesignParameters.InletPressure) * DesignParameters.RelativeHumidity / EmbeddedDataReader.ReadDouble(29852);
+                    double tv0 = calc.ComputeSaturationPressure(DesignParameters.InletPressure) * DesignParameters.RelativeHumidity / EmbeddedDataReader.ReadDouble(29852);
                     // This has the form k·p/(P−p) on the result above. It divides by zero if tv0
                     // equals ReferencePressure and changes sign if tv0 exceeds it.
                     double pv0 = EmbeddedDataReader.ReadDouble(29860) * tv0 / (DesignParameters.ReferencePressure - tv0);
@@ -158,7 +158,7 @@ namespace Holders
                 // This repeats the first-case calculation with the relative humidity that holds
                 // after whichever case ran. The air state used from here on is therefore the same
                 // whichever humidity input was given.
-                double tv1 = calc.ComputeSaturationValue(t) * d / EmbeddedDataReader.ReadDouble(30044);
+                double tv1 = calc.ComputeSaturationPressure(t) * d / EmbeddedDataReader.ReadDouble(30044);
                 double pv2 = EmbeddedDataReader.ReadDouble(30052) * tv1 / (DesignParameters.ReferencePressure - tv1);
                 double hv = ((EmbeddedDataReader.ReadDouble(30068) + EmbeddedDataReader.ReadDouble(30076) * pv2) * t + pv2 * EmbeddedDataReader.ReadDouble(30084)) * EmbeddedDataReader.ReadDouble(30092);
                 double hl1 = calc.SolveIterativeRoot(hv, DesignParameters.ReferencePressure);

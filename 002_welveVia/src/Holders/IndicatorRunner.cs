@@ -59,7 +59,7 @@ namespace Holders
                 // Read before Solve runs and applied only after the defaults below, so Solve
                 // cannot change it.
                 bool applyFirst = EmbeddedDataReader.ReadInt32(73784) != 0;
-                solver.Solve(ref variables, ref message);
+                solver.Solve(variables, ref message);
                 // Derived values are worked out only when ServiceHolder011 accepts message against
                 // the empty string. Otherwise the method leaves at once, and whatever Solve set
                 // stays as it is.
@@ -348,6 +348,19 @@ namespace Holders
                 message = Sentinel095.Invoke(ex);
                 return EmbeddedDataReader.ReadInt32(78372) != 0;
             }
+        }
+
+        /// <summary>
+        /// Runs the three steps in order and stops at the first one that leaves a message, which
+        /// is then the result text. CalculateSignal adds variables to collection.
+        /// </summary>
+        internal static void Run(ref VariableCollection collection, MeasurementSet measures, ref welveVia.Variables variables, ref welveVia.Variables sharedVariables, string input, ref string message)
+        {
+            CalculateIndicator(ref variables, ref message);
+            if (message != "") return;
+            CalculateExtended(ref variables, ref message);
+            if (message != "") return;
+            CalculateSignal(ref collection, ref variables, ref message);
         }
     }
 }

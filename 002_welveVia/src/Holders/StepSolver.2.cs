@@ -222,7 +222,7 @@ namespace Holders
                             double derivative;
                             if( useHumidity )
                             {
-                                double saturation = calculator.ComputeSaturation( SingletonHolder037.Invoke( variables ) ) * DesignParameters.Factor / EmbeddedDataReader.ReadDouble( 12648 );
+                                double saturation = calculator.ComputeSaturationPressure( SingletonHolder037.Invoke( variables ) ) * DesignParameters.Factor / EmbeddedDataReader.ReadDouble( 12648 );
                                 // When InstanceHolder13 equals saturation, the divisor is zero and
                                 // ratio becomes infinite rather than throwing.
                                 double ratio = EmbeddedDataReader.ReadDouble( 12656 ) * saturation / ( InstanceHolder13.Invoke( variables ) - saturation );
@@ -398,7 +398,7 @@ namespace Holders
                         string pitchText = SingletonHolder0684.Apply( ref value );
                         int countValue = SingletonHolder0484.Invoke( variables );
                         SharedInstanceHolder066.Invoke( visited, InstanceHolder0076.Apply( pitchText, InstanceHolder1234.Apply( ref countValue ) ) );
-                        CoilCalculator2.Evaluate( ref variables, ref message );
+                        CoilCalculator2.CalculateHeatDuty( variables, ref message );
                         // This test runs before Step and before the restore at 465, so a return
                         // here skips both.
                         if( Sentinel134.Apply( message, "" ) ) return;

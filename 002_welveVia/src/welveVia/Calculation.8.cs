@@ -165,7 +165,7 @@ namespace welveVia
 
                 // Reached only after every field has been written. An exception anywhere above
                 // skips the commit, but fields already set on objVars stay set.
-                ResultCommitter.Invoke(firstSource.Entries, objVars);
+                ResultCommitter.Invoke(firstSource.Items, objVars);
             }
             catch (Exception ex)
             {

@@ -220,7 +220,7 @@ namespace welveVia
                 else
                     SharedInstanceHolder072.Invoke(pVar, InstanceHolder1158.Invoke(pVar) + DesignParameters.Offset);
                 // This runs last, so EngVar sees the design only after every field above is set.
-                ResultCommitter.Invoke(EngVar.Element, pVar);
+                ResultCommitter.Invoke(EngVar.Items, pVar);
             }
             catch (Exception ex)
             {
