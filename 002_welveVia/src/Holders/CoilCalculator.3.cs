@@ -3,7 +3,7 @@ using System;
 
 namespace Holders
 {
-    internal sealed class CoilCalculator
+    internal sealed partial class CoilCalculator
     {
         /// <summary>
         /// Writes type-specific geometry into variables, then derives counts and lengths through

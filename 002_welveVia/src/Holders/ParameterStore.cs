@@ -182,7 +182,7 @@ namespace Holders
             {
                 // Setup errors are logged and construction ends early, so the parameter list is
                 // never loaded. GetInstance still caches this instance.
-                MessageLog.LogException(exception, LogFilePath);
+                MessageLog.LogException(exception, LogPath);
                 return;
             }
 
@@ -205,10 +205,10 @@ namespace Holders
         }
 
         /// <summary>
-        /// Rebuilt on every read from the same directory as BaseDirectory, a separator and a stored
+        /// Rebuilt on every read from the same directory as DataDirectory, a separator and a stored
         /// file name.
         /// </summary>
-        internal string LogFilePath
+        internal string LogPath
         {
             get
             {
@@ -220,7 +220,7 @@ namespace Holders
 
         private static ParameterStore instance = null;
 
-        internal string SecondaryFile
+        internal string FirstFilePath
         {
             get
             {
@@ -233,7 +233,7 @@ namespace Holders
             }
         }
 
-        internal string ExtraText
+        internal string JsonText
         {
             get
             {
@@ -246,7 +246,7 @@ namespace Holders
             }
         }
 
-        internal string ExtraNote
+        internal string SourceFilePath
         {
             get
             {
@@ -259,7 +259,7 @@ namespace Holders
             }
         }
 
-        internal string PrimaryFile
+        internal string SecondFilePath
         {
             get
             {
@@ -272,7 +272,7 @@ namespace Holders
             }
         }
 
-        internal string BaseDirectory
+        internal string DataDirectory
         {
             get
             {
@@ -290,6 +290,34 @@ namespace Holders
             set
             {
                 plantId = value;
+            }
+        }
+
+        /// <summary>
+        /// Plant parameters read by the catalogue lookups, each under its own name in the
+        /// parameter list.
+        /// </summary>
+        internal double CostoLAM
+        {
+            get
+            {
+                return GetParameterValue(nameof(CostoLAM));
+            }
+        }
+
+        internal double DMI_DISTRIBUZIONE
+        {
+            get
+            {
+                return GetParameterValue(nameof(DMI_DISTRIBUZIONE));
+            }
+        }
+
+        internal double MaxMisuraCode
+        {
+            get
+            {
+                return GetParameterValue(nameof(MaxMisuraCode));
             }
         }
 
@@ -350,6 +378,11 @@ namespace Holders
         private sealed partial class ParameterFilter
         {
             public string Name;
+
+            internal bool IsMatch(welveVia.XML_T_PARAMETER item)
+            {
+                return item.CODE == Name;
+            }
         }
     }
 }

@@ -14,7 +14,7 @@ namespace welveVia
         /// </summary>
         public string StartCalculation(string RequestData)
         {
-            string baseDirectory = ParameterStore.GetInstance().BaseDirectory;
+            string baseDirectory = ParameterStore.GetInstance().DataDirectory;
             char separator = Path.DirectorySeparatorChar;
             // Built before the try so that the catch block can still delete this file. An
             // exception in these three lines is not caught here and reaches the caller.
@@ -35,7 +35,7 @@ namespace welveVia
                 if ((TheLicense.IsValid ? 1 : 0) == EmbeddedDataReader.ReadInt32(90284))
                     result = StringTable.ReadInternedString(4591);
 
-                oldFiles = Directory.GetFiles(ParameterStore.GetInstance().BaseDirectory, StringTable.ReadInternedString(6341));
+                oldFiles = Directory.GetFiles(ParameterStore.GetInstance().DataDirectory, StringTable.ReadInternedString(6341));
                 // The try sits outside the loop, so the first file that fails to delete ends the
                 // loop. Any remaining old files stay on disk and the error is swallowed.
                 // Directory.GetFiles above is not covered by this try, so a missing base directory
@@ -298,7 +298,7 @@ namespace welveVia
                 // Indexes the returned array with a stored position. A shorter array throws
                 // IndexOutOfRangeException, which the outer catch turns into error text.
                 if (File.Exists(ParameterStore.GetInstance().SourceFilePath))
-                    ParameterStore.GetInstance().OutputPath = SingletonMarker110.Invoke(ParameterStore.GetInstance().SourceFilePath)[EmbeddedDataReader.ReadInt32(90528)].Replace(StringTable.ReadInternedString(6311), StringTable.ReadInternedString(10907));
+                    ParameterStore.GetInstance().JsonText = SingletonMarker110.Invoke(ParameterStore.GetInstance().SourceFilePath)[EmbeddedDataReader.ReadInt32(90528)].Replace(StringTable.ReadInternedString(6311), StringTable.ReadInternedString(10907));
 
                 // Shared variables are created fresh for each request. Enum values are cached from
                 // validationContext before any runner uses them.

@@ -90,13 +90,13 @@ namespace welveVia
                 return (double)0;
 
             else if (calc_type.Equals(Constants.CalcType.EVAP))
-                return tfreon.TEMPSAT_BASSA_PRESS;
+                return tfreon.EvaporationPressure;
 
             else if (calc_type.Equals(Constants.CalcType.COND))
-                return tfreon.TEMPSAT_ALTA_PRESS;
+                return tfreon.CondensationPressure;
 
             else if (calc_type.Equals(Constants.CalcType.CRITIC))
-                return tfreon.TEMPERATURA_CRITICA;
+                return tfreon.HighPressureLimit;
 
             else
                 return (double)0;
@@ -115,7 +115,7 @@ namespace welveVia
         {
             // plant is upper-cased before the lookup, so a null plant throws here and in the other
             // selectors.
-            return XML_T_TUBI_SCAMBIO.GetDefault().GetDistinctPipeValues(geom, plant.ToUpper(), coil_use);
+            return XML_T_TUBI_SCAMBIO.GetDefault().GetDistinctPipeValues(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()), coil_use);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace welveVia
         /// </summary>
         public List<string> GetOP_09(string geom, string plant, string coil_use, double op_press, string op_01)
         {
-            return XML_T_TUBI_SCAMBIO.GetDefault().GetPipeRangeValues(geom, plant.ToUpper(), coil_use, op_press, op_01.ToUpper());
+            return XML_T_TUBI_SCAMBIO.GetDefault().GetPipeRangeValues(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()), coil_use, op_press, Convert.ToDouble(op_01));
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace welveVia
         /// </summary>
         public List<string> GetOP_02(string geom, string plant, string surf)
         {
-            return XML_T_ALETTE.GetInstance().CollectValues(geom, plant.ToUpper(), surf);
+            return XML_T_ALETTE.GetInstance().CollectValues(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()), surf);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace welveVia
         /// </summary>
         public List<string> GetOP_03(string geom, string plant, string surf, string op_02)
         {
-            return XML_T_ALETTE.GetInstance().CollectFormattedValues(geom, plant.ToUpper(), surf, op_02.ToUpper());
+            return XML_T_ALETTE.GetInstance().CollectFormattedValues(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()), surf, Convert.ToInt32(op_02));
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace welveVia
             DM_FL_MIN = 0;
             DM_FL_MAX = 0;
 
-            XML_T_LAV_TUBI.GetInstance().ComputeRange(geom, plant.ToUpper(), out DM_FL_MIN, out DM_FL_MAX);
+            XML_T_LAV_TUBI.GetInstance().ComputeRange(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()), out DM_FL_MIN, out DM_FL_MAX);
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace welveVia
             MA_EX_MXL = 0;
             MA_EX_MNL = 0;
 
-            XML_T_MANDRINATURE.GetInstance().LookupValues(geom, plant.ToUpper(), coil_use, op_09, out MA_EX_MNL, out MA_EX_MXL);
+            XML_T_MANDRINATURE.GetInstance().LookupValues(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()), coil_use, op_09, out MA_EX_MNL, out MA_EX_MXL);
         }
 
         public void GetFluidFreezingPoint(int FluidType, double Concentrate, out double FreezingTemp)
@@ -200,16 +200,16 @@ namespace welveVia
 
         public double GetMA_EX_MXT(string geom, string plant)
         {
-            return XML_T_MANDRINATURE.GetInstance().LookupValue(geom, plant.ToUpper());
+            return XML_T_MANDRINATURE.GetInstance().LookupValue(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()));
         }
 
 		public void GetMA_PR_NTMN_MX(string geom, string surf, string plant, out double MA_PR_NTMN, out double MA_PR_NTMX)
 		{
 			// The lower limit comes from the presses table and the upper one from the geometries
 			// table.
-			MA_PR_NTMN = XML_T_PRESSE.GetInstance().SumAmount(geom, surf, plant.ToUpper());
+			MA_PR_NTMN = XML_T_PRESSE.GetInstance().SumAmount(geom, surf, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()));
 
-			MA_PR_NTMX = Geometries.GetInstance().SumGeometryValue(geom, plant.ToUpper());
+			MA_PR_NTMX = Geometries.GetInstance().SumGeometryValue(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()));
 		}
 
 
@@ -223,10 +223,10 @@ namespace welveVia
             // When nt is zero it is derived from the height and tube pitch, rounded up, e.g. 510 /
             // 25 = 20.4 gives 21.
             if (nt == (double)0)
-                nt = Math.Ceiling(dm_fh_max / op44Geometry.TubeDistPerp);
+                nt = Math.Ceiling(dm_fh_max / op44Geometry.DM_PAS_TU);
 
-            double MA_PR_MAX = XML_T_PRESSE.GetInstance().SumRate(geom, surf, plant.ToUpper());
-            double MA_EX_MXT = XML_T_MANDRINATURE.GetInstance().LookupValue(geom, plant.ToUpper());
+            double MA_PR_MAX = XML_T_PRESSE.GetInstance().SumRate(geom, surf, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()));
+            double MA_EX_MXT = XML_T_MANDRINATURE.GetInstance().LookupValue(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()));
 
             // Both the press limit and the expansion limit must strictly exceed nt for the two
             // extra entries to be offered; a tie gives only the two standard options.
@@ -256,7 +256,7 @@ namespace welveVia
             {
                 // The ID is truncated to int, and a repeated ID throws an ArgumentException from
                 // Dictionary.Add.
-                results.Add((int)fan.ID, fan.CODE);
+                results.Add((int)fan.ID, fan.DESCRIPTION);
             }
 
             return results;
@@ -272,14 +272,14 @@ namespace welveVia
             {
                 RefrigerantData data = new RefrigerantData();
 
-                data.Description = freon.DESCRIZIONE;
-                data.Source = freon.Fonte;
+                data.Description = freon.DESCR;
+                data.Source = freon.SOURCE;
                 data.TMAX = freon.TMAX;
                 data.TMIN = freon.TMIN;
 
                 // A repeated CODIFICA throws an ArgumentException, so codes must be unique in the
                 // table.
-                freonList.Add(freon.CODIFICA, data);
+                freonList.Add(freon.Id, data);
             }
 
             return freonList;
@@ -292,35 +292,22 @@ namespace welveVia
             double minfinsspace, maxfinsspace;
             minfinsspace = maxfinsspace = (double)0;
 
-            XML_T_ALETTE.GetInstance().SumTotals(geom, plant.ToUpper(), surf, op_02.ToUpper(), op_03.ToUpper(), ref minfinsspace, ref maxfinsspace);
+            XML_T_ALETTE.GetInstance().SumTotals(geom, XML_T_PLANTS.GetInstance().GetPlantId(plant.ToUpper()), surf, Convert.ToInt32(op_02), Convert.ToInt32(op_03), ref minfinsspace, ref maxfinsspace);
 
-            List<XML_T_FINSPACE> finsSpaceData = XML_T_FINSSPACE.GetInstance().getData();
+            List<XML_T_FINSPACE> finsSpaceData = XML_T_FINSSPACE.GetInstance().FinsSpaceList;
 
             foreach (XML_T_FINSPACE finsSpace in finsSpaceData)
             {
                 // The range is inclusive at both ends, e.g. limits of 1.8 and 3.0 keep both 1.8
                 // and 3.0.
-                if ((finsSpace.FINSSPACE >= minfinsspace) && (finsSpace.FINSSPACE <= maxfinsspace))
+                if ((finsSpace.VALORE_REALE >= minfinsspace) && (finsSpace.VALORE_REALE <= maxfinsspace))
                 {
                     // A spacing that appears twice in the table throws an ArgumentException.
-                    finsDict.Add(finsSpace.FINSSPACE, finsSpace.POSIZIONAMENTO);
+                    finsDict.Add(finsSpace.VALORE_REALE, finsSpace.Val);
                 }
             }
 
             return finsDict;
-        }
-
-        /// <summary>
-        /// As a struct it is copied on assignment, so changing a copy does not change the
-        /// dictionary entry.
-        /// </summary>
-        public struct RefrigerantData
-        {
-            public int Codification { get; set; }
-            public string Description { get; set; }
-            public string Source { get; set; }
-            public double TMIN { get; set; }
-            public double TMAX { get; set; }
         }
     }
 

@@ -6,10 +6,9 @@ namespace welveVia
     /// <summary>
     /// Holds the collection that finished coil results are committed to.
     /// </summary>
-    public class Calculation
+    public partial class Calculation
     {
 
-        private VariableCollection firstSource;
         /// <summary>
         /// Computes the coil figures on objVars in place and then commits them. Failures come back
         /// in msg rather than as exceptions. firstSource must refer to a collection before the

@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 namespace welveVia
 {
-    public class Calculation
+    public partial class Calculation
     {
 		private VariableCollection firstSource = new VariableCollection();
 		private ResVariableCollection secondSource = new ResVariableCollection();

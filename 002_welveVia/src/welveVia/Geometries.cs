@@ -63,8 +63,8 @@ namespace welveVia
                 // one with two plant rows appears twice. The tube join is a left join: a geometry
                 // with no tube row still appears, paired with a fresh default XML_TIPO_TUBO.
                 var selection = from geom in xmlGeoms.XmlGeometries
-                                join plant in xmlPlants.XmlT_Plants on geom.ID_GEOMETRY equals plant.ID_GEOMETRY
-                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID_TIPO_TUBO equals tube.ID_TIPO_TUBO
+                                join plant in xmlPlants.XmlT_Plants on geom.IDPLANT equals plant.ID
+                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID equals tube.IDGEOMETRY
                                 into tubej
                                 from t in tubej.DefaultIfEmpty(new XML_TIPO_TUBO())
                                 where filter.IsOtherName(geom)
@@ -76,8 +76,8 @@ namespace welveVia
                 {
                     Geometry geometry = new Geometry(element.geom, element.p, element.t);
                     // Duplicates are dropped and first-seen order is kept. A geometry listed under
-                    // two plants contributes its VALUE once.
-                    if (!geometryList.Contains(geometry.VALUE)) geometryList.Add(geometry.VALUE);
+                    // two plants contributes its SURF once.
+                    if (!geometryList.Contains(geometry.SURF)) geometryList.Add(geometry.SURF);
                 }
 
             }
@@ -99,14 +99,14 @@ namespace welveVia
                 XML_T_GEOMETRIES xmlGeoms = XML_T_GEOMETRIES.GetInstance();
                 XML_T_PLANTS xmlPlants = XML_T_PLANTS.GetInstance();
                 XML_TIPO_TUBI xmlTubes = XML_TIPO_TUBI.GetInstance();
-                // ELICA is compared with exact double equality against the embedded value, so a
+                // ACTIVE is compared with exact double equality against the embedded value, so a
                 // value that differs only in the last bits does not match.
                 var selection = from geom in xmlGeoms.XmlGeometries
-                                join plant in xmlPlants.XmlT_Plants on geom.ID_GEOMETRY equals plant.ID_GEOMETRY
-                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID_TIPO_TUBO equals tube.ID_TIPO_TUBO
+                                join plant in xmlPlants.XmlT_Plants on geom.IDPLANT equals plant.ID
+                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID equals tube.IDGEOMETRY
                                 into tubej
                                 from t in tubej.DefaultIfEmpty(new XML_TIPO_TUBO())
-                                where geom.ELICA == EmbeddedDataReader.ReadDouble(105924)
+                                where geom.ACTIVE == EmbeddedDataReader.ReadDouble(105924)
                                 select new { geom = geom, p = plant, t = t };
 
                 foreach (var element in selection)
@@ -114,13 +114,13 @@ namespace welveVia
                     Geometry geometry = new Geometry(element.geom, element.p, element.t);
                     bool insert = true;
                     
-                    // The first row seen for a CODE_GROUP wins. Later rows with the same code
-                    // never replace its DIMENSION_A or ID_GEOMETRY.
+                    // The first row seen for a TB_LAYOUT wins. Later rows with the same code
+                    // never replace its DM_PAS_TU or ID.
                     foreach (List<string> geom in geometryList)
                     {
                         // Code comparison uses ordinal string equality, so codes that differ only
                         // by case form separate groups.
-                        if (geom[0] == geometry.CODE_GROUP)
+                        if (geom[0] == geometry.TB_LAYOUT)
                         {
                             insert = false;
                             break;
@@ -130,10 +130,10 @@ namespace welveVia
 
                     if (insert)
                     {
-                        // Each row holds three entries in this order: code, DIMENSION_A and
-                        // ID_GEOMETRY. The numbers are formatted with the current culture, so the
+                        // Each row holds three entries in this order: TB_LAYOUT, DM_PAS_TU and
+                        // ID. The numbers are formatted with the current culture, so the
                         // decimal separator follows the machine settings.
-                        geometryList.Add(new string[] {geometry.CODE_GROUP, geometry.DIMENSION_A.ToString(), geometry.ID_GEOMETRY.ToString() } .ToList());
+                        geometryList.Add(new string[] {geometry.TB_LAYOUT, geometry.DM_PAS_TU.ToString(), geometry.ID.ToString() } .ToList());
                     }
 
                 }
@@ -169,8 +169,8 @@ namespace welveVia
                 var select = filteredgeom.Select(x => new { geom = x });
 
                 // Only XmlGeometries is scanned here; no join takes place, so the result is the
-                // largest GEOMETRY_VALUE among matching geometries, with 10.5 as the floor.
-                foreach (var element in select) external = Math.Max(element.geom.GEOMETRY_VALUE, external);
+                // largest MA_PR_NTMX among matching geometries, with 10.5 as the floor.
+                foreach (var element in select) external = Math.Max(element.geom.MA_PR_NTMX, external);
 
             }
             catch (Exception ex)
@@ -190,8 +190,8 @@ namespace welveVia
                 XML_T_PLANTS xmlPlants = XML_T_PLANTS.GetInstance();
                 XML_TIPO_TUBI xmlTubes = XML_TIPO_TUBI.GetInstance();
                 var selection = from geom in xmlGeoms.XmlGeometries
-                                join plant in xmlPlants.XmlT_Plants on geom.ID_GEOMETRY equals plant.ID_GEOMETRY
-                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID_TIPO_TUBO equals tube.ID_TIPO_TUBO
+                                join plant in xmlPlants.XmlT_Plants on geom.IDPLANT equals plant.ID
+                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID equals tube.IDGEOMETRY
                                 into tubej
                                 from t in tubej.DefaultIfEmpty(new XML_TIPO_TUBO())
                                 where filter.IsMatch(geom, plant, t)
@@ -207,7 +207,7 @@ namespace welveVia
                 foreach (var element in selection)
                 {
                     Geometry geometry = new Geometry(element.geom, element.p, element.t);
-                    return geometry.DIMENSION_B;
+                    return geometry.DM_DIA_TB;
                 }
 
             }
@@ -230,8 +230,8 @@ namespace welveVia
                 XML_T_PLANTS xmlPlants = XML_T_PLANTS.GetInstance();
                 XML_TIPO_TUBI xmlTubes = XML_TIPO_TUBI.GetInstance();
                 var selection = from geom in xmlGeoms.XmlGeometries
-                                join plant in xmlPlants.XmlT_Plants on geom.ID_GEOMETRY equals plant.ID_GEOMETRY
-                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID_TIPO_TUBO equals tube.ID_TIPO_TUBO
+                                join plant in xmlPlants.XmlT_Plants on geom.IDPLANT equals plant.ID
+                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID equals tube.IDGEOMETRY
                                 into tubej
                                 from t in tubej.DefaultIfEmpty(new XML_TIPO_TUBO())
                                 where filter.IsMatch(geom, plant, t)
@@ -242,12 +242,12 @@ namespace welveVia
                                     t = t
                                 };
 
-                // Same pattern as GetGeometryValue, but this returns DIMENSION_C of the first
+                // Same pattern as GetGeometryValue, but this returns DM_LG_NIP of the first
                 // match.
                 foreach (var element in selection)
                 {
                     Geometry geometry = new Geometry(element.geom, element.p, element.t);
-                    return geometry.DIMENSION_C;
+                    return geometry.DM_LG_NIP;
                 }
 
             }
@@ -268,8 +268,8 @@ namespace welveVia
                 XML_T_PLANTS xmlPlants = XML_T_PLANTS.GetInstance();
                 XML_TIPO_TUBI xmlTubes = XML_TIPO_TUBI.GetInstance();
                 var selection = from geom in xmlGeoms.XmlGeometries
-                                join plant in xmlPlants.XmlT_Plants on geom.ID_GEOMETRY equals plant.ID_GEOMETRY
-                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID_TIPO_TUBO equals tube.ID_TIPO_TUBO
+                                join plant in xmlPlants.XmlT_Plants on geom.IDPLANT equals plant.ID
+                                join tube in xmlTubes.XmlTipoTuboColletore on geom.ID equals tube.IDGEOMETRY
                                 into tubej
                                 from t in tubej.DefaultIfEmpty(new XML_TIPO_TUBO())
                                 where filter.IsIndexMatch(geom, plant)
@@ -310,8 +310,8 @@ namespace welveVia
                 if (filter.Flag)
                 {
                     var selection = from geom in xmlGeoms.XmlGeometries
-                                    join plant in xmlPlants.XmlT_Plants on geom.ID_GEOMETRY equals plant.ID_GEOMETRY
-                                    join tube in xmlTubes.XmlTipoTuboColletore on geom.ID_TIPO_TUBO equals tube.ID_TIPO_TUBO
+                                    join plant in xmlPlants.XmlT_Plants on geom.IDPLANT equals plant.ID
+                                    join tube in xmlTubes.XmlTipoTuboColletore on geom.ID equals tube.IDGEOMETRY
                                     into tubej
                                     from t in tubej.DefaultIfEmpty(new XML_TIPO_TUBO())
                                     where filter.IsIndexMatch(geom, plant, t)
@@ -331,8 +331,8 @@ namespace welveVia
                 else
                 {
                     var selection = from geom in xmlGeoms.XmlGeometries
-                                    join plant in xmlPlants.XmlT_Plants on geom.ID_GEOMETRY equals plant.ID_GEOMETRY
-                                    join tube in xmlTubes.XmlTipoTuboColletore on geom.ID_TIPO_TUBO equals tube.ID_TIPO_TUBO
+                                    join plant in xmlPlants.XmlT_Plants on geom.IDPLANT equals plant.ID
+                                    join tube in xmlTubes.XmlTipoTuboColletore on geom.ID equals tube.IDGEOMETRY
                                     into tubej
                                     from t in tubej.DefaultIfEmpty(new XML_TIPO_TUBO())
                                     where filter.IsOtherMatch(geom, plant, t)
@@ -378,8 +378,8 @@ namespace welveVia
                 if (filter.Flag)
                 {
                     var selection = from geom in xmlGeoms.XmlGeometries
-                                    join plant in xmlPlants.XmlT_Plants on geom.ID_GEOMETRY equals plant.ID_GEOMETRY
-                                    join tube in xmlTubes.XmlTipoTuboColletore on geom.ID_TIPO_TUBO equals tube.ID_TIPO_TUBO
+                                    join plant in xmlPlants.XmlT_Plants on geom.IDPLANT equals plant.ID
+                                    join tube in xmlTubes.XmlTipoTuboColletore on geom.ID equals tube.IDGEOMETRY
                                     into tubej
                                     from t in tubej.DefaultIfEmpty(new XML_TIPO_TUBO())
                                     where filter.IsIndexMatch(geom, plant, t)
@@ -399,8 +399,8 @@ namespace welveVia
                 else
                 {
                     var selection = from geom in xmlGeoms.XmlGeometries
-                                    join plant in xmlPlants.XmlT_Plants on geom.ID_GEOMETRY equals plant.ID_GEOMETRY
-                                    join tube in xmlTubes.XmlTipoTuboColletore on geom.ID_TIPO_TUBO equals tube.ID_TIPO_TUBO
+                                    join plant in xmlPlants.XmlT_Plants on geom.IDPLANT equals plant.ID
+                                    join tube in xmlTubes.XmlTipoTuboColletore on geom.ID equals tube.IDGEOMETRY
                                     into tubej
                                     from t in tubej.DefaultIfEmpty(new XML_TIPO_TUBO())
                                     where filter.IsOtherMatch(geom, plant, t)
@@ -437,9 +437,9 @@ namespace welveVia
 
             internal bool IsOtherName(XML_GEOMETRY geom)
             {
-                // ELICA uses exact double equality here as well. TIPOLOGIA uses ordinal string
+                // ACTIVE uses exact double equality here as well. GEOM uses ordinal string
                 // equality, so case and trailing spaces matter.
-                return geom.TIPOLOGIA == Name && geom.ELICA == EmbeddedDataReader.ReadDouble(105912);
+                return geom.GEOM == Name && geom.ACTIVE == EmbeddedDataReader.ReadDouble(105912);
             }
         }
 
@@ -447,12 +447,22 @@ namespace welveVia
         {
             public int Index;
             public string Name;
+
+            internal bool IsMatch(XML_GEOMETRY geom)
+            {
+                return geom.GEOM == Name && geom.IDPLANT == Index;
+            }
         }
 
         private sealed partial class PairNameContext
         {
             public string Name;
             public string Category;
+
+            internal bool IsMatch(XML_GEOMETRY geom, XML_T_PLANT plant, XML_TIPO_TUBO tube)
+            {
+                return geom.GEOM == Name && geom.COIL_USE == Category;
+            }
         }
 
         private sealed partial class TripleNameContext
@@ -460,6 +470,11 @@ namespace welveVia
             public string Name;
             public string Suffix;
             public string Category;
+
+            internal bool IsMatch(XML_GEOMETRY geom, XML_T_PLANT plant, XML_TIPO_TUBO tube)
+            {
+                return geom.GEOM == Name && geom.COIL_USE == Category && tube.OP_TUB_SUR == Suffix;
+            }
         }
 
         private sealed class NameIndexContext
@@ -469,12 +484,11 @@ namespace welveVia
 
             internal bool IsIndexMatch(XML_GEOMETRY geom, XML_T_PLANT plant)
             {
-                // Rows pass only if their plant belongs to the geometry id currently held in
-                // ParameterStore. That store is read again for every joined row, so a change
+                // Rows pass only if their plant is the plant currently held in ParameterStore. That store is read again for every joined row, so a change
                 // during enumeration affects the remaining rows.
-                return plant.ID_GEOMETRY == ParameterStore.GetInstance().IdGeometry
-                    && geom.TIPOLOGIA == Name
-                    && geom.INDEX == Index;
+                return plant.ID == ParameterStore.GetInstance().IDPLANT
+                    && geom.GEOM == Name
+                    && geom.ID == Index;
             }
         }
 
@@ -484,6 +498,16 @@ namespace welveVia
             public bool Flag;
             public string Category;
             public string Code;
+
+            internal bool IsIndexMatch(XML_GEOMETRY geom, XML_T_PLANT plant, XML_TIPO_TUBO tube)
+            {
+                return geom.GEOM == Name && geom.SURF == Code && geom.COIL_USE == Category;
+            }
+
+            internal bool IsOtherMatch(XML_GEOMETRY geom, XML_T_PLANT plant, XML_TIPO_TUBO tube)
+            {
+                return geom.GEOM == Name && geom.COIL_USE == Category;
+            }
         }
 
         private sealed partial class FullNameContext
@@ -494,6 +518,16 @@ namespace welveVia
             public string Kind;
             public string Category;
             public string Code;
+
+            internal bool IsIndexMatch(XML_GEOMETRY geom, XML_T_PLANT plant, XML_TIPO_TUBO tube)
+            {
+                return geom.GEOM == Code && geom.SURF == Name && geom.COIL_USE == Category && geom.OTTIM == Kind && plant.PlantCode == Tag;
+            }
+
+            internal bool IsOtherMatch(XML_GEOMETRY geom, XML_T_PLANT plant, XML_TIPO_TUBO tube)
+            {
+                return geom.GEOM == Code && geom.COIL_USE == Category && geom.OTTIM == Kind && plant.PlantCode == Tag;
+            }
         }
     }
 }

@@ -781,6 +781,23 @@ namespace welveVia
         }
 
         /// <summary>
+        /// A new record with the values of this one.
+        /// </summary>
+        internal Geometry Copy()
+        {
+            return new Geometry(this);
+        }
+
+        /// <summary>
+        /// Geometry code of a manually entered geometry, read from the resource set under its own
+        /// name.
+        /// </summary>
+        internal static string MANUALE
+        {
+            get { return Holders.ResourceStrings.ResourceManager.GetString(nameof(MANUALE), Holders.ResourceStrings.Culture); }
+        }
+
+        /// <summary>
         /// Fills a record from imported XML: one geometry record, the plant it belongs to and a
         /// tube type.
         /// </summary>

@@ -33,5 +33,30 @@ namespace welveVia
         internal string KkApd { get; set; }
         [DataMember]
         internal string KK_APD_ROWS_CORRECTIONS { get; set; }
+        /// <summary>
+        /// Fields of the material rows that XML_T_AIR_PD.BuildDictionary returns.
+        /// </summary>
+        [DataMember]
+        internal string ELEMENT_TAG { get; set; }
+        [DataMember]
+        internal string ELEMENT_TAG_ROOT { get; set; }
+        [DataMember]
+        internal string MAT_TYPE { get; set; }
+        [DataMember]
+        internal string SDT1 { get; set; }
+        [DataMember]
+        internal string MODN { get; set; }
+        [DataMember]
+        internal string REMI { get; set; }
+        [DataMember]
+        internal double ALETTE_MIN { get; set; }
+        [DataMember]
+        internal double LATMIN { get; set; }
+        [DataMember]
+        internal double ALETTE_MAX { get; set; }
+        [DataMember]
+        internal string ALETTE_LIST { get; set; }
+        [DataMember]
+        internal double PRESSIONE_TEST { get; set; }
     }
 }

@@ -4,6 +4,7 @@ using System.Text;
 using System.Runtime.Serialization;
 using System.IO;
 using System.Xml;
+using welveVia.Properties;
 
 namespace welveVia {
 	/// <summary>

@@ -3,13 +3,14 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml;
+using welveVia.Properties;
 
 namespace welveVia
 {
     [DataContract]
     internal sealed class XML_TIPO_TUBI
     {
-        internal System.Collections.Generic.List<welveVia.XML_TIPO_TUBO> TipoTubo { get; set; }
+        internal System.Collections.Generic.List<welveVia.XML_TIPO_TUBO> XmlTipoTuboColletore { get; set; }
         private XML_TIPO_TUBI()
         {
             try
@@ -18,8 +19,8 @@ namespace welveVia
                 byte[] xmlBytes = Convert.FromBase64String(Resources.tipotubi);
                 var strm = new MemoryStream(xmlBytes);
                 XmlDictionaryReader reader = XmlDictionaryReader.CreateTextReader(strm, new XmlDictionaryReaderQuotas());
-                // If decoding or deserialization throws, the empty catch leaves TipoTubo null.
-                TipoTubo = (List<XML_TIPO_TUBO>)serializer.ReadObject(reader);
+                // If decoding or deserialization throws, the empty catch leaves XmlTipoTuboColletore null.
+                XmlTipoTuboColletore = (List<XML_TIPO_TUBO>)serializer.ReadObject(reader);
                 strm.Dispose();
             }
             catch
@@ -28,7 +29,7 @@ namespace welveVia
         }
         private static XML_TIPO_TUBI __Instance = null;
         /// <summary>
-        /// Built on the first call and then reused; a failed load is kept too, so a null TipoTubo
+        /// Built on the first call and then reused; a failed load is kept too, so a null XmlTipoTuboColletore
         /// is never retried.
         /// </summary>
         internal static XML_TIPO_TUBI GetInstance()

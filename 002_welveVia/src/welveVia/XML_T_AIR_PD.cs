@@ -5,6 +5,7 @@ using System.Text;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.IO;
+using welveVia.Properties;
 
 namespace welveVia {
 	/// <summary>

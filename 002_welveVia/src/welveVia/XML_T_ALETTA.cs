@@ -57,6 +57,14 @@ namespace welveVia
         private string _Description;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int _ACTIVE;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string _Group;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string _Label;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private double _Limit;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private double _Amount;
 
         /// <summary>
         /// Empty costructor
@@ -86,6 +94,10 @@ namespace welveVia
             _Description = "";
             // A newly built record counts as active.
             _ACTIVE = 1;
+            _Group = "";
+            _Label = "";
+            _Limit = 0;
+            _Amount = 0;
         }
 
         /// <summary>
@@ -118,6 +130,10 @@ namespace welveVia
             // both.
             _Description = a.Description;
             _ACTIVE = a.ACTIVE;
+            _Group = a.Group;
+            _Label = a.Label;
+            _Limit = a.Limit;
+            _Amount = a.Amount;
         }
 
         #region SERIALIZE
@@ -280,6 +296,34 @@ namespace welveVia
             set { _ACTIVE = value; }
         }
 
+        [DataMember()]
+        internal string Group
+        {
+            get { return _Group; }
+            set { _Group = value; }
+        }
+
+        [DataMember()]
+        internal string Label
+        {
+            get { return _Label; }
+            set { _Label = value; }
+        }
+
+        [DataMember()]
+        internal double Limit
+        {
+            get { return _Limit; }
+            set { _Limit = value; }
+        }
+
+        [DataMember()]
+        internal double Amount
+        {
+            get { return _Amount; }
+            set { _Amount = value; }
+        }
+
         #endregion
     }
 
@@ -356,8 +400,8 @@ namespace welveVia
             // Matching is ordinal and case-sensitive on both keys; with duplicate keys, list order
             // decides which value is returned.
             var typeParameterExpression = from t in OptionsList
-                                          where t.Option_Name == Option_Name && t.Sub_Group == Sub_Group
-                                          select t.Option_Value;
+                                          where t.CODICE == Option_Name && t.Sub_Group == Sub_Group
+                                          select t.ID;
             // Returns on the first match, so the query stops early instead of scanning the whole
             // list.
             foreach (int item in typeParameterExpression)
@@ -380,8 +424,8 @@ namespace welveVia
             // Sub_Group is not part of this key, so the same name and value in two subgroups
             // returns whichever comes first in the list.
             var typeParameterExpression = from t in OptionsList
-                                          where t.Option_Name == Option_Name && t.Option_Value == Option_Value
-                                          select t.Option_StrValue;
+                                          where t.CODICE == Option_Name && t.ID == Option_Value
+                                          select t.DESCRIZIONE;
             foreach (string item in typeParameterExpression)
             {
                 return item;

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using Holders;
+using welveVia.Properties;
 
 namespace welveVia
 {
@@ -69,7 +70,7 @@ namespace welveVia
                 // Records are sorted by Group, then Amount, then Label; on failure the list is
                 // returned empty.
                 foreach (var item in (from x in this.AletteList
-                                      where x.Tier == ParameterStore.GetInstance().Tier && x.Name == name && x.Version == version && x.Category == category && x.Status == EmbeddedDataReader.ReadInt32(105524)
+                                      where x.IDPLANT == ParameterStore.GetInstance().IDPLANT && x.GEOM == name && x.OP_02 == version && x.SURF == category && x.ACTIVE == EmbeddedDataReader.ReadInt32(105524)
                                       orderby x.Group, x.Amount, x.Label
                                       select new { x }))
                 {
@@ -98,9 +99,9 @@ namespace welveVia
             try
             {
                 var query = (from x in this.AletteList
-                             where x.Tier == ParameterStore.GetInstance().Tier && x.Name == name && x.Version == version && x.Category == category
-                             && x.MinAmount <= amount && x.MaxAmount >= amount && minLimit <= x.Limit && x.Group == @group && x.Label == label
-                             && x.Status == EmbeddedDataReader.ReadInt32(105532)
+                             where x.IDPLANT == ParameterStore.GetInstance().IDPLANT && x.GEOM == name && x.OP_02 == version && x.SURF == category
+                             && x.PA_NA_MN <= amount && x.PA_NA_MX >= amount && minLimit <= x.Limit && x.Group == @group && x.Label == label
+                             && x.ACTIVE == EmbeddedDataReader.ReadInt32(105532)
                              orderby x.Group, x.Amount, x.Label
                              select new { x });
 
@@ -109,9 +110,9 @@ namespace welveVia
                 if (kind != EmbeddedDataReader.ReadInt32(97700))
                 {
                     query = (from x in this.AletteList
-                             where x.Tier == ParameterStore.GetInstance().Tier && x.Name == name && x.Version == version && x.Category == category
-                             && x.MinAmount <= amount && x.MaxAmount >= amount && minLimit <= x.Limit && x.Group == @group && x.Label == label
-                             && x.Kind == kind && x.Status == EmbeddedDataReader.ReadInt32(105540)
+                             where x.IDPLANT == ParameterStore.GetInstance().IDPLANT && x.GEOM == name && x.OP_02 == version && x.SURF == category
+                             && x.PA_NA_MN <= amount && x.PA_NA_MX >= amount && minLimit <= x.Limit && x.Group == @group && x.Label == label
+                             && x.OP_03 == kind && x.ACTIVE == EmbeddedDataReader.ReadInt32(105540)
                              orderby x.Group, x.Amount, x.Label
                              select new { x });
                 }
@@ -123,7 +124,7 @@ namespace welveVia
                     // Whether a record replaces the current best depends on stored values: a
                     // smaller Amount counts only if a stored flag is nonzero, otherwise the test
                     // is on the current best's Id.
-                    if (item.x.Amount < best.Amount ? EmbeddedDataReader.ReadInt32(97712) != 0 : best.Id == EmbeddedDataReader.ReadInt32(97708))
+                    if (item.x.Amount < best.Amount ? EmbeddedDataReader.ReadInt32(97712) != 0 : best.ID == EmbeddedDataReader.ReadInt32(97708))
                     {
                         best = item.x;
                     }
@@ -148,13 +149,13 @@ namespace welveVia
             try
             {
                 foreach (var item in (from x in this.AletteList
-                                      where x.Category == category && x.Name == name && x.Tier == tier && x.Status == EmbeddedDataReader.ReadInt32(105548)
+                                      where x.SURF == category && x.GEOM == name && x.IDPLANT == tier && x.ACTIVE == EmbeddedDataReader.ReadInt32(105548)
                                       select new { x }))
                 {
                     // Versions are kept once each as text, in order of first appearance, unsorted.
-                    if (!values.Contains(item.x.Version.ToString()))
+                    if (!values.Contains(item.x.OP_02.ToString()))
                     {
-                        values.Add(item.x.Version.ToString());
+                        values.Add(item.x.OP_02.ToString());
                     }
                 }
 
@@ -175,13 +176,13 @@ namespace welveVia
             try
             {
                 foreach (var item in (from x in this.AletteList
-                                      where x.Category == category && x.Name == name && x.Tier == tier && x.Version == version && x.Status == EmbeddedDataReader.ReadInt32(105556)
+                                      where x.SURF == category && x.GEOM == name && x.IDPLANT == tier && x.OP_02 == version && x.ACTIVE == EmbeddedDataReader.ReadInt32(105556)
                                       select new { x }))
                 {
-                    if (!values.Contains(item.x.Kind.ToString()))
+                    if (!values.Contains(item.x.OP_03.ToString()))
                     {
                         // Each entry is the kind, the interned string, then the amount.
-                        values.Add(item.x.Kind.ToString() + StringTable.ReadInternedString(1122) + item.x.Amount.ToString());
+                        values.Add(item.x.OP_03.ToString() + StringTable.ReadInternedString(1122) + item.x.Amount.ToString());
                     }
                 }
 
@@ -204,14 +205,14 @@ namespace welveVia
             try
             {
                 var query = (from x in this.AletteList
-                             where x.Category == category && x.Name == name && x.Tier == tier && x.Version == version && x.Kind == kind && x.Status == EmbeddedDataReader.ReadInt32(105564)
+                             where x.SURF == category && x.GEOM == name && x.IDPLANT == tier && x.OP_02 == version && x.OP_03 == kind && x.ACTIVE == EmbeddedDataReader.ReadInt32(105564)
                              select new { x });
 
                 // The stored kind value means all kinds.
                 if (kind == EmbeddedDataReader.ReadInt32(97740))
                 {
                     query = (from x in this.AletteList
-                             where x.Category == category && x.Name == name && x.Tier == tier && x.Version == version && x.Status == EmbeddedDataReader.ReadInt32(105572)
+                             where x.SURF == category && x.GEOM == name && x.IDPLANT == tier && x.OP_02 == version && x.ACTIVE == EmbeddedDataReader.ReadInt32(105572)
                              select new { x });
                 }
 
@@ -219,8 +220,8 @@ namespace welveVia
                 {
                     // Records spanning 2 to 8 and 5 to 12 lower minTotal to at most 2 and raise
                     // maxTotal to at least 12.
-                    minTotal = Math.Min(minTotal, item.x.MinAmount);
-                    maxTotal = Math.Max(maxTotal, item.x.MaxAmount);
+                    minTotal = Math.Min(minTotal, item.x.PA_NA_MN);
+                    maxTotal = Math.Max(maxTotal, item.x.PA_NA_MX);
                 }
             }
             catch

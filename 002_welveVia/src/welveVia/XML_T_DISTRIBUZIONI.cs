@@ -73,4 +73,37 @@ namespace welveVia
             return null;
         }
     }
+
+    [DataContract()]
+    internal sealed class XML_T_DISTRIBUZIONE
+    {
+        internal XML_T_DISTRIBUZIONE()
+        {
+            initVoid(Convert.ToInt32(0), Convert.ToInt32(0), Convert.ToInt32(0), Convert.ToDouble(0));
+        }
+
+        internal XML_T_DISTRIBUZIONE(XML_T_DISTRIBUZIONE iXML_T_DISTRIBUZIONE)
+        {
+            initVoid(iXML_T_DISTRIBUZIONE.TIPO, iXML_T_DISTRIBUZIONE.CAVI, iXML_T_DISTRIBUZIONE.NUMERO_CAVI, iXML_T_DISTRIBUZIONE.SEZIONE);
+        }
+
+        [DataMember()]
+        internal int TIPO { get; set; }
+        [DataMember()]
+        internal int CAVI { get; set; }
+        [DataMember()]
+        internal int NUMERO_CAVI { get; set; }
+        [DataMember()]
+        internal double SEZIONE { get; set; }
+
+        internal XML_T_DISTRIBUZIONE clone()
+        {
+            return new XML_T_DISTRIBUZIONE(this);
+        }
+
+        private void initVoid(int lTIPO, int lCAVI, int lNUMERO_CAVI, double lSEZIONE)
+        {
+            TIPO = lTIPO; CAVI = lCAVI; NUMERO_CAVI = lNUMERO_CAVI; SEZIONE = lSEZIONE;
+        }
+    }
 }

@@ -79,14 +79,14 @@ namespace welveVia
             {
                 // show the string of the selected item
                 IEnumerable<XML_T_FLUID_TYPE> query = from xmlfld in this.FluidsTypeList
-                                                      where xmlfld.PARAMETER_SEQUENCE == p
+                                                      where xmlfld.ILIQ == p
                                                       select xmlfld;
                 // must be only one but still we iterate
                 foreach (var item in query)
                 {
                     // Returns the first match with surrounding spaces removed. A null name is
                     // caught below and gives "".
-                    return item.FLUID_NAME.Trim();
+                    return item.FLUID_TYPE_CODE.Trim();
                 }
             }
             catch { }
@@ -108,12 +108,12 @@ namespace welveVia
             {
                 // show the string of the selected item
                 IEnumerable<XML_T_FLUID_TYPE> query = from xmlfld in this.FluidsTypeList
-                                                      where xmlfld.PARAMETER_SEQUENCE == p
+                                                      where xmlfld.ILIQ == p
                                                       select xmlfld;
                 // must be only one but still we iterate
                 foreach (var item in query)
                 {
-                    return item.PARAMETER_SEQUENCE;
+                    return item.ILIQ;
                 }
             }
             catch { }

@@ -27,7 +27,7 @@ namespace welveVia
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private List<XML_GEOMETRY> GeometriesList_MOUri = default(List<XML_GEOMETRY>);
 
-        internal List<XML_GEOMETRY> GeometriesList
+        internal List<XML_GEOMETRY> XmlGeometries
         {
             get
             {
@@ -44,7 +44,7 @@ namespace welveVia
         private static XML_T_GEOMETRIES MOU_myinstance = default(XML_T_GEOMETRIES);
 
         /// <summary>
-        /// Failures are caught, so construction never throws. GeometriesList then stays null.
+        /// Failures are caught, so construction never throws. XmlGeometries then stays null.
         /// </summary>
         private XML_T_GEOMETRIES()
         {
@@ -54,7 +54,7 @@ namespace welveVia
                 byte[] B = Cipher.Decrypt(InstanceHolder0805.Get(), SharedInstanceHolder122.Get());
                 System.IO.MemoryStream MS_B = new System.IO.MemoryStream(B);
                 System.Xml.XmlDictionaryReader reader_B = XmlReaderFactory.Create(MS_B, new System.Xml.XmlDictionaryReaderQuotas());
-                this.GeometriesList = (List<XML_GEOMETRY>)ser.ReadObject(reader_B);
+                this.XmlGeometries = (List<XML_GEOMETRY>)ser.ReadObject(reader_B);
                 MS_B.Close();
             }
             catch (System.Exception)
@@ -81,12 +81,12 @@ namespace welveVia
         internal string GetGeometryName(int geometryId)
         {
             string result = StringTable.ReadInternedString(24862);
-            // If GeometriesList is null, Where throws ArgumentNullException. It is caught below,
+            // If XmlGeometries is null, Where throws ArgumentNullException. It is caught below,
             // so the fallback string is returned instead.
             try
             {
-                System.Collections.Generic.IEnumerable<XML_GEOMETRY> geometries = System.Linq.Enumerable.Where<XML_GEOMETRY>(this.GeometriesList, (p) => p.ID == geometryId);
-                System.Collections.Generic.IEnumerable<string> codes = System.Linq.Enumerable.Select<XML_GEOMETRY, string>(geometries, (p) => p.GeolocationCode);
+                System.Collections.Generic.IEnumerable<XML_GEOMETRY> geometries = System.Linq.Enumerable.Where<XML_GEOMETRY>(this.XmlGeometries, (p) => p.ID == geometryId);
+                System.Collections.Generic.IEnumerable<string> codes = System.Linq.Enumerable.Select<XML_GEOMETRY, string>(geometries, (p) => p.GEOM);
                 System.Collections.Generic.IEnumerator<string> enumerator = codes.GetEnumerator();
                 try
                 {

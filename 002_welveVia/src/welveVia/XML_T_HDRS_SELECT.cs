@@ -79,16 +79,16 @@ namespace welveVia
             {
                 // show the string of the selected item
                 IEnumerable<XML_T_HDR_SELECT> query = from xmlhdr in this.HDRList
-                                                      where xmlhdr.DIAMETER >= p && 
-                                                      xmlhdr.LN_ID == 26359
-                                                      orderby xmlhdr.DIAMETER 
+                                                      where xmlhdr.MAX_F_FL >= p && 
+                                                      xmlhdr.Active == 26359
+                                                      orderby xmlhdr.MAX_F_FL 
                                                       select xmlhdr;
                 // there must be only one but still we iterate
                 foreach (var item in query)
                 {
                     // Ascending order makes this the smallest diameter that is at least p. With
                     // diameters 2, 4 and 6, both p = 3.5 and p = 4 give the code of 4.
-                    return item.RND_CD;
+                    return item.OP_HDR_SZ_ID;
                 }
             }
             catch { }
@@ -98,13 +98,13 @@ namespace welveVia
                 // No header is large enough, so the largest one is taken instead. With diameters
                 // 2, 4 and 6, p = 7 gives the code of 6.
                 IEnumerable<XML_T_HDR_SELECT> query = from xmlhdr in this.HDRList
-                                                      where xmlhdr.LN_ID == 26359
-                                                      orderby xmlhdr.DIAMETER descending
+                                                      where xmlhdr.Active == 26359
+                                                      orderby xmlhdr.MAX_F_FL descending
                                                       select xmlhdr;
                 // there must be only one but still we iterate
                 foreach (var item in query)
                 {
-                    return item.RND_CD;
+                    return item.OP_HDR_SZ_ID;
                 }
             }
         return retValue; // return the first HDr 

@@ -39,6 +39,11 @@ namespace welveVia
 
 		private static XML_T_LAV_TUBI _instance = null;
 
+		private static string strXmlFile
+		{
+			get { return ResourceStrings.T_LAV_TUBI; }
+		}
+
 
 		[DataMember]
 		internal List<XML_T_LAV_TUBO> LavTubiList
@@ -71,14 +76,14 @@ namespace welveVia
 			{
 				// Both ends are inclusive: a record spanning 10 to 20 matches 10 and 20.
 				var query = (from t in this.LavTubiList
-							 where t.FlgLavoraMisura == System.Convert.ToInt32(ParameterStore.GetInstance().MaxMisuraCode) && t.CodiceCliente == strCustomerId && t.CodiceOrdine == strOrderId && t.ProgrRiferimentoOrdine == strProgrOrdine && t.ProgrRiga == strProgrRif && dblMisura >= t.MisuraInizio && dblMisura <= t.MisuraFine
+							 where t.FlgLavoraMisura == System.Convert.ToInt32(ParameterStore.GetInstance().MaxMisuraCode) && t.GEOM == strCustomerId && t.CodiceOrdine == strOrderId && t.ProgrRiferimentoOrdine == strProgrOrdine && t.ProgrRiga == strProgrRif && dblMisura >= t.DM_FL_MIN && dblMisura <= t.DM_FL_MAX
 							 select new { Tubo = t });
 				// For this one row number, the single row filter is swapped for a match on three
 				// fixed row codes; all other conditions stay the same.
 				if (intProgrRif == EmbeddedDataReader.ReadInt32(104152))
 				{
 					query = (from t in this.LavTubiList
-							 where t.FlgLavoraMisura == System.Convert.ToInt32(ParameterStore.GetInstance().MaxMisuraCode) && t.CodiceCliente == strCustomerId && t.CodiceOrdine == strOrderId && t.ProgrRiferimentoOrdine == strProgrOrdine && (t.ProgrRiga == StringTable.ReadInternedString(24832) || t.ProgrRiga == StringTable.ReadInternedString(24820) || t.ProgrRiga == StringTable.ReadInternedString(24826)) && dblMisura >= t.MisuraInizio && dblMisura <= t.MisuraFine
+							 where t.FlgLavoraMisura == System.Convert.ToInt32(ParameterStore.GetInstance().MaxMisuraCode) && t.GEOM == strCustomerId && t.CodiceOrdine == strOrderId && t.ProgrRiferimentoOrdine == strProgrOrdine && (t.ProgrRiga == StringTable.ReadInternedString(24832) || t.ProgrRiga == StringTable.ReadInternedString(24820) || t.ProgrRiga == StringTable.ReadInternedString(24826)) && dblMisura >= t.DM_FL_MIN && dblMisura <= t.DM_FL_MAX
 							 select new { Tubo = t });
 				}
 				using (var rs = query.GetEnumerator())
@@ -104,15 +109,15 @@ namespace welveVia
 			try
 			{
 				var query = (from t in this.LavTubiList
-							 where t.CodiceCliente == strCodCliente
+							 where t.GEOM == strCodCliente
 							 select new { Tubo = t });
 				using (var rs = query.GetEnumerator())
 				{
 					while (rs.MoveNext())
 					{
 						var m = rs.Current;
-						dblMisuraInizio = Math.Min(m.Tubo.MisuraInizio, dblMisuraInizio);
-						dblMisuraFine = Math.Max(m.Tubo.MisuraFine, dblMisuraFine);
+						dblMisuraInizio = Math.Min(m.Tubo.DM_FL_MIN, dblMisuraInizio);
+						dblMisuraFine = Math.Max(m.Tubo.DM_FL_MAX, dblMisuraFine);
 					}
 				}
 			}

@@ -42,6 +42,10 @@ namespace welveVia
                   source.T_TU_BICCH, source.T_TU_PIEGA, source.T_TU_ESTRAZ, source.T_TU_SCAR,
                   source.SETUP_COEFF, source.T_TU_PM_SETUP, source.T_TU_PM_ARM, source.T_TU_PM_COIL, source.K_TU_OP,
                   source.K_TU, source.FLAG_UT, source.X_SERIAL_NUMBER);
+            FlgLavoraMisura = source.FlgLavoraMisura;
+            CodiceOrdine = source.CodiceOrdine;
+            ProgrRiferimentoOrdine = source.ProgrRiferimentoOrdine;
+            ProgrRiga = source.ProgrRiga;
         }
 
         /// <summary>
@@ -112,6 +116,14 @@ namespace welveVia
         internal string FLAG_UT { get; set; }
         [DataMember]
         internal string X_SERIAL_NUMBER { get; set; }
+        [DataMember]
+        internal int FlgLavoraMisura { get; set; }
+        [DataMember]
+        internal string CodiceOrdine { get; set; }
+        [DataMember]
+        internal string ProgrRiferimentoOrdine { get; set; }
+        [DataMember]
+        internal string ProgrRiga { get; set; }
 
         /// <summary>
         /// Assigns without any checks. For example, DM_FL_MIN is not required to be at most

@@ -35,6 +35,9 @@ namespace welveVia
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string DESCRIZIONE_MOUri = default(string);
 
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string Sub_Group_MOUri = default(string);
+
 
         [DataMember()]
         internal string CODICE
@@ -46,6 +49,19 @@ namespace welveVia
             set
             {
                 this.CODICE_MOUri = value;
+            }
+        }
+
+        [DataMember()]
+        internal string Sub_Group
+        {
+            get
+            {
+                return this.Sub_Group_MOUri;
+            }
+            set
+            {
+                this.Sub_Group_MOUri = value;
             }
         }
 

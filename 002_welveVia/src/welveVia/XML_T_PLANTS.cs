@@ -24,7 +24,7 @@ namespace welveVia
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private List<XML_T_PLANT> PlantList_MOUri = default(List<XML_T_PLANT>);
 
-        internal List<XML_T_PLANT> PlantList
+        internal List<XML_T_PLANT> XmlT_Plants
         {
             get
             {
@@ -42,7 +42,7 @@ namespace welveVia
 
         /// <summary>
         /// Any failure while decrypting or reading is caught here, so construction never throws. If
-        /// that happens, PlantList keeps its default of null.
+        /// that happens, XmlT_Plants keeps its default of null.
         /// </summary>
         private XML_T_PLANTS()
         {
@@ -52,7 +52,7 @@ namespace welveVia
                 byte[] B = Cipher.Decrypt(InstanceHolder0805.Get(), SingletonHolder0502.Get());
                 System.IO.MemoryStream MS_B = new System.IO.MemoryStream(B);
                 System.Xml.XmlDictionaryReader reader_B = XmlReaderFactory.Create(MS_B, new System.Xml.XmlDictionaryReaderQuotas());
-                this.PlantList = (List<XML_T_PLANT>)ser.ReadObject(reader_B);
+                this.XmlT_Plants = (List<XML_T_PLANT>)ser.ReadObject(reader_B);
                 // The list is fully materialized by ReadObject, so the stream can be closed right
                 // after.
                 MS_B.Close();
@@ -82,7 +82,7 @@ namespace welveVia
         /// </summary>
         internal string GetPlantCode(int plantId)
         {
-            System.Collections.Generic.IEnumerable<XML_T_PLANT> plants = System.Linq.Enumerable.Where<XML_T_PLANT>(this.PlantList, (p) => p.ID == plantId);
+            System.Collections.Generic.IEnumerable<XML_T_PLANT> plants = System.Linq.Enumerable.Where<XML_T_PLANT>(this.XmlT_Plants, (p) => p.ID == plantId);
             System.Collections.Generic.IEnumerable<string> codes = System.Linq.Enumerable.Select<XML_T_PLANT, string>(plants, (p) => p.PlantCode);
             System.Collections.Generic.IEnumerator<string> enumerator = codes.GetEnumerator();
             try
@@ -106,11 +106,25 @@ namespace welveVia
         }
 
         /// <summary>
+        /// Reverse of GetPlantCode: the ID of the first plant whose code equals plantCode, or 0
+        /// when no plant matches.
+        /// </summary>
+        internal int GetPlantId(string plantCode)
+        {
+            System.Collections.Generic.IEnumerable<XML_T_PLANT> plants = System.Linq.Enumerable.Where<XML_T_PLANT>(this.XmlT_Plants, (p) => p.PlantCode == plantCode);
+            foreach (XML_T_PLANT plant in plants)
+            {
+                return plant.ID;
+            }
+            return default(int);
+        }
+
+        /// <summary>
         /// Same lookup as GetPlantCode, but returns the whole record, or null when no ID matches.
         /// </summary>
         internal XML_T_PLANT FindPlant(int plantId)
         {
-            System.Collections.Generic.IEnumerable<XML_T_PLANT> matches = System.Linq.Enumerable.Where<XML_T_PLANT>(this.PlantList, (p) => p.ID == plantId);
+            System.Collections.Generic.IEnumerable<XML_T_PLANT> matches = System.Linq.Enumerable.Where<XML_T_PLANT>(this.XmlT_Plants, (p) => p.ID == plantId);
             System.Collections.Generic.IEnumerable<XML_T_PLANT> selected = System.Linq.Enumerable.Select<XML_T_PLANT, XML_T_PLANT>(matches, (p) => p);
             System.Collections.Generic.IEnumerator<XML_T_PLANT> enumerator = selected.GetEnumerator();
             try

@@ -289,6 +289,18 @@ namespace welveVia
 		[DataMember]
 		internal double LIM2_PA { get; set; }
 
+		[DataMember]
+		internal int Key { get; set; }
+
+		[DataMember]
+		internal int Prog { get; set; }
+
+		[DataMember]
+		internal double DiamMin { get; set; }
+
+		[DataMember]
+		internal double DiamMax { get; set; }
+
 		/// <summary>
 		/// Stores the 48 values on this instance one by one. They are 5 ints, 8 strings and 35
 		/// doubles, matching the counts of int, string and double data members. Only the parameter

@@ -66,8 +66,8 @@ namespace welveVia
                 // Only presses whose Key equals the current CostoLAM parameter are returned.
                 var PressaMin = from detail in PresseList
                                 where detail.Key == ParameterStore.GetInstance().CostoLAM &&
-                             detail.Filiera == PhFiliera &&
-                                 detail.Red_Spess == PhRedSpess
+                             detail.SURF == PhFiliera &&
+                                 detail.GEOM == PhRedSpess
                                 select new { detail };
 
                 foreach (var item in PressaMin)
@@ -103,13 +103,13 @@ namespace welveVia
                 // <= 6.
                 var PressaMin = from detail in PresseList
                                 where (detail.Key == ParameterStore.GetInstance().CostoLAM &&
-                             detail.Filiera == PhFiliera &&
-                             detail.Priorita == PhPrio &&
+                             detail.SURF == PhFiliera &&
+                             detail.PRIORITY == PhPrio &&
                              PhDiam >= detail.DiamMin &&
                              PhDiam <= detail.DiamMax &&
-                             (detail.Red_Spess == Red_Spess &&
-                             PhSpessMax >= detail.SpessMin) &&
-                             PhSpessFondo <= detail.SpessMax)
+                             (detail.GEOM == Red_Spess &&
+                             PhSpessMax >= detail.MA_PR_SPMN) &&
+                             PhSpessFondo <= detail.MA_PR_SPMX)
                                 select new { detail };
 
                 XML_T_PRESSA MinPressa = new XML_T_PRESSA();
@@ -117,7 +117,7 @@ namespace welveVia
                 {
                     // PressaID 0 means nothing has been chosen yet. The match with the lowest Prog
                     // wins.
-                    if (item.detail.Prog < MinPressa.Prog || MinPressa.PressaID == 0)
+                    if (item.detail.Prog < MinPressa.Prog || MinPressa.IDPLANT == 0)
                         MinPressa = item.detail;
                 }
                 // The result holds that one press once per match, so its count equals the number
@@ -143,14 +143,14 @@ namespace welveVia
                 // There is no Key filter here. The result is the largest Tonn, not a sum: tonnages
                 // 250 and 400 give 400.
                 var PressaMin = from PRESS in PresseList
-                                where (PRESS.Filiera == PhFiliera &&
-                                PRESS.Red_Spess == PhRedSpess &&
-                                PRESS.PressaID == PhID)
+                                where (PRESS.SURF == PhFiliera &&
+                                PRESS.GEOM == PhRedSpess &&
+                                PRESS.IDPLANT == PhID)
                                 select new { PRESS };
 
                 foreach (var item in PressaMin)
                 {
-                    output = Math.Max(item.PRESS.Tonn, output);
+                    output = Math.Max(item.PRESS.MA_PR_NTMN, output);
                 }
             }
             catch
@@ -166,14 +166,14 @@ namespace welveVia
             {
                 // The result is the largest SpessMax among matches, or 0 when none match.
                 var PressaMin = from PRESS in PresseList
-                                where (PRESS.Filiera == PhFiliera &&
-                                PRESS.Red_Spess == PhRedSpess &&
-                                PRESS.PressaID == PhID)
+                                where (PRESS.SURF == PhFiliera &&
+                                PRESS.GEOM == PhRedSpess &&
+                                PRESS.IDPLANT == PhID)
                                 select new { PRESS };
 
                 foreach (var item in PressaMin)
                 {
-                    output = Math.Max(item.PRESS.SpessMax, output);
+                    output = Math.Max(item.PRESS.MA_PR_SPMX, output);
                 }
             }
             catch

@@ -106,6 +106,11 @@ namespace welveVia
         [DataMember()]
         internal double SPLIT4 { get; set; }
 
+        internal XML_T_SUDD_CIRCUITO clone()
+        {
+            return new XML_T_SUDD_CIRCUITO(this);
+        }
+
         private void initVoid(int lID, int lNC, string lSPLIT, double lSPLIT1, double lSPLIT2, double lSPLIT3, double lSPLIT4)
         {
             ID = lID; NC = lNC; SPLIT = lSPLIT; SPLIT1 = lSPLIT1; SPLIT2 = lSPLIT2; SPLIT3 = lSPLIT3; SPLIT4 = lSPLIT4;

@@ -122,7 +122,7 @@ namespace welveVia
                 // PackFileType is read from ParameterStore for each record while the query runs.
                 // Results therefore follow the current pack file type, not the value at the time
                 // of loading.
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.hasDoc == _ProdType).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.hasDoc == _ProdType).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     listFitting.Add(t.Value);
@@ -141,7 +141,7 @@ namespace welveVia
             {
                 // D2 is compared inclusively, and Quantity must be strictly greater than the
                 // stored value.
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.D2 >= _ProdType && p.Quantity > EmbeddedDataReader.ReadInt32(105660)).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.D2 >= _ProdType && p.Quantity > EmbeddedDataReader.ReadInt32(105660)).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     listFitting.Add(t.Value);
@@ -275,7 +275,7 @@ namespace welveVia
                 // Weight is compared with exact double equality, so a value that differs only by
                 // rounding finds nothing. Brand.Equals is ordinal and case-sensitive. A record
                 // with a null Brand throws and ends the search with null.
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.ProdType == _ProdType && p.Weight == _weight && p.Brand.Equals(_Brand) && p.PackingA > EmbeddedDataReader.ReadInt32(105736)).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.ProdType == _ProdType && p.Weight == _weight && p.Brand.Equals(_Brand) && p.PackingA > EmbeddedDataReader.ReadInt32(105736)).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     return t.Value;
@@ -291,7 +291,7 @@ namespace welveVia
         {
             try
             {
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.ProdType == _ProdType && p.Code == _code && p.hasDoc == _val1).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.ProdType == _ProdType && p.Code == _code && p.hasDoc == _val1).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     return t.Value;
@@ -307,7 +307,7 @@ namespace welveVia
         {
             try
             {
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.ProdType == _ProdType && p.hasDoc == _val1).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.ProdType == _ProdType && p.hasDoc == _val1).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     return t.Value;
@@ -384,7 +384,7 @@ namespace welveVia
                 // D1 must equal the argument exactly. If a record with a null Brand is reached,
                 // the exception ends the loop, and the list keeps only the records added before
                 // it.
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.Model == _model && p.D1 == _val1 && p.Brand.Equals(_Brand) && p.PackingA > EmbeddedDataReader.ReadInt32(105780)).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.Model == _model && p.D1 == _val1 && p.Brand.Equals(_Brand) && p.PackingA > EmbeddedDataReader.ReadInt32(105780)).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     listFitting.Add(t.Value);
@@ -512,7 +512,7 @@ namespace welveVia
             {
                 // The first match's PackingA is returned. The stored default is returned both when
                 // nothing matches and when the query throws.
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.Brand.Equals(_Brand) && p.Weight == _val1).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.Brand.Equals(_Brand) && p.Weight == _val1).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     return t.Value.PackingA;
@@ -528,7 +528,7 @@ namespace welveVia
         {
             try
             {
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.Brand.Equals(_Brand) && p.hasDoc == _val1).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.Brand.Equals(_Brand) && p.hasDoc == _val1).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     return t.Value.D1;
@@ -549,7 +549,7 @@ namespace welveVia
             double maxD = EmbeddedDataReader.ReadDouble(104512);
             try
             {
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.Brand.Equals(_Brand) && p.Model == model && p.PackingA > EmbeddedDataReader.ReadInt32(105848)).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.Brand.Equals(_Brand) && p.Model == model && p.PackingA > EmbeddedDataReader.ReadInt32(105848)).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     maxD = Math.Max(t.Value.D1, maxD);
@@ -567,7 +567,7 @@ namespace welveVia
             {
                 // Only the first record with this Position under the current pack file type is
                 // returned, even if several share it.
-                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().PackFileType && p.Position == _val1).Select(v => new { Value = v });
+                var final = this._TubiCollList.Where(p => p.PackFileType == ParameterStore.GetInstance().IDPLANT && p.Position == _val1).Select(v => new { Value = v });
                 foreach (var t in final)
                 {
                     return t.Value;
@@ -582,6 +582,11 @@ namespace welveVia
         private sealed partial class NameFilter
         {
             public string Name;
+
+            internal bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.Model == Name;
+            }
         }
 
         private sealed partial class LookupByKindIndexLabel
@@ -589,6 +594,11 @@ namespace welveVia
             public int Kind;
             public int Index;
             public string Label;
+
+            internal bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.ProdType == Kind && item.hasDoc == Index && item.Brand.Equals(Label);
+            }
         }
 
         private sealed partial class BuildOptions
@@ -600,6 +610,11 @@ namespace welveVia
             public string Label;
             public double Offset;
             public string Unit;
+
+            internal bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.Brand.Equals(Label) && item.Model == Unit && (item.hasDoc == Mode || item.hasDoc == ModeResolved) && item.D2 >= Amount && item.D2 <= Limit && item.D1 >= Offset;
+            }
         }
 
         private sealed partial class ThresholdFilter
@@ -609,6 +624,16 @@ namespace welveVia
             public string Label;
             public double Amount;
             public string Unit;
+
+            internal bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.ProdType == Kind && item.Brand.Equals(Label) && item.Model == Unit && item.Weight == Amount && item.D2 == Threshold;
+            }
+
+            internal bool MatchesAtLeast(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.ProdType == Kind && item.Brand.Equals(Label) && item.Model == Unit && item.Weight == Amount && item.D2 >= Threshold;
+            }
         }
 
         private sealed partial class MeasureFilter
@@ -617,6 +642,11 @@ namespace welveVia
             public double Extent;
             public double Amount;
             public string Label;
+
+            internal bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.ProdType == Kind && item.Brand.Equals(Label) && item.Weight == Amount && item.D2 >= Extent;
+            }
         }
 
         private sealed partial class KindCodeLabelFilter
@@ -624,6 +654,11 @@ namespace welveVia
             public int Kind;
             public int Code;
             public string Label;
+
+            internal bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.ProdType == Kind && item.Code == Code && item.Brand.Equals(Label);
+            }
         }
 
         private sealed partial class NameCodeFilter
@@ -631,6 +666,11 @@ namespace welveVia
             public string Name;
             public int Code;
             public string Label;
+
+            internal bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.Model == Name && item.Code == Code && item.Brand.Equals(Label);
+            }
         }
 
         private sealed partial class SortOptions
@@ -639,6 +679,26 @@ namespace welveVia
             public int ModeResolved;
             public double Offset;
             public string Label;
+
+            internal bool MatchesPrimary(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.ProdType == EmbeddedDataReader.ReadInt32(104492) && Matches(item);
+            }
+
+            internal bool MatchesSecondary(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.ProdType == EmbeddedDataReader.ReadInt32(104496) && Matches(item);
+            }
+
+            internal bool MatchesDefault(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && Matches(item);
+            }
+
+            private bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.Brand.Equals(Label) && (item.hasDoc == Mode || item.hasDoc == ModeResolved) && item.D1 >= Offset;
+            }
         }
 
         private sealed partial class ExtentTagFilter
@@ -647,12 +707,22 @@ namespace welveVia
             public double Weight;
             public string Tag;
             public string Label;
+
+            internal bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.ProdType == Kind && item.Weight == Weight && item.Model == Tag && item.Brand.Equals(Label);
+            }
         }
 
         private sealed partial class AmountLabelFilter
         {
             public double Amount;
             public string Label;
+
+            internal bool Matches(XML_T_TUBO_COLLETT item)
+            {
+                return item.PackFileType == ParameterStore.GetInstance().IDPLANT && item.Brand.Equals(Label) && item.Weight == Amount;
+            }
         }
     }
 }

@@ -74,11 +74,11 @@ namespace welveVia
             {
                 var queryTuboInfo = from tubiscambio
                                                                 in this.TubiScambioList
-                                                                where tubiscambio.Tipo == ParameterStore.GetInstance().TYPE_XML_T_TUBO_SCAMBIO && 
-                                                                    tubiscambio.TipoBandella.Equals(tipoBandella) &&
-                                                                    tubiscambio.PASSO_ALETTA == nr_spire &&
+                                                                where tubiscambio.IDPLANT == ParameterStore.GetInstance().IDPLANT && 
+                                                                    tubiscambio.COIL_USE.Equals(tipoBandella) &&
+                                                                    tubiscambio.OP_01 == nr_spire &&
                                                                     tubiscambio.PIASTRE_DIRETTIVE == piastrediective &&
-                                                          tubiscambio.TIPOTUBO == tipotubo && tubiscambio.PSE_FLANGIA >= posaflangia
+                                                          tubiscambio.OP_TUB_SUR == tipotubo && tubiscambio.OP_PRESS >= posaflangia
                                                                 select new { tubiscambio };
 
                 foreach (var T_TUBO_SCAMBIO in queryTuboInfo)
@@ -111,10 +111,10 @@ namespace welveVia
             {
                 var queryTuboInfo = from tubiscambio
                                                                 in this.TubiScambioList
-                                                                where tubiscambio.Tipo == ParameterStore.GetInstance().TYPE_XML_T_TUBO_SCAMBIO &&
-                                                                    tubiscambio.TipoBandella.Equals(tipoBandella) &&
-                                                                    tubiscambio.PASSO_ALETTA == nr_spire &&
-                                                          tubiscambio.PSE_FLANGIA >= posaflangia
+                                                                where tubiscambio.IDPLANT == ParameterStore.GetInstance().IDPLANT &&
+                                                                    tubiscambio.COIL_USE.Equals(tipoBandella) &&
+                                                                    tubiscambio.OP_01 == nr_spire &&
+                                                          tubiscambio.OP_PRESS >= posaflangia
                                                                 select new { tubiscambio };
 
                 // This query has the same conditions as the one above, so piastrediective does not
@@ -122,9 +122,9 @@ namespace welveVia
                 if (piastrediective == 0)
                 {
                     queryTuboInfo = from tubiscambio
-                                    in this.TubiScambioList.Where(t => (t.Tipo == ParameterStore.GetInstance().TYPE_XML_T_TUBO_SCAMBIO
-                                                          && t.TipoBandella.Equals(tipoBandella)
-                                                          && t.PASSO_ALETTA == nr_spire && t.PSE_FLANGIA >= posaflangia))
+                                    in this.TubiScambioList.Where(t => (t.IDPLANT == ParameterStore.GetInstance().IDPLANT
+                                                          && t.COIL_USE.Equals(tipoBandella)
+                                                          && t.OP_01 == nr_spire && t.OP_PRESS >= posaflangia))
                                     select new { tubiscambio };
                 }
 
@@ -156,14 +156,14 @@ namespace welveVia
             {
                 var queryTuboInfo = from tubiscambio
                                                                 in this.TubiScambioList
-                                                                where tubiscambio.Tipo == ParameterStore.GetInstance().TYPE_XML_T_TUBO_SCAMBIO &&
-                                                                    tubiscambio.TipoBandella.Equals(tipoBandella) &&
-                                                                    tubiscambio.PASSO_ALETTA == nr_spire
+                                                                where tubiscambio.IDPLANT == ParameterStore.GetInstance().IDPLANT &&
+                                                                    tubiscambio.COIL_USE.Equals(tipoBandella) &&
+                                                                    tubiscambio.OP_01 == nr_spire
                                                                 select new { tubiscambio };
 
                 foreach (var T_TUBO_SCAMBIO in queryTuboInfo)
                 {
-                        return T_TUBO_SCAMBIO.tubiscambio.Codice;
+                        return T_TUBO_SCAMBIO.tubiscambio.PN_TUBO;
                 }
 
                 return "";
@@ -184,17 +184,17 @@ namespace welveVia
             {
                 var myParList = new List<string>();
                 var queryTuboInfo = from tubiscambio
-                                                                in this.TubiScambioList.Where(t => (t.TipoBandella.Equals(tipoBandella)
-                                                                      && t.ALTEZZA_ALETTA == altezzaAletta
-                                                                      && t.Tipo == tipo))
+                                                                in this.TubiScambioList.Where(t => (t.COIL_USE.Equals(tipoBandella)
+                                                                      && t.GEOM == altezzaAletta
+                                                                      && t.IDPLANT == tipo))
                                                                 select new { tubiscambio };
 
                 foreach (var T_TUBO_SCAMBIO in queryTuboInfo)
                 {
                         // Contains scans the list on every record, so cost grows with the square
                         // of the matches.
-                        if (!myParList.Contains(T_TUBO_SCAMBIO.tubiscambio.PASSO_ALETTA.ToString()))
-                            myParList.Add(T_TUBO_SCAMBIO.tubiscambio.PASSO_ALETTA.ToString());
+                        if (!myParList.Contains(T_TUBO_SCAMBIO.tubiscambio.OP_01.ToString()))
+                            myParList.Add(T_TUBO_SCAMBIO.tubiscambio.OP_01.ToString());
                 }
                     return myParList;
 
@@ -214,10 +214,10 @@ namespace welveVia
             {
                 var myParList = new List<string>();
                 var queryTuboInfo = from tubiscambio
-                                                                in this.TubiScambioList.Where(t => (t.TipoBandella.Equals(tipoBandella)
-                                                                      && t.ALTEZZA_ALETTA == altezzaAletta
-                                                                      && t.PSE_FLANGIA >= smin && t.PSE_FLANGIA <= smax
-                                                                      && t.Tipo == tipo
+                                                                in this.TubiScambioList.Where(t => (t.COIL_USE.Equals(tipoBandella)
+                                                                      && t.GEOM == altezzaAletta
+                                                                      && t.OP_PRESS >= smin && t.OP_PRESS <= smax
+                                                                      && t.IDPLANT == tipo
                                                                       ))
                  select new { tubiscambio };
 
@@ -226,7 +226,7 @@ namespace welveVia
 
                     // Each entry has the form "pitch : code", e.g. pitch 12 and code A1 give "12 :
                     // A1".
-                    myParList.Add(T_TUBO_SCAMBIO.tubiscambio.PASSO_ALETTA +" : "+ T_TUBO_SCAMBIO.tubiscambio.Codice);
+                    myParList.Add(T_TUBO_SCAMBIO.tubiscambio.OP_01 +" : "+ T_TUBO_SCAMBIO.tubiscambio.PN_TUBO);
 
                 }
                 return myParList;

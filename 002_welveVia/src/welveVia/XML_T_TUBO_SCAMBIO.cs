@@ -191,6 +191,12 @@ namespace welveVia
         [DataMember]
         internal int ACTIVE { get; set; }
 
+        /// <summary>
+        /// piastre direttive
+        /// </summary>
+        [DataMember]
+        internal int PIASTRE_DIRETTIVE { get; set; }
+
 
 
         /// <summary>
@@ -245,6 +251,7 @@ namespace welveVia
             TDI = 0.0;
             SP_BASE = 0.0;
             ACTIVE = 0;
+            PIASTRE_DIRETTIVE = 0;
 
             return;
         }
@@ -301,6 +308,7 @@ namespace welveVia
             // A property added to the class has to be added here and in the empty constructor too.
             // Otherwise copies silently keep its default while serialization still writes it.
             ACTIVE      = cp.ACTIVE;
+            PIASTRE_DIRETTIVE = cp.PIASTRE_DIRETTIVE;
         }
     }
 }

@@ -25,7 +25,7 @@ namespace welveVia
         }
 
         /// <summary>
-        /// Decrypts the embedded XML and deserializes the unit list. On any failure UnitsMList
+        /// Decrypts the embedded XML and deserializes the unit list. On any failure UnitList
         /// stays null.
         /// </summary>
         private XML_T_UM()
@@ -36,13 +36,13 @@ namespace welveVia
                 byte[] xmlCore = Cipher.Invoke(InstanceHolder0805.Call(), InstanceHolder1368.Call());
                 var mm = new MemoryStream(xmlCore);
                 XmlDictionaryReader reader = XmlDictionaryReader.CreateTextReader(mm, new XmlDictionaryReaderQuotas());
-                this.UnitsMList = (List<XML_UnitM>)ser.ReadObject(reader);
+                this.UnitList = (List<XML_UnitM>)ser.ReadObject(reader);
                 mm.Close();
             }
             catch
             {
             }
         }
-        internal List<XML_UnitM> UnitsMList { get; set; }
+        internal List<XML_UnitM> UnitList { get; set; }
     }
 }

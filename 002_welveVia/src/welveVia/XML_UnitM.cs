@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 namespace welveVia
 {
     /// <summary>
-    /// UnitName travels under the contract name "UM", so renaming the property keeps the wire
+    /// Val travels under the contract name "UM", so renaming the property keeps the wire
     /// format; only DataMember members are serialized.
     /// </summary>
     [DataContract]
@@ -29,7 +29,7 @@ namespace welveVia
         /// </summary>
         /// <value>The unit name.</value>
         [DataMember(Name = "UM")]
-        internal string UnitName  { get; set; }
+        internal string Val  { get; set; }
 
 
 }

@@ -257,14 +257,14 @@ namespace welveVia {
 
 			try {
 				var rst = from qua in MandrinatureList
-				          where (qua._MATERIALE == materialeS) && (qua._DIAMETRO == D) && (qua._ORDINATO_X == ordinaS) && (qua._QUALITA == qualits)
-				          select new {qua._BETA, qua._DIME};
+				          where (qua.GEOM == materialeS) && (qua.IDPLANT == D) && (qua.COIL_USE == ordinaS) && (qua.X_REFERENCE == qualits)
+				          select new {qua.MA_EX_MNL, qua.MA_EX_MXL};
 				foreach (var qua in rst) {
 					// Matching rows can only raise each value, never lower it below its default.
 					// Beta and dime are maximised separately, so with several matching rows they
 					// may come from different rows.
-					beta = Math.Max((double)qua._BETA, beta);
-					dime = Math.Max((double)qua._DIME, dime);
+					beta = Math.Max((double)qua.MA_EX_MNL, beta);
+					dime = Math.Max((double)qua.MA_EX_MXL, dime);
 				}
 			} catch { }
 		}
@@ -277,12 +277,12 @@ namespace welveVia {
 		internal double LookupValue(string materialeS, int D) { // leggo circuiti di mandrinatura
 			try {
 				var rst = from qua in MandrinatureList
-				          where (qua._MATERIALE == materialeS) && (qua._DIAMETRO == D)
-				          select new {qua._CIRCUITI};
+				          where (qua.GEOM == materialeS) && (qua.IDPLANT == D)
+				          select new {qua.MA_EX_MXT};
 				// Only the first matching row in list order is used. Any further rows with the
 				// same material and diameter are ignored.
 				foreach (var qua in rst) {
-					return (double)qua._CIRCUITI;
+					return (double)qua.MA_EX_MXT;
 				}
 			} catch { }
 

@@ -62,5 +62,68 @@ namespace welveVia.Properties
                 return ((byte[])(obj));
             }
         }
+        
+        /// <summary>
+        ///   The T_TIPO_TUBO catalogue of ResourceStrings.
+        /// </summary>
+        internal static string tipotubi {
+            get {
+                return global::Holders.ResourceStrings.T_TIPO_TUBO;
+            }
+        }
+        
+        /// <summary>
+        ///   The Nozzle catalogue of ResourceStrings.
+        /// </summary>
+        internal static string XML_T_NOZZLES {
+            get {
+                return global::Holders.ResourceStrings.Nozzle;
+            }
+        }
+        
+        /// <summary>
+        ///   The AirPressureDrop catalogue of ResourceStrings.
+        /// </summary>
+        internal static string XML_T_AIR_PD {
+            get {
+                return global::Holders.ResourceStrings.AirPressureDrop;
+            }
+        }
+        
+        /// <summary>
+        ///   The T_ALETTE catalogue of ResourceStrings as UTF-8 bytes.
+        /// </summary>
+        internal static byte[] XML_T_ALETTE {
+            get {
+                return global::System.Text.Encoding.UTF8.GetBytes(global::Holders.ResourceStrings.T_ALETTE);
+            }
+        }
+        
+        /// <summary>
+        ///   The T_FINSSPACE catalogue of ResourceStrings.
+        /// </summary>
+        internal static string T_FINSSPACE {
+            get {
+                return global::Holders.ResourceStrings.T_FINSSPACE;
+            }
+        }
+        
+        /// <summary>
+        ///   The T_TUBI_SCAMBIO catalogue of ResourceStrings as UTF-8 bytes.
+        /// </summary>
+        internal static byte[] TubiScambioDB {
+            get {
+                return global::System.Text.Encoding.UTF8.GetBytes(global::Holders.ResourceStrings.T_TUBI_SCAMBIO);
+            }
+        }
+        
+        /// <summary>
+        ///   The T_MANDRINATURE catalogue of ResourceStrings as UTF-8 bytes.
+        /// </summary>
+        internal static byte[] MANDRINATURE {
+            get {
+                return global::System.Text.Encoding.UTF8.GetBytes(global::Holders.ResourceStrings.T_MANDRINATURE);
+            }
+        }
     }
 }
