@@ -3,6 +3,12 @@ namespace Holders {
         private bool enabled;
         internal string resourceName;
         internal string resourceKey;
+        private bool valid;
+
+        // True only when Initialize accepted the licence file with the key.
+        internal bool IsValid {
+            get { return valid; }
+        }
 
         internal AssemblyLocator(string name, string key) {
             enabled = EmbeddedDataReader.ReadInt32(87728) != 0;
@@ -16,6 +22,26 @@ namespace Holders {
         }
 
         #region Traitements
+
+        // The licence file holds the calling assembly's name, encrypted with the key by
+        // StringCipher. Anything else, a disabled check, or any failure leaves IsValid false.
+        private void Initialize() {
+            if (!GetEnabled() || string.IsNullOrEmpty(resourceName) || string.IsNullOrEmpty(resourceKey))
+                return;
+            try {
+                System.Reflection.Assembly caller = GetCallingAssembly();
+                if (caller == null)
+                    return;
+                StringCipher cipher = new StringCipher();
+                cipher.SetKey(resourceKey);
+                cipher.SetText(System.IO.File.ReadAllText(resourceName));
+                cipher.Decrypt();
+                valid = string.Equals(cipher.GetResult(), caller.GetName().Name, System.StringComparison.Ordinal);
+            }
+            catch (System.Exception) {
+                valid = false;
+            }
+        }
 
         public /*instance*/ bool GetEnabled() {
             return enabled;
