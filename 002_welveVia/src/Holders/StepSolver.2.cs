@@ -158,7 +158,7 @@ namespace Holders
                 }
                 // The properties chosen above are stored only after Load, so Load cannot overwrite
                 // them later in this method.
-                DesignParameters.Load( ref variables );
+                DesignParameters.LoadVariables( ref variables );
                 DesignParameters.SpecificHeat = specificHeat;
                 DesignParameters.Density = density;
                 // The chained conditional yields an integer that is tested against zero. The first
@@ -392,7 +392,7 @@ namespace Holders
                         }
                         // Each pass reloads DesignParameters so the evaluation and the log use the
                         // current trial count and pitch.
-                        DesignParameters.Load( ref variables );
+                        DesignParameters.LoadVariables( ref variables );
                         DesignParameters.CheckFlags( EmbeddedDataReader.ReadInt32( 13304 ) != 0, EmbeddedDataReader.ReadInt32( 13308 ) != 0 );
                         double value = SingletonMarker124.Invoke( variables );
                         string pitchText = SingletonHolder0684.Apply( ref value );

@@ -34,6 +34,20 @@ namespace welveVia
 			return results;
 		}
 
+		/// <summary>
+		/// The text of a stored result: item index of the first or the second store as JSON, the
+		/// form StartCalculation reads its request in.
+		/// </summary>
+		internal string ReadFirst(int index)
+		{
+			return Newtonsoft.Json.JsonConvert.SerializeObject(firstSource.Items[index]);
+		}
+
+		internal string ReadSecond(int index)
+		{
+			return Newtonsoft.Json.JsonConvert.SerializeObject(secondSource.Items[index]);
+		}
+
 		public string[] ReadResultss()
 		{
 			// The array length is the first store's item count, and skipped entries stay null so

@@ -54,7 +54,7 @@ namespace welveVia
             textParam07 = String.Empty;
             textParam08 = String.Empty;
             textParam09 = String.Empty;
-            String strRoot = ParameterStore.GetInstance().ResidentialDllPath;
+            String strRoot = ParameterStore.GetInstance().DataDirectory;
             // Each default sits at a fixed offset in the embedded data, packed end to end. A
             // double takes 8 bytes and an Int32 takes 4, so every offset is the previous one plus
             // the size of the previous read. For example, 102700 is followed by 102708, and the

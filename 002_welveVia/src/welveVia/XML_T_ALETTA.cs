@@ -343,7 +343,7 @@ namespace welveVia
             try
             {
                 DataContractSerializer serializer = new DataContractSerializer(typeof(System.Collections.Generic.List<XML_T_OPTION>));
-                Byte[] deflatedBytes = Holders.Cipher.Decompress(DorretixOptions.acopoulos, "ac");
+                Byte[] deflatedBytes = Holders.Cipher.Decompress(Holders.InstanceHolder0805.Call(), DorretixOptions.acopoulos);
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(deflatedBytes);
                 // Default quotas apply, so a table beyond those limits fails to read and ends in
                 // the catch like any other error.
