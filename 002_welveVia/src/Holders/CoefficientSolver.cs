@@ -39,17 +39,17 @@ namespace Holders
                     }
                 case 1:
                     {
-                        ComputeFirstVariant(first, second, out DesignParameters.FirstCoefficient, out DesignParameters.SecondCoefficient, out DesignParameters.ThirdCoefficient, out DesignParameters.FourthCoefficient, out DesignParameters.Threshold);
+                        ComputePropertiesA(first, second, out DesignParameters.FirstCoefficient, out DesignParameters.SecondCoefficient, out DesignParameters.ThirdCoefficient, out DesignParameters.FourthCoefficient, out DesignParameters.Threshold);
                         break;
                     }
                 case 2:
                     {
-                        ComputeSecondVariant(first, second, out DesignParameters.FirstCoefficient, out DesignParameters.SecondCoefficient, out DesignParameters.ThirdCoefficient, out DesignParameters.FourthCoefficient, out DesignParameters.Threshold);
+                        ComputePropertiesB(first, second, out DesignParameters.FirstCoefficient, out DesignParameters.SecondCoefficient, out DesignParameters.ThirdCoefficient, out DesignParameters.FourthCoefficient, out DesignParameters.Threshold);
                         break;
                     }
                 case 3:
                     {
-                        ComputeThirdVariant(first, second, out DesignParameters.FirstCoefficient, out DesignParameters.SecondCoefficient, out DesignParameters.ThirdCoefficient, out DesignParameters.FourthCoefficient, out DesignParameters.Threshold);
+                        ComputePropertiesC(first, second, out DesignParameters.FirstCoefficient, out DesignParameters.SecondCoefficient, out DesignParameters.ThirdCoefficient, out DesignParameters.FourthCoefficient, out DesignParameters.Threshold);
                         break;
                     }
                 case 4:

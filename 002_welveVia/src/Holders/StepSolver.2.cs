@@ -44,7 +44,7 @@ namespace Holders
                             + EmbeddedDataReader.ReadDouble( 12004 ) * InstanceHolder0556.Invoke( variables )
                             + EmbeddedDataReader.ReadDouble( 12012 );
                     SelfHolder0492.Invoke( variables, fluidRatio );
-                    solver.ComputeMixtureTerms
+                    solver.ComputePropertiesA
                         (
                         fluidRatio,
                         SingletonHolder0753.Invoke( variables ) != EmbeddedDataReader.ReadDouble( 12020 ) ? SingletonHolder0753.Invoke( variables ) : SharedHolder102.Invoke( variables ),
@@ -66,7 +66,7 @@ namespace Holders
                             + EmbeddedDataReader.ReadDouble( 12124 ) * InstanceHolder0556.Invoke( variables )
                             + EmbeddedDataReader.ReadDouble( 12132 );
                     SelfHolder0492.Invoke( variables, fluidRatio );
-                    solver.ComputeBlendTerms
+                    solver.ComputePropertiesB
                         (
                         fluidRatio,
                         SingletonHolder0753.Invoke( variables ) != EmbeddedDataReader.ReadDouble( 12140 ) ? SingletonHolder0753.Invoke( variables ) : SharedHolder102.Invoke( variables ),
@@ -79,7 +79,7 @@ namespace Holders
                     // The second call passes ignoredViscosity, so viscosity keeps the first call's
                     // result. Specific heat, conductivity, density and freezing point come from
                     // the second call.
-                    solver.ComputeBlendTerms
+                    solver.ComputePropertiesB
                         (
                         fluidRatio,
                         SingletonHolder0753.Invoke( variables ) != EmbeddedDataReader.ReadDouble( 12148 ) ? SingletonHolder0753.Invoke( variables ) : SharedHolder102.Invoke( variables ),
@@ -101,7 +101,7 @@ namespace Holders
                             + EmbeddedDataReader.ReadDouble( 12252 ) * InstanceHolder0556.Invoke( variables )
                             + EmbeddedDataReader.ReadDouble( 12260 );
                     SelfHolder0492.Invoke( variables, fluidRatio );
-                    solver.ComputeSolutionTerms
+                    solver.ComputePropertiesC
                         (
                         fluidRatio,
                         SingletonHolder0753.Invoke( variables ) != EmbeddedDataReader.ReadDouble( 12268 ) ? SingletonHolder0753.Invoke( variables ) : SharedHolder102.Invoke( variables ),

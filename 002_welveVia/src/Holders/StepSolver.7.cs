@@ -51,7 +51,7 @@ namespace Holders
 							// 4 add it.
 							factor = EmbeddedDataReader.ReadDouble(18588) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18596)) - EmbeddedDataReader.ReadDouble(18604) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18612)) + EmbeddedDataReader.ReadDouble(18620) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18628)) - EmbeddedDataReader.ReadDouble(18636) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18644)) - EmbeddedDataReader.ReadDouble(18652) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18660)) + EmbeddedDataReader.ReadDouble(18668) * DesignParameters.PolynomialInput + EmbeddedDataReader.ReadDouble(18676);
 						}
-						solver.ComputeTermsMode2(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18684)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out secondTerm, out thirdTerm, out fourthTerm, out limitValue);
+						solver.ComputePropertiesA(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18684)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out secondTerm, out thirdTerm, out fourthTerm, out limitValue);
 					}
 					else
 					{
@@ -61,10 +61,10 @@ namespace Holders
 							{
 								factor = EmbeddedDataReader.ReadDouble(18708) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18716)) - EmbeddedDataReader.ReadDouble(18724) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18732)) + EmbeddedDataReader.ReadDouble(18740) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18748)) - EmbeddedDataReader.ReadDouble(18756) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18764)) + EmbeddedDataReader.ReadDouble(18772) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18780)) + EmbeddedDataReader.ReadDouble(18788) * DesignParameters.PolynomialInput + EmbeddedDataReader.ReadDouble(18796);
 							}
-							solver.ComputeTermsMode3(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18804)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out secondTerm, out thirdTerm, out fourthTerm, out limitValue);
+							solver.ComputePropertiesB(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18804)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out secondTerm, out thirdTerm, out fourthTerm, out limitValue);
 							// The second call rewrites firstTerm, thirdTerm, fourthTerm and
 							// limitValue; secondTerm keeps the first call's result.
-							solver.ComputeTermsMode3(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18812)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out alternateSecondTerm, out thirdTerm, out fourthTerm, out limitValue);
+							solver.ComputePropertiesB(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18812)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out alternateSecondTerm, out thirdTerm, out fourthTerm, out limitValue);
 						}
 						else
 						{
@@ -74,7 +74,7 @@ namespace Holders
 								{
 									factor = EmbeddedDataReader.ReadDouble(18836) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18844)) - EmbeddedDataReader.ReadDouble(18852) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18860)) + EmbeddedDataReader.ReadDouble(18868) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18876)) - EmbeddedDataReader.ReadDouble(18884) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18892)) + EmbeddedDataReader.ReadDouble(18900) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18908)) + EmbeddedDataReader.ReadDouble(18916) * DesignParameters.PolynomialInput + EmbeddedDataReader.ReadDouble(18924);
 								}
-								solver.ComputeTermsMode4(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18932)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out secondTerm, out thirdTerm, out fourthTerm, out limitValue);
+								solver.ComputePropertiesC(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18932)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out secondTerm, out thirdTerm, out fourthTerm, out limitValue);
 							}
 							else if (DesignParameters.CalculationMode == EmbeddedDataReader.ReadInt32(18940))
 							{

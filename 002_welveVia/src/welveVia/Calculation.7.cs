@@ -27,7 +27,7 @@ namespace welveVia
                     param42 = (ReadDouble(96152) * Pow(param59, ReadDouble(96160))) - (ReadDouble(96168) * Pow(param59, ReadDouble(96176))) + (ReadDouble(96184) * Pow(param59, ReadDouble(96192))) - (ReadDouble(96200) * Pow(param59, ReadDouble(96208))) - (ReadDouble(96216) * Pow(param59, ReadDouble(96224))) + (ReadDouble(96232) * param59) + ReadDouble(96240);
                 // This must follow the derivation above because the dimensions are built from
                 // param42 alone. It overwrites the four shared core dimensions and TH.
-                solver.CoreDimensionsFromDiameterA(param42, ex, out DesignParameters.CoreDimension1, out DesignParameters.CoreDimension2, out DesignParameters.CoreDimension3, out DesignParameters.CoreDimension4, out DesignParameters.TH);
+                solver.ComputePropertiesA(param42, ex, out DesignParameters.CoreDimension1, out DesignParameters.CoreDimension2, out DesignParameters.CoreDimension3, out DesignParameters.CoreDimension4, out DesignParameters.TH);
             }
             else if (param43 == ReadInt32(96248))
             {
@@ -35,7 +35,7 @@ namespace welveVia
                     param59 = (ReadDouble(96264) * Pow(param42, ReadDouble(96272))) + (ReadDouble(96280) * Pow(param42, ReadDouble(96288))) - (ReadDouble(96296) * Pow(param42, ReadDouble(96304))) + (ReadDouble(96312) * Pow(param42, ReadDouble(96320))) - (ReadDouble(96328) * Pow(param42, ReadDouble(96336))) + (ReadDouble(96344) * param42) - ReadDouble(96352);
                 else if ((param59 == ReadDouble(96360) ? 1 : 0) == ReadInt32(96368))
                     param42 = (ReadDouble(96372) * Pow(param59, ReadDouble(96380))) - (ReadDouble(96388) * Pow(param59, ReadDouble(96396))) + (ReadDouble(96404) * Pow(param59, ReadDouble(96412))) - (ReadDouble(96420) * Pow(param59, ReadDouble(96428))) + (ReadDouble(96436) * Pow(param59, ReadDouble(96444))) + (ReadDouble(96452) * param59) + ReadDouble(96460);
-                solver.CoreDimensionsFromDiameterB(param42, ex, out DesignParameters.CoreDimension1, out DesignParameters.CoreDimension2, out DesignParameters.CoreDimension3, out DesignParameters.CoreDimension4, out DesignParameters.TH);
+                solver.ComputePropertiesB(param42, ex, out DesignParameters.CoreDimension1, out DesignParameters.CoreDimension2, out DesignParameters.CoreDimension3, out DesignParameters.CoreDimension4, out DesignParameters.TH);
             }
             else if (param43 == ReadInt32(96468))
             {
@@ -43,7 +43,7 @@ namespace welveVia
                     param59 = (ReadDouble(96484) * Pow(param42, ReadDouble(96492))) + (ReadDouble(96500) * Pow(param42, ReadDouble(96508))) - (ReadDouble(96516) * Pow(param42, ReadDouble(96524))) - (ReadDouble(96532) * Pow(param42, ReadDouble(96540))) - (ReadDouble(96548) * Pow(param42, ReadDouble(96556))) + (ReadDouble(96564) * param42) + ReadDouble(96572);
                 else if ((param59 == ReadDouble(96580) ? 1 : 0) == ReadInt32(96588))
                     param42 = (ReadDouble(96592) * Pow(param59, ReadDouble(96600))) - (ReadDouble(96608) * Pow(param59, ReadDouble(96616))) + (ReadDouble(96624) * Pow(param59, ReadDouble(96632))) - (ReadDouble(96640) * Pow(param59, ReadDouble(96648))) + (ReadDouble(96656) * Pow(param59, ReadDouble(96664))) + (ReadDouble(96672) * param59) + ReadDouble(96680);
-                solver.CoreDimensionsFromDiameterC(param42, ex, out DesignParameters.CoreDimension1, out DesignParameters.CoreDimension2, out DesignParameters.CoreDimension3, out DesignParameters.CoreDimension4, out DesignParameters.TH);
+                solver.ComputePropertiesC(param42, ex, out DesignParameters.CoreDimension1, out DesignParameters.CoreDimension2, out DesignParameters.CoreDimension3, out DesignParameters.CoreDimension4, out DesignParameters.TH);
             }
             // This reads the shared value rather than a local, so callers see the same TH that was
             // stored in DesignParameters.
