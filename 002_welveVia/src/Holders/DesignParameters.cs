@@ -314,7 +314,7 @@ namespace Holders
         public static double CorrectionLimit;
         public static string CorrectionMode;
         public static double CorrelationMode;
-        public static double CorrelationType;
+        public static string CorrelationType;
         public static double CorrugationAngle;
         public static double CurrentMode;
         public static double CurrentTableValue;

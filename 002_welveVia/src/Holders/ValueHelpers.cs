@@ -168,6 +168,24 @@ namespace Holders
             }
         }
 
+        /// <summary>
+        /// Sets value to parsed taken from unit into the library's unit. The factor and offset of
+        /// each unit are hidden data, read by name with the unit. A unit with none stored returns
+        /// true and leaves value as it was; otherwise the result is false.
+        /// </summary>
+        internal static bool TryReadValue(
+            string kind,
+            double parsed,
+            string unit,
+            ref double value)
+        {
+            double[] conversion = (double[])ResourceStrings.ResourceManager.GetObject("ValueHelpers.TryReadValue." + unit, ResourceStrings.Culture);
+            if (conversion == null)
+                return true;
+            value = parsed * conversion[0] + conversion[1];
+            return false;
+        }
+
         internal static double ParseLocalizedDouble(string text)
         {
             try

@@ -48,7 +48,7 @@ namespace welveVia
                 // record already held.
                 if ((!(CedarMesa.Invoke(objVars) != EmbeddedDataReader.ReadDouble(96832) && SingletonHolder037.Invoke(objVars) != EmbeddedDataReader.ReadDouble(96840)) ? EmbeddedDataReader.ReadInt32(96860) : ((UPF == EmbeddedDataReader.ReadDouble(96848) ? 1 : 0) == EmbeddedDataReader.ReadInt32(96856) ? 1 : 0)) != 0)
                 {
-                    SingletonHolder0454.Invoke(objVars, obj.ComputeRating(SingletonHolder037.Invoke(objVars)) * CedarMesa.Invoke(objVars) / EmbeddedDataReader.ReadDouble(96864));
+                    SingletonHolder0454.Invoke(objVars, obj.ComputeSaturationPressure(SingletonHolder037.Invoke(objVars)) * CedarMesa.Invoke(objVars) / EmbeddedDataReader.ReadDouble(96864));
                     // With doubles, a zero divisor (UPF equal to the AmberReef value) gives
                     // infinity or NaN rather than an exception, so the catch below never reports
                     // it.
@@ -71,7 +71,7 @@ namespace welveVia
                         Holder0222.Invoke(objVars, ((EmbeddedDataReader.ReadDouble(96944) + EmbeddedDataReader.ReadDouble(96952) * SharedHolder003.Invoke(objVars)) * SingletonHolder037.Invoke(objVars) + SharedHolder003.Invoke(objVars) * EmbeddedDataReader.ReadDouble(96960)) * EmbeddedDataReader.ReadDouble(96968));
                         InstanceHolder51.Invoke(objVars, obj.SolveIterativeRoot(ServiceHolder134.Invoke(objVars), UPF));
                         SingletonHolder1054.Invoke(objVars, VolcanoHolder.Apply(obj.ComputeScaledRatio(SingletonHolder037.Invoke(objVars), SharedHolder131.Invoke(objVars), UPF) * EmbeddedDataReader.ReadDouble(96976), EmbeddedDataReader.ReadInt32(96984)));
-                        SingletonHolder0454.Invoke(objVars, obj.ComputeRating(SingletonHolder037.Invoke(objVars)) * CedarMesa.Invoke(objVars) / EmbeddedDataReader.ReadDouble(96988));
+                        SingletonHolder0454.Invoke(objVars, obj.ComputeSaturationPressure(SingletonHolder037.Invoke(objVars)) * CedarMesa.Invoke(objVars) / EmbeddedDataReader.ReadDouble(96988));
                         SharedInstanceHolder062.Invoke(objVars, EmbeddedDataReader.ReadDouble(96996) * AmberReef.Invoke(objVars) / (UPF - AmberReef.Invoke(objVars)));
                     }
                     else
@@ -86,7 +86,7 @@ namespace welveVia
                         {
                             InstanceHolder0082.Invoke(objVars, obj.ComputeLinearTerm(SingletonHolder037.Invoke(objVars), SharedHolder131.Invoke(objVars), UPF));
                             SingletonHolder1054.Invoke(objVars, VolcanoHolder.Apply(obj.ComputeScaledRatio(SingletonHolder037.Invoke(objVars), SharedHolder131.Invoke(objVars), UPF) * EmbeddedDataReader.ReadDouble(97036), EmbeddedDataReader.ReadInt32(97044)));
-                            SingletonHolder0454.Invoke(objVars, obj.ComputeRating(SingletonHolder037.Invoke(objVars)) * CedarMesa.Invoke(objVars) / EmbeddedDataReader.ReadDouble(97048));
+                            SingletonHolder0454.Invoke(objVars, obj.ComputeSaturationPressure(SingletonHolder037.Invoke(objVars)) * CedarMesa.Invoke(objVars) / EmbeddedDataReader.ReadDouble(97048));
                             SharedInstanceHolder062.Invoke(objVars, EmbeddedDataReader.ReadDouble(97056) * AmberReef.Invoke(objVars) / (UPF - AmberReef.Invoke(objVars)));
                             Holder0222.Invoke(objVars, ((EmbeddedDataReader.ReadDouble(97064) + EmbeddedDataReader.ReadDouble(97072) * Sentinel111.Invoke(objVars)) * SingletonHolder037.Invoke(objVars) + Sentinel111.Invoke(objVars) * EmbeddedDataReader.ReadDouble(97080)) * EmbeddedDataReader.ReadDouble(97088));
                         }
