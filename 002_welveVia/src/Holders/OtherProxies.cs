@@ -52,7 +52,7 @@ namespace Holders
     }
     internal static class AmberReef
     {
-        internal static double Invoke(Variables a) { return a.ThresholdApdWet3; }
+        internal static double Invoke(Variables a) { return a.TH_FL_PERC; }
     }
     internal static class AnchorHolder
     {
