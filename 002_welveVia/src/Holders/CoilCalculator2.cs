@@ -203,7 +203,7 @@ namespace Holders
                         SingletonHolder0013.Call(IngCoD, _Z);
                         DuneHolder.Call(IngCoD, InstanceHolder0957.Call(_Z));
                     }
-                    if ((TryCalculateLongCoil(ref IngCoD, ref msg) ? 1 : 0) == EmbeddedDataReader.ReadInt32(81484)) return EmbeddedDataReader.ReadInt32(81488) != 0;
+                    if ((CoilCalculator.TryCalculateCoil(ref IngCoD, ref msg) ? 1 : 0) == EmbeddedDataReader.ReadInt32(81484)) return EmbeddedDataReader.ReadInt32(81488) != 0;
 
                     if (SingletonHolder0484.Call(IngCoD) == EmbeddedDataReader.ReadDouble(81492))
                     {

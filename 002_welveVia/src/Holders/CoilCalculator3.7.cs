@@ -72,6 +72,23 @@ namespace Holders
         internal double SecondarySpecificHeat { get { return Coefficient02; } }
         internal double SecondaryConductivity { get { return Coefficient03; } }
         internal double SecondaryViscosity { get { return Coefficient04; } }
+        // The superheated-vapour sections of CoilSolver (AdvanceStep, ComputeStep) read the vapour
+        // value of the saturated state they evaluate before.
+        internal double SpecificHeat { get { return Coefficient17; } }
+        // The header sizing reads this after its second Solve: the first result slot of StepState.
+        internal double Result { get { return Coefficient01; } }
+
+        /// <summary>
+        /// Single-phase film coefficient of the vapour in the tube, by Dittus-Boelter
+        /// (Nu = 0.023 Re^0.8 Pr^0.4, Re = 4m/(pi d mu)) on the inner diameter TubeCount. The
+        /// properties are the vapour ones of the state the caller last evaluated at temperature.
+        /// </summary>
+        internal void ComputeFilmCoefficient(double massFlow, double temperature, out double coefficient)
+        {
+            double reynolds = 4 * massFlow / (System.Math.PI * DesignParameters.TubeCount * VaporViscosity);
+            double prandtl = VaporSpecificHeat * VaporViscosity / VaporConductivity;
+            coefficient = 0.023 * System.Math.Pow(reynolds, 0.8) * System.Math.Pow(prandtl, 0.4) * VaporConductivity / DesignParameters.TubeCount;
+        }
 
         // The callers reach StepState under these names.
         internal void Solve(int a, ref double c, ref double f, ref double g, ref double p, out int t, out string u) { StepState(a, ref c, ref f, ref g, ref p, out t, out u); }

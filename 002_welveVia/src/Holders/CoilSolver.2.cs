@@ -27,7 +27,7 @@ namespace Holders {
             // Every branch writes airSideCoefficient, which the efficiency, overall coefficient
             // and surface temperatures below depend on.
             if (DesignParameters.CalculationMode == EmbeddedDataReader.ReadInt32(41108)) calculator.ComputeDetailedState(airInlet, airInletHumidity, pressure, surfaceInput1, surfaceInput2, surfaceInput3, surfaceInput4, DesignParameters.SurfaceType, surfaceInput5, surfaceInput6, surfaceInput7, out airSideCoefficient); else if (DesignParameters.CalculationMode == EmbeddedDataReader.ReadInt32(41112)) calculator.ComputeTransitionA(airInlet, airInletHumidity, pressure, surfaceInput1, surfaceInput2, surfaceInput3, surfaceInput4, DesignParameters.SurfaceType, surfaceInput5, surfaceInput6, surfaceInput7, out airSideCoefficient); else calculator.ComputeTransitionB(airInlet, airInletHumidity, pressure, surfaceInput1, surfaceInput2, surfaceInput3, surfaceInput4, DesignParameters.SurfaceType, surfaceInput5, surfaceInput6, surfaceInput7, out airSideCoefficient);
-            DesignParameters.Equations.ComputeInnerCoefficient(fluidFlow, fluidInlet, out innerCoefficient);
+            DesignParameters.Equations.ComputeFilmCoefficient(fluidFlow, fluidInlet, out innerCoefficient);
             double wetSeed = EmbeddedDataReader.ReadDouble(41116);
             double surfaceEfficiency = EmbeddedDataReader.ReadDouble(41124);
             if (DesignParameters.SurfaceType == EmbeddedDataReader.ReadInt32(41132) ? EmbeddedDataReader.ReadInt32(41140) != 0 : DesignParameters.SurfaceType == EmbeddedDataReader.ReadInt32(41136)) surfaceEfficiency = EmbeddedDataReader.ReadDouble(41144); else {
@@ -103,7 +103,7 @@ namespace Holders {
                     double surfaceTemperature = EmbeddedDataReader.ReadDouble(41288);
                     wetCoefficient = EmbeddedDataReader.ReadDouble(41296);
                     // Overwrites the status and message set at the start.
-                    SolveWetSurface(EmbeddedDataReader.ReadInt32(41304), fluidFlow, meanFluid, wetSeed, targetEnthalpy, pressure, ref surfaceTemperature, ref wetCoefficient, ref airSideCoefficient, ref iterationState, ref auxiliaryState, out status, out message);
+                    ComputeWetCoefficient(EmbeddedDataReader.ReadInt32(41304), fluidFlow, meanFluid, wetSeed, targetEnthalpy, pressure, ref surfaceTemperature, ref wetCoefficient, ref airSideCoefficient, ref iterationState, ref auxiliaryState, out status, out message);
                     airOutletDewPoint = calculator.SolveIterativeRoot(outletEnthalpy, pressure);
                     double surfaceRatio = calculator.ComputeLinearTerm(surfaceTemperature, surfaceTemperature, pressure);
                     double surfaceEnthalpy = calculator.ComputeSeriesTerm(surfaceTemperature, pressure);

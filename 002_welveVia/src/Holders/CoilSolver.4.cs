@@ -85,7 +85,7 @@ namespace Holders{
 				if (meanAirTemp < meanFluidTemp) {
 					break;
 				}
-				SolveDryZone(circuitType,fluidFlow,meanFluidTemp,meanQuality,meanAirTemp,barometricPressure,ref dryCoefficient,ref zoneCoefficient,surfaceArea,ref zoneFactor,dryZoneInput,out errorCode,out errorMessage);
+				ComputeDryCoefficient(circuitType,fluidFlow,meanFluidTemp,meanQuality,meanAirTemp,barometricPressure,ref dryCoefficient,ref zoneCoefficient,surfaceArea,ref zoneFactor,dryZoneInput,out errorCode,out errorMessage);
 				// Returns without setting StepStatus when the dry-zone solver reports this
 				// specific message.
 				if (ServiceHolder011.Invoke(errorMessage,StringTable.ReadInternedString(1839))) return;
@@ -128,7 +128,7 @@ namespace Holders{
 					if (meanAirTemp < meanFluidTemp) {
 						break;
 					}
-					SolveDryZone(circuitType,fluidFlow,meanFluidTemp,meanQuality,meanAirTemp,barometricPressure,ref dryCoefficient,ref zoneCoefficient,surfaceArea,ref zoneFactor,dryZoneInput,out errorCode,out errorMessage);
+					ComputeDryCoefficient(circuitType,fluidFlow,meanFluidTemp,meanQuality,meanAirTemp,barometricPressure,ref dryCoefficient,ref zoneCoefficient,surfaceArea,ref zoneFactor,dryZoneInput,out errorCode,out errorMessage);
 					tempDiffIn = airTempIn - stepOutletTemp;
 					tempDiffOut = splitAirTemp - splitFluidTemp;
 					dryMeanDifference = (tempDiffIn + tempDiffOut) / EmbeddedDataReader.ReadDouble(42532);
@@ -196,7 +196,7 @@ namespace Holders{
 							beyondWetZone = true;
 							break;
 						}
-						SolveWetZone(circuitType,fluidFlow,meanFluidTemp,meanQuality,meanAirEnthalpy,barometricPressure,ref wetSurfaceTemp,ref wetCoefficient,ref surfaceArea,ref zoneFactor,ref zoneCoefficient,out errorCode,out
+						ComputeWetCoefficient(circuitType,fluidFlow,meanFluidTemp,meanQuality,meanAirEnthalpy,barometricPressure,ref wetSurfaceTemp,ref wetCoefficient,ref surfaceArea,ref zoneFactor,ref zoneCoefficient,out errorCode,out
 						 errorMessage);
 						airWetBulbOut = calculator.SolveIterativeRoot(stepAirEnthalpyOut,barometricPressure);
 						surfaceHumidity = calculator.ComputeLinearTerm(wetSurfaceTemp,wetSurfaceTemp,barometricPressure);

@@ -1072,7 +1072,7 @@ namespace Holders
                     DesignParameters.StepBase = totalSensible;
                     // Runs after all results are stored and may change errorMessage through its
                     // ref.
-                    IndicatorRunner.Run(ref errorMessage);
+                    CoilSolver3.TryCalculate(ref errorMessage);
                 }
                 // Ends the outer loop after a stored result or a property error.
                 break;

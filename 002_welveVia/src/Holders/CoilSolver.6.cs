@@ -763,7 +763,7 @@ namespace Holders {
             propertyTemperature = EmbeddedDataReader.ReadDouble(48672);
             propertyPressure = (DesignParameters.OutletPressure + DesignParameters.OutletPressureGuess) / EmbeddedDataReader.ReadDouble(48680) + DesignParameters.TemperatureOffset;
             // Every ComputeProperties call overwrites resultCode and message. On a normal finish,
-            // both come from this call, before IndicatorRunner.Run.
+            // both come from this call, before CoilSolver3.TryCalculate.
             DesignParameters.Equations.ComputeProperties(propertyMode, ref propertyTemperature, ref propertyPressure, ref propertyResultA, ref propertyResultB, out resultCode, out message);
             averageQuality = (DesignParameters.CoilInletEnthalpy - DesignParameters.Equations.Coefficient07) / (DesignParameters.Equations.Coefficient08 - DesignParameters.Equations.Coefficient07);
             // Averages the temperature at averageQuality with the temperature at quality 1.
@@ -846,7 +846,7 @@ namespace Holders {
             DesignParameters.AirOutletTemperature *= EmbeddedDataReader.ReadDouble(49060);
             DesignParameters.StepBase = totalSensible;
             // message is passed by ref, so the caller gets whatever text this call leaves.
-            IndicatorRunner.Run(ref message);
+            CoilSolver3.TryCalculate(ref message);
         }
     }
 }

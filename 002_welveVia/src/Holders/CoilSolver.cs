@@ -185,7 +185,7 @@ namespace Holders {
                         }
                         surfaceTemp = EmbeddedDataReader.ReadDouble(40832);
                         wetCoefficient = EmbeddedDataReader.ReadDouble(40840);
-                        ComputeSurfaceState(EmbeddedDataReader.ReadInt32(40848), waterFlow, meanWaterTemp, heatOffset, meanEnthalpy, atmosphericPressure, ref surfaceTemp, ref wetCoefficient, ref airCoefficient, ref surfaceState, ref condensateRate, out status, out message);
+                        ComputeWetCoefficient(EmbeddedDataReader.ReadInt32(40848), waterFlow, meanWaterTemp, heatOffset, meanEnthalpy, atmosphericPressure, ref surfaceTemp, ref wetCoefficient, ref airCoefficient, ref surfaceState, ref condensateRate, out status, out message);
                         if (Sentinel134.Invoke(message, "")) return;
                         airOutletHumidity = calculator.SolveIterativeRoot(outletEnthalpy, atmosphericPressure);
                         double surfaceHumidityRatio = calculator.ComputeLinearTerm(surfaceTemp, surfaceTemp, atmosphericPressure);

@@ -307,7 +307,7 @@ namespace Holders
                 double savedSetting = Holder023.Invoke( variables );
                 int stepResult;
                 if( Holder023.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 13128 ) )
-                    SelfHolder72.Invoke( variables, Holder0863.Invoke( CoilCalculator2.ReferenceValue, EmbeddedDataReader.ReadInt32( 13136 ) ) );
+                    SelfHolder72.Invoke( variables, Holder0863.Invoke( CoilCalculator2.Pmax2, EmbeddedDataReader.ReadInt32( 13136 ) ) );
                 // The check uses savedPitch, the value before this default is written. The step
                 // tests at 419 and 442 keep using that original value too.
                 if( savedPitch == EmbeddedDataReader.ReadDouble( 13140 ) )

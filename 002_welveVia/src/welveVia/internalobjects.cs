@@ -290,5 +290,26 @@ namespace welveVia {
 			// loaded.
 			return EmbeddedDataReader.ReadDouble(103788);
 		}
+
+		/// <summary>
+		/// Mandrel records for a coil: same geometry and coil use, the expansion type given by the
+		/// option, the coil value within MA_EX_MNR..MXR, the expansion length within MA_EX_MNL..MXL,
+		/// and the exchange tube's diameter and wall as the record's tube size (MA_EX_TB_MT) and
+		/// thickness (MA_EX_TB_SP). The coil diameter and volume have no field in the record.
+		/// </summary>
+		internal System.Collections.ArrayList Search(string geom, string coilUse, double coilValue, double length, double coilDiameter, double coilVolume, int type, double tubeDiameter, double tubeWall) {
+			var found = new System.Collections.ArrayList();
+			double size, thickness;
+			try {
+				foreach (XML_T_MANDRINATURA qua in MandrinatureList) {
+					if ((qua.GEOM == geom) && (qua.COIL_USE == coilUse) && (qua.MA_EX_TY == type)
+					    && (qua.MA_EX_MNR <= coilValue) && (coilValue <= qua.MA_EX_MXR) && (qua.MA_EX_MNL <= length) && (length <= qua.MA_EX_MXL)
+					    && double.TryParse(qua.MA_EX_TB_MT, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out size) && (size == tubeDiameter)
+					    && double.TryParse(qua.MA_EX_TB_SP, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out thickness) && (thickness == tubeWall))
+						found.Add(qua);
+				}
+			} catch { }
+			return found;
+		}
 	}
 }
