@@ -79,15 +79,22 @@ namespace Holders
         internal double Result { get { return Coefficient01; } }
 
         /// <summary>
-        /// Single-phase film coefficient of the vapour in the tube, by Dittus-Boelter
-        /// (Nu = 0.023 Re^0.8 Pr^0.4, Re = 4m/(pi d mu)) on the inner diameter TubeCount. The
-        /// properties are the vapour ones of the state the caller last evaluated at temperature.
+        /// Single-phase film coefficient of the vapour in the tube. The properties are the vapour
+        /// ones of the state the caller last evaluated at temperature.
         /// </summary>
         internal void ComputeFilmCoefficient(double massFlow, double temperature, out double coefficient)
         {
-            double reynolds = 4 * massFlow / (System.Math.PI * DesignParameters.TubeCount * VaporViscosity);
-            double prandtl = VaporSpecificHeat * VaporViscosity / VaporConductivity;
-            coefficient = 0.023 * System.Math.Pow(reynolds, 0.8) * System.Math.Pow(prandtl, 0.4) * VaporConductivity / DesignParameters.TubeCount;
+            coefficient = FilmCoefficient(massFlow, VaporSpecificHeat, VaporViscosity, VaporConductivity);
+        }
+
+        /// <summary>
+        /// Dittus-Boelter, Nu = 0.023 Re^0.8 Pr^0.4 with Re = 4m/(pi d mu), on the inner diameter
+        /// TubeCount.
+        /// </summary>
+        internal static double FilmCoefficient(double massFlow, double specificHeat, double viscosity, double conductivity)
+        {
+            double reynolds = 4 * massFlow / (System.Math.PI * DesignParameters.TubeCount * viscosity);
+            return 0.023 * System.Math.Pow(reynolds, 0.8) * System.Math.Pow(specificHeat * viscosity / conductivity, 0.4) * conductivity / DesignParameters.TubeCount;
         }
 
         // The callers reach StepState under these names.

@@ -65,6 +65,61 @@ namespace Holders
         }
 
         /// <summary>
+        /// Sizes the coil for the state LoadVariables left in DesignParameters: loads the refrigerant
+        /// tables, forms the fin efficiency that the inlet section and the steps read before
+        /// SolveOutletSection updates it, walks the coil with SolveSections and keeps the heat and the
+        /// refrigerant outlet. result takes the status of the last section solved.
+        /// </summary>
+        private void Solve(ref int result, ref string message)
+        {
+            DesignParameters.Equations = new CoilCalculator3();
+            double criticalPressure, recordValue;
+            DesignParameters.Equations.ParseRecord(DesignParameters.FluidCode, out criticalPressure, out recordValue, out message);
+            if (message != "") return;
+            double finRatio;
+            new CoefficientSolver().ComputeRatio(DesignParameters.CurrentQuality, out finRatio);
+            DesignParameters.FinEfficiency = 1 - DesignParameters.FinAreaShare / DesignParameters.Efficiency * (1 - finRatio);
+            // Both secondary ends start at InletPressure, the inlet value SolveSections itself reads.
+            double secondaryIn = DesignParameters.InletPressure, pressure = DesignParameters.EntryPressure;
+            double subcooling = 0, firstSectionHeat = 0, totalHeat = 0, outletHeat = 0, firstSectionArea = 0, weightedArea = 0, outletArea = 0, cumulativeHeat = 0, outletTemperature = 0, outletPressure = 0;
+            SolveSections(DesignParameters.MassFlowPerUnit, DesignParameters.AirFlowRate, DesignParameters.InletPressure, ref secondaryIn, DesignParameters.InletTemperature, ref pressure, DesignParameters.SpecificHeat,
+                DesignParameters.TargetCapacity, DesignParameters.TargetCapacity, ref subcooling, ref firstSectionHeat, ref totalHeat, ref outletHeat, DesignParameters.RequiredArea, DesignParameters.ReferenceArea,
+                ref firstSectionArea, ref weightedArea, ref outletArea, DesignParameters.ReferenceArea - DesignParameters.RequiredArea, ref cumulativeHeat, ref outletTemperature, ref outletPressure,
+                DesignParameters.SectionCount, DesignParameters.Tolerance, out result, out message);
+            // The whole coil's heat, as the heat list of SolveSections scales it.
+            DesignParameters.SectionLength = cumulativeHeat * DesignParameters.UnitScale;
+            DesignParameters.OutletTemperature = outletTemperature;
+            DesignParameters.OutletPressure = outletPressure;
+        }
+
+        /// <summary>
+        /// Vapour counterpart of ComputeSinglePhaseDrop for the inlet section: the same friction, drop
+        /// and charge form on the single-phase (Secondary) properties and density at temperature and
+        /// pressure, as ComputeAnnulusInnerCoefficient evaluates them. The state mode, seeds and
+        /// correlation coefficients are hidden and are read by the method's name.
+        /// </summary>
+        private void ComputeSection(double massFlow, double area, double temperature, double pressure, out double pressureDrop, out double charge, out int status, out string message)
+        {
+            double[] c = (double[])ResourceStrings.ResourceManager.GetObject("CoilSolver2.ComputeSection");
+            double stateTemperature = temperature - DesignParameters.TemperatureOffset;
+            double statePressure = pressure;
+            double density = c[1];
+            double enthalpy = c[2];
+            DesignParameters.Equations.EvaluateState((int)c[0], ref stateTemperature, ref statePressure, ref density, ref enthalpy, out status, out message);
+
+            double scaledLength = area / (c[3] * DesignParameters.TubeCount) * DesignParameters.FlowFactor;
+            double flowArea = c[4] * Math.Pow(DesignParameters.TubeCount, c[5]) / c[6];
+            double reynolds = massFlow / (flowArea * DesignParameters.Equations.SecondaryViscosity);
+            double friction = c[7] / Math.Pow(reynolds, c[8]);
+            if (reynolds < c[9]) friction = c[10] / reynolds;
+            if (reynolds > c[11]) friction = c[12] * Math.Pow(reynolds, c[13]);
+            if (DesignParameters.SurfaceKind == c[14]) friction = DesignParameters.EnhancementFactor * friction;
+            double velocity = massFlow / (flowArea * density);
+            pressureDrop = DesignParameters.PressureDropFactor * friction * Math.Pow(velocity, c[15]) * density / c[16] * scaledLength / DesignParameters.TubeCount;
+            charge = density * flowArea * scaledLength;
+        }
+
+        /// <summary>
         /// Sets DesignParameters.TubeSideCoefficient for one point. A single-phase base is
         /// multiplied by a two-phase factor, then optionally blended, given a vapor term, enhanced
         /// or replaced, and finally scaled by the correction factors.

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using Newtonsoft.Json;
 using welveVia;
@@ -461,6 +462,71 @@ namespace Holders
             // For this direction the caller's outState, passed by ref, is replaced by the
             // inlet-side state after the Final* values are written.
             if (DesignParameters.FlowDirection == EmbeddedDataReader.ReadDouble(33296)) outState = sectionState;
+        }
+
+        /// <summary>
+        /// Rates one section of fixed inner area by effectiveness-NTU. The air enters at airInlet and
+        /// leaves in airOutlet; the refrigerant goes from temperature, pressure and enthalpy at the
+        /// section inlet to the outlet ones. Two-phase refrigerant gives 1 - exp(-NTU), single-phase
+        /// the cross-flow form with the refrigerant mixed and the air unmixed. The refrigerant side is
+        /// CalculateHeatTransferCoefficient in two-phase, Dittus-Boelter otherwise; the air side is
+        /// CurrentQuality with WetEfficiency, and the drop and charge come from ComputeOutflow.
+        /// sectionFactor carries the refrigerant coefficient to the next section; sectionStep and
+        /// SectionHeat take the heat, sectionValue the charge. enthalpyDrop, correction and the two
+        /// air ratios are not needed in this form. The walking direction code is hidden data, read
+        /// by name.
+        /// </summary>
+        private void ComputeSection(double inletTemperature, ref double outletTemperature, double inletPressure, ref double outletPressure, double inletEnthalpy, ref double outletEnthalpy, double enthalpyDrop, int section, ref double sectionStep, double area, double correction, ref double sectionFactor, ref double airOutlet, double airInlet, double airSpecificHeat, double pressureRatio, double derivativeRatio, double refrigerantTotal, double airFlow, ref double sectionValue, out int status, out string message)
+        {
+            double[] c = (double[])ResourceStrings.ResourceManager.GetObject("CycleCalculator.ComputeSection");
+            // Walking against the refrigerant, enthalpy is taken off and the drop added back.
+            double sense = DesignParameters.FlowDirection == c[0] ? 1 : -1;
+            CoilCalculator3 equations = DesignParameters.Equations;
+            double refrigerantFlow = refrigerantTotal / DesignParameters.UnitScale;
+            double airCapacity = airFlow * airSpecificHeat;
+            double outerResistance = 1 / (DesignParameters.Efficiency * DesignParameters.WetEfficiency * DesignParameters.CurrentQuality);
+            double quality = (inletEnthalpy - equations.LiquidEnthalpy) / (equations.VaporEnthalpy - equations.LiquidEnthalpy);
+            double heat;
+            if (quality > 0 && quality < 1)
+            {
+                double heatFlux = (airInlet - inletTemperature) / (1 / sectionFactor + outerResistance);
+                equations.CalculateHeatTransferCoefficient(section, refrigerantFlow, inletTemperature, heatFlux / sectionFactor, quality, heatFlux, DesignParameters.SaturationPressure, (int)DesignParameters.LayerMode, true, out sectionFactor, out status, out message);
+                heat = (1 - Math.Exp(-area / (1 / sectionFactor + outerResistance) / airCapacity)) * airCapacity * (airInlet - inletTemperature);
+            }
+            else
+            {
+                bool vapour = quality >= 1;
+                double specificHeat = vapour ? equations.VaporSpecificHeat : equations.LiquidSpecificHeat;
+                sectionFactor = CoilCalculator3.FilmCoefficient(refrigerantFlow, specificHeat, vapour ? equations.VaporViscosity : equations.LiquidViscosity, vapour ? equations.VaporConductivity : equations.LiquidConductivity);
+                status = (int)c[1];
+                message = "";
+                double refrigerantCapacity = refrigerantFlow * specificHeat;
+                double minimum = Math.Min(airCapacity, refrigerantCapacity), ratio = minimum / Math.Max(airCapacity, refrigerantCapacity);
+                double transferUnits = area / (1 / sectionFactor + outerResistance) / minimum;
+                double effectiveness = minimum == airCapacity
+                    ? (1 - Math.Exp(-ratio * (1 - Math.Exp(-transferUnits)))) / ratio
+                    : 1 - Math.Exp(-(1 - Math.Exp(-ratio * transferUnits)) / ratio);
+                heat = effectiveness * minimum * (airInlet - inletTemperature);
+            }
+            airOutlet = airInlet - heat / airCapacity;
+            outletEnthalpy = inletEnthalpy + sense * heat / refrigerantFlow;
+            // Temperature above the bubble point at the section pressure, from the saturated state
+            // last evaluated: glide share in two-phase, sensible beyond it.
+            Func<double, double> rise = enthalpy =>
+            {
+                double x = (enthalpy - equations.LiquidEnthalpy) / (equations.VaporEnthalpy - equations.LiquidEnthalpy);
+                if (x < 0) return (enthalpy - equations.LiquidEnthalpy) / equations.LiquidSpecificHeat;
+                if (x > 1) return equations.TemperatureGlide + (enthalpy - equations.VaporEnthalpy) / equations.VaporSpecificHeat;
+                return equations.TemperatureGlide * x;
+            };
+            outletTemperature = inletTemperature - rise(inletEnthalpy) + rise(outletEnthalpy);
+            double outletQuality = (outletEnthalpy - equations.LiquidEnthalpy) / (equations.VaporEnthalpy - equations.LiquidEnthalpy);
+            double drop;
+            equations.ComputeOutflow(section, refrigerantFlow, Math.Min(1, Math.Max(0, quality)), Math.Min(1, Math.Max(0, outletQuality)), area, equations.LiquidDensity, equations.VaporDensity,
+                equations.LiquidViscosity, equations.VaporViscosity, DesignParameters.LengthRatio, equations.SurfaceTension, out drop, ref sectionValue);
+            outletPressure = inletPressure - sense * drop;
+            sectionStep = heat;
+            DesignParameters.SectionHeat += heat;
         }
     }
 }
