@@ -465,16 +465,13 @@ namespace Holders
         }
 
         /// <summary>
-        /// Rates one section of fixed inner area by effectiveness-NTU. The air enters at airInlet and
-        /// leaves in airOutlet; the refrigerant goes from temperature, pressure and enthalpy at the
-        /// section inlet to the outlet ones. Two-phase refrigerant gives 1 - exp(-NTU), single-phase
-        /// the cross-flow form with the refrigerant mixed and the air unmixed. The refrigerant side is
-        /// CalculateHeatTransferCoefficient in two-phase, Dittus-Boelter otherwise; the air side is
-        /// CurrentQuality with WetEfficiency, and the drop and charge come from ComputeOutflow.
-        /// sectionFactor carries the refrigerant coefficient to the next section; sectionStep and
-        /// SectionHeat take the heat, sectionValue the charge. enthalpyDrop, correction and the two
-        /// air ratios are not needed in this form. The walking direction code is hidden data, read
-        /// by name.
+        /// Rates one section of fixed inner area by effectiveness-NTU: 1 - exp(-NTU) for two-phase
+        /// refrigerant, else cross flow with the refrigerant mixed. Refrigerant side from
+        /// CalculateHeatTransferCoefficient (two-phase) or Dittus-Boelter, air side CurrentQuality with
+        /// WetEfficiency, drop and charge (sectionValue) from ComputeOutflow. sectionFactor carries the
+        /// refrigerant coefficient on; sectionStep and SectionHeat take the heat. enthalpyDrop,
+        /// correction and the two air ratios are not needed here. The direction code is hidden data,
+        /// read by name.
         /// </summary>
         private void ComputeSection(double inletTemperature, ref double outletTemperature, double inletPressure, ref double outletPressure, double inletEnthalpy, ref double outletEnthalpy, double enthalpyDrop, int section, ref double sectionStep, double area, double correction, ref double sectionFactor, ref double airOutlet, double airInlet, double airSpecificHeat, double pressureRatio, double derivativeRatio, double refrigerantTotal, double airFlow, ref double sectionValue, out int status, out string message)
         {
