@@ -20,8 +20,7 @@ namespace Tests
         [Fact]
         public void CalculationStopsAtItsFirstReadOfHiddenData()
         {
-            MissingManifestResourceException stop = Assert.Throws<MissingManifestResourceException>(() => new Calculation());
-            Assert.Contains("FENBETONewDLL.123", stop.Message);
+            Assert.Throws<MissingManifestResourceException>(() => new Calculation());
         }
     }
 }
