@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Electrical;
 using Autodesk.Revit.UI;
 using WeldaVia;
 using Xunit;
@@ -146,6 +147,49 @@ namespace Tests
             // The same unit again overwrites its family instead of adding one.
             Helper.CreateFamily(edited, uiapp, uiapp.ActiveUIDocument, doc, uiapp.Application, false);
             Assert.Equal(new[] { "AHU-1", "AHU-2" }, Of<Family>(doc).Select(f => f.Name));
+        }
+
+        [Fact]
+        public void StartRunsTheConfiguratorAndImportsWhatItWrites()
+        {
+            UIApplication uiapp = Project();
+            Document doc = uiapp.ActiveUIDocument.Document;
+            string edited = Path.Combine(Path.GetTempPath(), "edited.ifc");
+            File.WriteAllText(edited, File.ReadAllText(Path.Combine(Data, "unit.ifc")).Replace("'AHU-1'", "'AHU-2'"));
+            Helper.CreateFamily(edited, uiapp, uiapp.ActiveUIDocument, doc, uiapp.Application, true);
+            FamilyInstance unit = Of<FamilyInstance>(doc).Single();
+            A.ButtonsInfo = new List<A.Applications> { new A.Applications { EXE_FILENAME = "\"" + Path.Combine(Data, "configurator.sh") + "\"" } };
+            try
+            {
+                uiapp.ActiveUIDocument.Selection.SetElementIds(new List<ElementId> { unit.Id });
+                Assert.Equal(Result.Succeeded, Click(new Start0(), uiapp, null, out bool shown));
+                Assert.Equal(new[] { "/EDIT", "unit1.adu", "-17", "/" + A.getLanguage(), "/DESIGNV:3", "/DPV:2" }, File.ReadAllLines(Path.Combine(Data, "configurator.args")).Skip(1));
+                Assert.Equal("AHU-1", Of<FamilyInstance>(doc).Single().Symbol.Name);
+
+                uiapp.ActiveUIDocument.Selection.SetElementIds(new List<ElementId>());
+                Click(new Start0(), uiapp, null, out shown);
+                Assert.Equal(new[] { "/REVIT:" + Path.GetTempPath() + "Revit_import", "/NEW", "/" + A.getLanguage() }, File.ReadAllLines(Path.Combine(Data, "configurator.args")));
+                Assert.Equal(2, Of<FamilyInstance>(doc).Count);
+                Assert.False(Directory.Exists(Path.Combine(Path.GetTempPath(), "Revit_import")));
+            }
+            finally
+            {
+                A.ButtonsInfo = null;
+            }
+        }
+
+        [Fact]
+        public void ElectricalConnectorsTakeTheirSystemFromTheirName()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "electrical.ifc");
+            File.WriteAllText(file, File.ReadAllText(Path.Combine(Data, "unit.ifc")).Replace("KONEKTOR(#35,'sa1',250);", "KONEKTOR(#26,'ep1',3,400,16,'CYKY','C16');\nKONEKTOR(#35,'ec1');"));
+            UIApplication uiapp = Project();
+            Document doc = uiapp.ActiveUIDocument.Document;
+            Helper.CreateFamily(file, uiapp, uiapp.ActiveUIDocument, doc, uiapp.Application, true);
+            List<ConnectorElement> connectors = Of<ConnectorElement>(doc.EditFamily(Of<Family>(doc).Single()));
+            Assert.All(connectors, c => Assert.Equal(Domain.DomainElectrical, c.Domain));
+            Assert.Equal(new[] { ElectricalSystemType.PowerBalanced, ElectricalSystemType.Controls }, connectors.Select(c => c.ElectricalSystemType).ToArray());
+            Assert.Equal(new[] { 3, 0 }, connectors.Select(c => c.get_Parameter(BuiltInParameter.RBS_ELEC_NUMBER_OF_POLES).AsInteger()));
         }
 
         [Fact]

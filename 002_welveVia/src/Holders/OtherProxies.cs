@@ -424,7 +424,7 @@ namespace Holders
     }
     internal static class OperationReader
     {
-        internal static int Call(Variables a) { return a.AirTypeInput1; }
+        internal static int Call(Variables a) { return a.CALC_TYPE; }
     }
     internal static class OrchardHolder
     {

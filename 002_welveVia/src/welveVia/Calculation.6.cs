@@ -277,8 +277,7 @@ namespace welveVia
                 data.TMAX = freon.TMAX;
                 data.TMIN = freon.TMIN;
 
-                // A repeated CODIFICA throws an ArgumentException, so codes must be unique in the
-                // table.
+                // A repeated Id throws an ArgumentException, so ids must be unique in the table.
                 freonList.Add(freon.Id, data);
             }
 
