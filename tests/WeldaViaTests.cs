@@ -67,6 +67,16 @@ namespace Tests
             return new FilteredElementCollector(doc).OfClass(typeof(T)).Cast<T>().ToList();
         }
 
+        /// <summary>
+        /// A copy of unit.ifc in the temp folder with one text replaced.
+        /// </summary>
+        static string UnitWith(string name, string from, string to)
+        {
+            string path = Path.Combine(Path.GetTempPath(), name);
+            File.WriteAllText(path, File.ReadAllText(Path.Combine(Data, "unit.ifc")).Replace(from, to));
+            return path;
+        }
+
         static double[] Sizes(string file)
         {
             UIApplication uiapp = Project();
@@ -137,8 +147,7 @@ namespace Tests
             Helper.CreateFamily(Path.Combine(Data, "unit.ifc"), uiapp, uiapp.ActiveUIDocument, doc, uiapp.Application, true);
             FamilyInstance unit = Of<FamilyInstance>(doc).Single();
 
-            string edited = Path.Combine(Path.GetTempPath(), "edited.ifc");
-            File.WriteAllText(edited, File.ReadAllText(Path.Combine(Data, "unit.ifc")).Replace("'AHU-1'", "'AHU-2'"));
+            string edited = UnitWith("edited.ifc", "'AHU-1'", "'AHU-2'");
             uiapp.ActiveUIDocument.Selection.SetElementIds(new List<ElementId> { unit.Id });
             Helper.CreateFamily(edited, uiapp, uiapp.ActiveUIDocument, doc, uiapp.Application, false);
 
@@ -154,8 +163,7 @@ namespace Tests
         {
             UIApplication uiapp = Project();
             Document doc = uiapp.ActiveUIDocument.Document;
-            string edited = Path.Combine(Path.GetTempPath(), "edited.ifc");
-            File.WriteAllText(edited, File.ReadAllText(Path.Combine(Data, "unit.ifc")).Replace("'AHU-1'", "'AHU-2'"));
+            string edited = UnitWith("edited.ifc", "'AHU-1'", "'AHU-2'");
             Helper.CreateFamily(edited, uiapp, uiapp.ActiveUIDocument, doc, uiapp.Application, true);
             FamilyInstance unit = Of<FamilyInstance>(doc).Single();
             A.ButtonsInfo = new List<A.Applications> { new A.Applications { EXE_FILENAME = "\"" + Path.Combine(Data, "configurator.sh") + "\"" } };
@@ -181,8 +189,7 @@ namespace Tests
         [Fact]
         public void ElectricalConnectorsTakeTheirSystemFromTheirName()
         {
-            string file = Path.Combine(Path.GetTempPath(), "electrical.ifc");
-            File.WriteAllText(file, File.ReadAllText(Path.Combine(Data, "unit.ifc")).Replace("KONEKTOR(#35,'sa1',250);", "KONEKTOR(#26,'ep1',3,400,16,'CYKY','C16');\nKONEKTOR(#35,'ec1');"));
+            string file = UnitWith("electrical.ifc", "KONEKTOR(#35,'sa1',250);", "KONEKTOR(#26,'ep1',3,400,16,'CYKY','C16');\nKONEKTOR(#35,'ec1');");
             UIApplication uiapp = Project();
             Document doc = uiapp.ActiveUIDocument.Document;
             Helper.CreateFamily(file, uiapp, uiapp.ActiveUIDocument, doc, uiapp.Application, true);
