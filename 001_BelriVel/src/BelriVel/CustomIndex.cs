@@ -158,6 +158,8 @@ namespace BelriVel
                     // leave the page marker in the text.
                     if (text.Contains(@"\PB\"))
                     {
+                        int pb = text.IndexOf(@"\PB\");
+                        text = text.Substring(0, pb) + text.Substring(pb + 4).Replace(@"\S\", @"\PB\\S\");
                         text = text.Replace(@"\PB\\S\H", "Č");
                         text = text.Replace(@"\PB\\S\O", "Ď");
                         text = text.Replace(@"\PB\\S\L", "Ě");
@@ -188,9 +190,12 @@ namespace BelriVel
                         text = text.Replace(@"\PB\\S\m", "í");
                         text = text.Replace(@"\PB\\S\z", "ú");
                         text = text.Replace(@"\PB\\S\}", "ý");
+                        text = text.Replace(@"\PB\", string.Empty);
                     }
                     if (text.Contains(@"\PA\"))
                     {
+                        int pa = text.IndexOf(@"\PA\");
+                        text = text.Substring(0, pa) + text.Substring(pa + 4).Replace(@"\S\", @"\PA\\S\");
                         text = text.Replace(@"\PA\\S\H", "Č");
                         text = text.Replace(@"\PA\\S\O", "Ď");
                         text = text.Replace(@"\PA\\S\L", "Ě");
@@ -221,6 +226,7 @@ namespace BelriVel
                         text = text.Replace(@"\PA\\S\m", "í");
                         text = text.Replace(@"\PA\\S\z", "ú");
                         text = text.Replace(@"\PA\\S\}", "ý");
+                        text = text.Replace(@"\PA\", string.Empty);
                     }
                     // The bare \S\ replacements run last. They only see sequences that no prefixed
                     // rule already matched.
