@@ -60,6 +60,10 @@ namespace BelriVel
                 }
                 toAdd.Add(temp[temp.Count() - 1].Trim());
             }
+            else
+            {
+                toAdd.Add(line);
+            }
 
             temp = string.Join("", toAdd.ToArray()).Split(new[] { ',' });
             // Each saved text fills the first placeholder still left, so the texts return in their
