@@ -120,8 +120,8 @@ namespace WeldaVia
                         // Warnings raised by Dialog_event are deleted only while this flag is set
                         // around the family creation.
                         FailEnable = true;
-                        Helper.CreateFamily(file, uiapp, uidoc, doc, app, isnew);
-                        FailEnable = false;
+                        try { Helper.CreateFamily(file, uiapp, uidoc, doc, app, isnew); }
+                        finally { FailEnable = false; }
                     }
                     Directory.Delete(Path.GetTempPath() + "Revit_import", true);
                 }
