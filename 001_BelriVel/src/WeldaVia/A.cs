@@ -23,7 +23,7 @@ namespace WeldaVia
     {
         public static LanguageType RevitLang { get; set; }
         /// <summary>
-        /// While true, App.Dialog_event deletes every failure message of the current transaction.
+        /// While true, App.Dialog_event deletes every warning message of the current transaction.
         /// </summary>
         public static bool FailEnable { get; set; }
         public class Applications

@@ -307,12 +307,13 @@ namespace WeldaVia
                 bool keep = false;
                 FailuresAccessor fa = e.GetFailuresAccessor();
                 IList<FailureMessageAccessor> list = fa.GetFailureMessages().ToList();
-                // Runs from last to first over a copied list, deleting every failure message while
+                // Runs from last to first over a copied list, deleting every warning message while
                 // the flag is set.
                 for (int i = list.Count - 1; i >= 0; i--)
                 {
                     keep = true;
-                    fa.DeleteWarning(list[i]);
+                    if (list[i].GetSeverity() == FailureSeverity.Warning)
+                        fa.DeleteWarning(list[i]);
                 }
                 if (keep)
                 {
