@@ -42,6 +42,10 @@ namespace WeldaVia
             catch
             {
             }
+            finally
+            {
+                FailEnable = false;
+            }
             return Result.Succeeded;
         }
     }
@@ -73,6 +77,10 @@ namespace WeldaVia
             }
             catch
             {
+            }
+            finally
+            {
+                FailEnable = false;
             }
             return Result.Succeeded;
         }
@@ -106,6 +114,10 @@ namespace WeldaVia
             catch
             {
             }
+            finally
+            {
+                FailEnable = false;
+            }
             return Result.Succeeded;
         }
     }
@@ -137,6 +149,10 @@ namespace WeldaVia
             }
             catch
             {
+            }
+            finally
+            {
+                FailEnable = false;
             }
             return Result.Succeeded;
         }
