@@ -174,7 +174,7 @@ namespace Holders
                 denominator = lowDenominator;
                 // Numerator and denominator are divided together, which leaves the fraction's
                 // value unchanged. Only the numerator is tested.
-                while (Holder047.Invoke(numerator) / EmbeddedDataReader.ReadDouble(88240) == SingletonHolder0803.Invoke(SingletonHolder0472.Invoke(Holder047.Invoke(numerator) / EmbeddedDataReader.ReadDouble(88248))))
+                while (numerator != 0 && Holder047.Invoke(numerator) / EmbeddedDataReader.ReadDouble(88240) == SingletonHolder0803.Invoke(SingletonHolder0472.Invoke(Holder047.Invoke(numerator) / EmbeddedDataReader.ReadDouble(88248))))
                 {
                     numerator /= EmbeddedDataReader.ReadInt32(88232);
                     denominator /= EmbeddedDataReader.ReadInt32(88236);
