@@ -523,7 +523,7 @@ namespace Holders
                         found = EmbeddedDataReader.ReadInt32(52864) != 0;
                         do
                         {
-                            if ((!(InstanceHolder0483.Invoke(this.grid01, lowerRow, column + EmbeddedDataReader.ReadInt32(52868)) <= EmbeddedDataReader.ReadDouble(52872)) ? EmbeddedDataReader.ReadInt32(52892) : (!(InstanceHolder0483.Invoke(this.grid01, lowerRow, column) >= EmbeddedDataReader.ReadDouble(52880)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(52888) ? 1 : 0) != 0)
+                            if ((!(InstanceHolder0483.Invoke(this.grid01, lowerRow, nextColumn + EmbeddedDataReader.ReadInt32(52868)) <= EmbeddedDataReader.ReadDouble(52872)) ? EmbeddedDataReader.ReadInt32(52892) : (!(InstanceHolder0483.Invoke(this.grid01, lowerRow, nextColumn) >= EmbeddedDataReader.ReadDouble(52880)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(52888) ? 1 : 0) != 0)
                             {
                                 t = EmbeddedDataReader.ReadInt32(52896);
                                 u = StringTable.ReadInternedString(3641);
@@ -588,7 +588,7 @@ namespace Holders
                         found = EmbeddedDataReader.ReadInt32(53024) != 0;
                         do
                         {
-                            if ((!(InstanceHolder0483.Invoke(this.grid01, lowerRow, column + EmbeddedDataReader.ReadInt32(53028)) < EmbeddedDataReader.ReadDouble(53032)) ? EmbeddedDataReader.ReadInt32(53048) : InstanceHolder0483.Invoke(this.grid01, lowerRow, column) > EmbeddedDataReader.ReadDouble(53040) ? 1 : 0) != 0)
+                            if ((!(InstanceHolder0483.Invoke(this.grid01, lowerRow, nextColumn + EmbeddedDataReader.ReadInt32(53028)) < EmbeddedDataReader.ReadDouble(53032)) ? EmbeddedDataReader.ReadInt32(53048) : InstanceHolder0483.Invoke(this.grid01, lowerRow, nextColumn) > EmbeddedDataReader.ReadDouble(53040) ? 1 : 0) != 0)
                             {
                                 t = EmbeddedDataReader.ReadInt32(53052);
                                 u = StringTable.ReadInternedString(3652);
