@@ -74,7 +74,7 @@ namespace Holders {
                     double meanDifference = (deltaInlet + deltaOutlet) / EmbeddedDataReader.ReadDouble(41412);
                     if ((!(deltaInlet / deltaOutlet <= EmbeddedDataReader.ReadDouble(41420)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(41428)) failed = true; else {
                         if (Holder0242.Invoke(deltaInlet / deltaOutlet - EmbeddedDataReader.ReadDouble(41432)) > EmbeddedDataReader.ReadDouble(41440)) meanDifference = (deltaInlet - deltaOutlet) / HalfArgumentMath.Invoke(deltaInlet / deltaOutlet);
-                        dryCapacity = (fluidInlet - fluidAtDewPoint) * fluidFlow * DesignParameters.Equations.SpecificHeat;
+                        dryCapacity = (fluidOutlet - fluidAtDewPoint) * fluidFlow * DesignParameters.Equations.SpecificHeat;
                         double area = dryCapacity / meanDifference / overallCoefficient;
                         dryArea = MaxMerger.Invoke(area, EmbeddedDataReader.ReadDouble(41448));
                         double enthalpyAtDewPoint = inletEnthalpy - (fluidOutlet - fluidAtDewPoint) * DesignParameters.Equations.SpecificHeat * fluidFlow / airFlow;
