@@ -279,6 +279,7 @@ namespace Holders
                         {
                             for (int index = EmbeddedDataReader.ReadInt32(41820); index < EmbeddedDataReader.ReadInt32(41832); index += EmbeddedDataReader.ReadInt32(41828))
                                 InstanceHolder1013.Invoke(dutyHistory, index, Holder0863.Invoke(dutyHistory, index + EmbeddedDataReader.ReadInt32(41824)));
+                            dutyHistory[dutyHistory.Count - 1] = airSideDuty;
                             int repeating;
                             if (Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41836)) == Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41840)) &&
                                 Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41844)) == Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41848)) &&
