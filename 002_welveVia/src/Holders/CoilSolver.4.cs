@@ -36,6 +36,8 @@ namespace Holders{
 			double stepOutletTemp = outletFluidTemp;
 			while (true) {
 				retryCount += EmbeddedDataReader.ReadInt32(42120);
+				outletEnthalpy = stepOutletEnthalpy;
+				outletFluidTemp = stepOutletTemp;
 				int propertyMode = EmbeddedDataReader.ReadInt32(42124);
 				double saturationTemp = EmbeddedDataReader.ReadDouble(42128);
 				double propertyPressure = inletPressure;
@@ -147,9 +149,9 @@ namespace Holders{
 					dryArea = MaxMerger.Invoke(requiredArea,EmbeddedDataReader.ReadDouble(42568));
 					double splitAirEnthalpy = stepAirEnthalpyIn - sectionLoad / airFlow;
 					// Overwriting these makes the wet pass below treat the split point as its
-					// refrigerant outlet and the split air state as its air inlet. outletEnthalpy
-					// and outletFluidTemp stay changed in later outer passes; stepOutletEnthalpy
-					// and stepOutletTemp do not.
+					// refrigerant outlet and the split air state as its air inlet. Each outer pass
+					// restores outletEnthalpy and outletFluidTemp from stepOutletEnthalpy and
+					// stepOutletTemp.
 					outletEnthalpy = splitEnthalpy;
 					outletFluidTemp = splitFluidTemp;
 					stepAirEnthalpyIn = splitAirEnthalpy;
