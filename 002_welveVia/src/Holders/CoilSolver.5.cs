@@ -793,6 +793,12 @@ namespace Holders
                                 {
                                     // olderFlow, previousFlow and previousError carry the two
                                     // previous points. They shift after every update below.
+                                    if (pressureError == previousError)
+                                    {
+                                        errorMessage = StringTable.ReadInternedString(1891);
+                                        errorCode = EmbeddedDataReader.ReadInt32(45108);
+                                        break;
+                                    }
                                     airFlow = olderFlow-previousError/(pressureError-previousError)*(previousFlow-olderFlow);
                                     if (airFlow > DesignParameters.MaximumFlow/EmbeddedDataReader.ReadDouble(45144)*DesignParameters.FlowScale)
                                         airFlow = DesignParameters.MaximumFlow/EmbeddedDataReader.ReadDouble(45152)*DesignParameters.FlowScale;
@@ -952,8 +958,8 @@ namespace Holders
                     propertyMode = EmbeddedDataReader.ReadInt32(45600);
                     propertyInput = EmbeddedDataReader.ReadDouble(45604);
                     // State taken from EntryPressure and ExitPressure, combined with a table
-                    // divisor and AbsoluteOffset.
-                    propertyValue = (DesignParameters.EntryPressure+DesignParameters.ExitPressure)/EmbeddedDataReader.ReadDouble(45612)+DesignParameters.AbsoluteOffset;
+                    // divisor.
+                    propertyValue = (DesignParameters.EntryPressure+DesignParameters.ExitPressure)/EmbeddedDataReader.ReadDouble(45612);
                     DesignParameters.Equations.CalculateProperties(propertyMode, ref propertyInput, ref propertyValue, ref propertyA, ref propertyB, out errorCode, out errorMessage);
                     if (Sentinel134.Invoke(errorMessage, ""))
                     {
