@@ -575,6 +575,7 @@ namespace Holders {
                             leaveSearch = true;
                             break;
                         }
+                        break;
                     }
                     if (leaveSearch) break;
                     // The pressure update depends on outerIterations. The first pass steps by the
@@ -634,6 +635,7 @@ namespace Holders {
                         break;
                     }
                     if (DesignParameters.StepStatus == EmbeddedDataReader.ReadDouble(48168)) {
+                        inletTerm = calculator.ComputeLinearTerm(inletPressure, inletRoot, DesignParameters.ReferencePressure);
                         outletTerm = calculator.ComputeLinearTerm(airState, airRootOut, DesignParameters.ReferencePressure);
                         // Keeps inletTerm - outletTerm from falling below the embedded bound.
                         if (inletTerm - outletTerm < EmbeddedDataReader.ReadDouble(48176)) {
@@ -761,7 +763,7 @@ namespace Holders {
             DesignParameters.AirOutletTemperature = calculator.ComputeLinearTerm(DesignParameters.EntryState, DesignParameters.ExitState, DesignParameters.ReferencePressure);
             propertyMode = EmbeddedDataReader.ReadInt32(48668);
             propertyTemperature = EmbeddedDataReader.ReadDouble(48672);
-            propertyPressure = (DesignParameters.OutletPressure + DesignParameters.OutletPressureGuess) / EmbeddedDataReader.ReadDouble(48680) + DesignParameters.TemperatureOffset;
+            propertyPressure = (DesignParameters.OutletPressure + DesignParameters.OutletPressureGuess) / EmbeddedDataReader.ReadDouble(48680);
             // Every ComputeProperties call overwrites resultCode and message. On a normal finish,
             // both come from this call, before CoilSolver3.TryCalculate.
             DesignParameters.Equations.ComputeProperties(propertyMode, ref propertyTemperature, ref propertyPressure, ref propertyResultA, ref propertyResultB, out resultCode, out message);
