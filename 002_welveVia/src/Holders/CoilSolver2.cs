@@ -1298,7 +1298,7 @@ namespace Holders
                 double nextSecondaryOut = EmbeddedDataReader.ReadDouble(27584);
 
                 if (DesignParameters.FlowArrangement == EmbeddedDataReader.ReadDouble(27592)) nextSecondaryIn = secondaryOut - sectionHeat / (secondaryFlow * secondarySpecificHeat);
-                else nextSecondaryOut = secondaryIn - sectionHeat / (secondaryFlow * secondarySpecificHeat);
+                else nextSecondaryOut = secondaryIn + sectionHeat / (secondaryFlow * secondarySpecificHeat);
                 statePressure = meanPressure;
                 stateTemperature = EmbeddedDataReader.ReadDouble(27600);
                 stateMode = EmbeddedDataReader.ReadInt32(27608);
@@ -1459,7 +1459,7 @@ namespace Holders
                 if (DesignParameters.FlowArrangement == EmbeddedDataReader.ReadDouble(28008))
                     secondaryIn = secondaryOut - outletHeat / (secondaryFlow * secondarySpecificHeat);
                 else
-                    secondaryOut = secondaryIn - outletHeat / (secondaryFlow * secondarySpecificHeat);
+                    secondaryOut = secondaryIn + outletHeat / (secondaryFlow * secondarySpecificHeat);
 
                 ComputeSinglePhaseDrop(refrigerantFlow, outletArea, meanTemperature, out pressureDrop, out outletCharge, out status, out message);
 
