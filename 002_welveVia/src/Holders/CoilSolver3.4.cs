@@ -24,7 +24,7 @@ namespace Holders
                 }
                 // Both branches assign SelfHolder1413 the same way. They differ only in how
                 // InstanceHolder1353 is derived and in whether SelfHolder54 is updated.
-                if (Holder1083.Access(variables) > EmbeddedDataReader.ReadDouble(68588))
+                else if (Holder1083.Access(variables) > EmbeddedDataReader.ReadDouble(68588))
                 {
                     SelfHolder1413.Access(variables, GeometryNumbers.Access(InstanceHolder0752.Access(variables)) * SingletonHolder0072.Access(variables));
                     InstanceHolder1353.Access(variables, (Holder1083.Access(variables) - SingletonHolder0132.Access(variables)) / EmbeddedDataReader.ReadDouble(68596));
