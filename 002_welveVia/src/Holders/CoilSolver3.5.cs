@@ -107,7 +107,7 @@ namespace Holders
                     _id = Holder103.Invoke(DesignParameters.InletTube);
                     DesignParameters.InletTubeCode = InstanceHolder1234.Call(ref _id);
                     DesignParameters.ScaleValue = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, EmbeddedDataReader.ReadInt32(69092));
-                    DesignParameters.BaseValue = Holder048.Invoke(DesignParameters.InletTube);
+                    DesignParameters.BaseValue = Holder048.Invoke(DesignParameters.ScaleValue);
                     DesignParameters.OutletWall = TubeWallReader.Invoke(DesignParameters.ScaleValue);
                     _id = Holder103.Invoke(DesignParameters.ScaleValue);
                     DesignParameters.OutletTubeCode = InstanceHolder1234.Call(ref _id);
