@@ -257,6 +257,7 @@ namespace Holders
                 ddPress = EmbeddedDataReader.ReadDouble(30504);
                 Press = EmbeddedDataReader.ReadDouble(30512);
                 DesignParameters.Equations.CalculateProperties(cnt, ref ddTemp, ref Temp, ref ddPress, ref Press, out status, out message);       //엔탈피 계산실행
+                if (Sentinel134.Invoke(message, "")) return;
 
                 DesignParameters.InletEnthalpy = Press;
                 DesignParameters.InletEntropy = ddPress;
@@ -268,6 +269,7 @@ namespace Holders
                 ddPress = EmbeddedDataReader.ReadDouble(30524);
                 Press = EmbeddedDataReader.ReadDouble(30532);
                 DesignParameters.Equations.CalculateProperties(cnt, ref ddTemp, ref Temp, ref ddPress, ref Press, out status, out message);       //엔탈피 계산실행
+                if (Sentinel134.Invoke(message, "")) return;
                 DesignParameters.OutletEnthalpy = Press;
                 DesignParameters.OutletEntropy = ddPress;
 
