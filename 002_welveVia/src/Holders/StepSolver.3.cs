@@ -362,7 +362,7 @@ namespace Holders
 				// after the solver may have changed FluidMassFlow.
 				if (DesignParameters.FluidVolumeFlow == EmbeddedDataReader.ReadDouble(16188))
 				{
-					DesignParameters.FluidVolumeFlow = DesignParameters.FluidMassFlow / DesignParameters.FluidDensity;
+					DesignParameters.FluidVolumeFlow = DesignParameters.FluidMassFlow / DesignParameters.FluidDensity * EmbeddedDataReader.ReadDouble(14812);
 				}
 				// The solver outputs are passed through Holder0242 and rescaled before they are
 				// used below. They must not be read before this point.
@@ -427,6 +427,12 @@ namespace Holders
 							// olderFlow 1.0 with residual 4 and previousFlow 1.2 with residual 2,
 							// the line crosses zero at 1.0 - 4 / (2 - 4) * 0.2 = 1.4. The result
 							// is then clamped to the velocity bounds.
+							if (residual - previousResidual == EmbeddedDataReader.ReadDouble(16540))
+							{
+								message = StringTable.ReadInternedString(1891);
+								status = EmbeddedDataReader.ReadInt32(16328);
+								return;
+							}
 							airFlowGuess = olderFlow - previousResidual / (residual - previousResidual) * (previousFlow - olderFlow);
 							if (airFlowGuess > DesignParameters.MaxAirVelocity / EmbeddedDataReader.ReadDouble(16364) * DesignParameters.AirflowScale)
 							{
