@@ -78,10 +78,13 @@ namespace Holders
 							}
 							else if (DesignParameters.CalculationMode == EmbeddedDataReader.ReadInt32(18940))
 							{
-								// This mode writes straight into DesignParameters, not the locals,
-								// so the loss formulas below still use the coefficients copied at
-								// the top of the method.
+								// This mode writes straight into DesignParameters, then copies the
+								// new coefficients into the locals used by the loss formulas below.
 								solver.ComputeCoefficients(DesignParameters.CoefficientInput, DesignParameters.PrimaryInput, out DesignParameters.FirstCoefficient, out DesignParameters.SecondCoefficient, out DesignParameters.ThirdCoefficient, out DesignParameters.FourthCoefficient);
+								firstTerm = DesignParameters.FirstCoefficient;
+								secondTerm = DesignParameters.SecondCoefficient;
+								thirdTerm = DesignParameters.ThirdCoefficient;
+								fourthTerm = DesignParameters.FourthCoefficient;
 							}
 						}
 					}
