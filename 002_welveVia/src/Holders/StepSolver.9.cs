@@ -196,7 +196,7 @@ namespace Holders
                     // previous condensate term, per unit air flow. The first pass uses the
                     // condensate value stored at 19936.
                     outletEnthalpy = splitEnthalpy - ((fluidOutletTemperature - fluidInletTemperature) * DesignParameters.FluidHeatCapacity * fluidMassFlow - previousCondensate) / airMassFlow;
-                    meanEnthalpy = (inletEnthalpy + outletEnthalpy) / EmbeddedDataReader.ReadDouble(19960);
+                    meanEnthalpy = (splitEnthalpy + outletEnthalpy) / EmbeddedDataReader.ReadDouble(19960);
                     calculator.SolveProfileRoot(meanFluidTemperature, meanEnthalpy, ambientPressure, airSideCoefficient, DesignParameters.SurfaceType, out wetCoefficient, out surfaceTemperature);
                     outletSaturationTemperature = calculator.SolveIterativeRoot(outletEnthalpy, ambientPressure);
                     surfaceHumidity = calculator.ComputeLinearTerm(surfaceTemperature, surfaceTemperature, ambientPressure);
@@ -236,12 +236,12 @@ namespace Holders
                 {
                     // In the wet zone, air enthalpy is compared with the enthalpy evaluated at
                     // fluid temperature, keeping the same end pairing as the dry zone.
-                    enthalpyDeltaA = inletEnthalpy - fluidOutletEnthalpy;
+                    enthalpyDeltaA = splitEnthalpy - fluidOutletEnthalpy;
                     enthalpyDeltaB = outletEnthalpy - fluidInletEnthalpy;
                 }
                 else
                 {
-                    enthalpyDeltaA = inletEnthalpy - fluidInletEnthalpy;
+                    enthalpyDeltaA = splitEnthalpy - fluidInletEnthalpy;
                     enthalpyDeltaB = outletEnthalpy - fluidOutletEnthalpy;
                 }
                 double meanEnthalpyDelta = (enthalpyDeltaA + enthalpyDeltaB) / EmbeddedDataReader.ReadDouble(20052);
