@@ -154,7 +154,7 @@ namespace Holders
                 if (useFlowRate)
                 {
                     value = airCalculator.TryParseFlowRate(text, out parseError);
-                    return EmbeddedDataReader.ReadInt32(98508) != 0;
+                    return parseError != null || EmbeddedDataReader.ReadInt32(98508) != 0;
                 }
 
                 // Other input is parsed as a localized double and passed to the double overload,
@@ -194,10 +194,12 @@ namespace Holders
                 // Text failing IsDecimalString is not parsed and gets the stored fallback number.
                 if (IsDecimalString(text))
                 {
-                    // The second separator form is rewritten to the first before parsing; the
-                    // parse result flag is not checked, so result is whatever the call leaves in
-                    // it.
-                    SingletonHolder082.Invoke((SingletonHolder1292.Call(text, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172))), (System.Globalization.NumberStyles)EmbeddedDataReader.ReadInt32(98704), ServiceHolder121.Invoke(), ref result);
+                    // Both separator forms are rewritten to the local separator before parsing,
+                    // as in IsDecimalString; a failed parse gives the stored fallback number.
+                    text = SingletonHolder1292.Call(text, StringTable.ReadInternedString(1172), GetDecimalSeparator());
+                    text = SingletonHolder1292.Call(text, StringTable.ReadInternedString(1175), GetDecimalSeparator());
+                    if (!SingletonHolder082.Invoke(text, (System.Globalization.NumberStyles)EmbeddedDataReader.ReadInt32(98704), ServiceHolder121.Invoke(), ref result))
+                        result = EmbeddedDataReader.ReadDouble(98708);
                     return result;
                 }
                 else return result = EmbeddedDataReader.ReadDouble(98708);
