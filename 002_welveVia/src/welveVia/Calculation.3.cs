@@ -618,7 +618,7 @@ namespace welveVia
                         else if (Holders.ServiceHolder011.Matches(Holders.InstanceHolder1403.Invoke(parts[Holders.EmbeddedDataReader.ReadInt32(91728)]), Holders.StringTable.ReadInternedString(11200))) Holders.InstanceHolder0367.Invoke(validationContext, (Holders.MeasurementSet.LinearUnit)Holders.EmbeddedDataReader.ReadInt32(91732));
                         else if (Holders.ServiceHolder011.Matches(Holders.InstanceHolder1403.Invoke(parts[Holders.EmbeddedDataReader.ReadInt32(91736)]), Holders.StringTable.ReadInternedString(11284))) Holders.InstanceHolder0367.Invoke(validationContext, (Holders.MeasurementSet.LinearUnit)Holders.EmbeddedDataReader.ReadInt32(91740));
 
-                        if((Holders.InstanceHolder0083.Invoke(v) == Holders.EmbeddedDataReader.ReadDouble(91744) ? 1 : 0) == Holders.EmbeddedDataReader.ReadInt32(91752))
+                        if((Holders.Holder023.Invoke(v) == Holders.EmbeddedDataReader.ReadDouble(91744) ? 1 : 0) == Holders.EmbeddedDataReader.ReadInt32(91752))
                         {
                             bool hderror = Holders.ValueHelpers.TryReadValue(
                                 Holders.InstanceHolder1403.Invoke(parts[Holders.EmbeddedDataReader.ReadInt32(91756)]),
