@@ -114,6 +114,7 @@ namespace welveVia
                         // Outside the range, the state is solved again at ss itself.
                         if ((ss < SingletonMarker082.Invoke(pVar) ? EmbeddedDataReader.ReadInt32(97516) : (ss > DriftNode.Invoke(pVar) ? 1 : 0)) != 0)
                         {
+                            void_kb = EmbeddedDataReader.ReadInt32(97400);
                             hv = Sentinel042.Invoke(pVar);
                             hf = ElmHolder.Invoke(pVar) - DesignParameters.Offset;
                             u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
@@ -216,7 +217,7 @@ namespace welveVia
                 // With no explicit value, the result is derived from both ends through the
                 // embedded divisor.
                 if (InstanceHolder1158.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97656))
-                    SharedInstanceHolder072.Invoke(pVar, (SingletonMarker082.Invoke(pVar) + DriftNode.Invoke(pVar)) / EmbeddedDataReader.ReadDouble(97664));
+                    SharedInstanceHolder072.Invoke(pVar, (SingletonMarker082.Invoke(pVar) + DriftNode.Invoke(pVar)) / EmbeddedDataReader.ReadDouble(97664) + DesignParameters.Offset);
                 else
                     SharedInstanceHolder072.Invoke(pVar, InstanceHolder1158.Invoke(pVar) + DesignParameters.Offset);
                 // This runs last, so EngVar sees the design only after every field above is set.
