@@ -126,8 +126,9 @@ namespace welveVia
             _TY_NR_CONT = a.TY_NR_CONT;
             _MTL_ST_FIN = a.MTL_ST_FIN;
             _DM_SPV = a.DM_SPV;
-            // TH_VCON and TH_ACON are not taken from the source, so the new instance keeps 0 for
-            // both.
+            // TH_VCON and TH_ACON are taken from the source as well.
+            _TH_VCON = a.TH_VCON;
+            _TH_ACON = a.TH_ACON;
             _Description = a.Description;
             _ACTIVE = a.ACTIVE;
             _Group = a.Group;
