@@ -17,7 +17,7 @@ namespace welveVia
             {
                 var serial = new DataContractSerializer(typeof(System.Collections.Generic.List<XML_T_DISTRIBUZIONE>));
                 var resource = LEELCOILS_COSTANTI.RES_XML_T_DISTRIBUZIONI;
-                byte[] byteArray = Encoding.Default.GetBytes(resource);
+                byte[] byteArray = Encoding.UTF8.GetBytes(resource);
                 MemoryStream stream = new MemoryStream(byteArray);
                 XmlDictionaryReader reader = XmlDictionaryReader.CreateTextReader(stream, new XmlDictionaryReaderQuotas());
                 DistribuzioniList = (System.Collections.Generic.List<XML_T_DISTRIBUZIONE>)serial.ReadObject(reader);
