@@ -117,9 +117,8 @@ namespace welveVia
                 //first load xml file from loaded existing class path
                 System.Runtime.Serialization.DataContractSerializer serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(List<XML_T_FINSPACE>));
 
-                // The resource string is turned back into bytes with the machine's default code
-                // page before parsing.
-                byte[] _testBytes = System.Text.Encoding.Default.GetBytes(Properties.Resources.T_FINSSPACE);
+                // The resource string is turned back into UTF-8 bytes before parsing.
+                byte[] _testBytes = System.Text.Encoding.UTF8.GetBytes(Properties.Resources.T_FINSSPACE);
                 MemoryStream file = new MemoryStream(_testBytes);
                 XmlDictionaryReader xr = XmlDictionaryReader.CreateTextReader(file, new XmlDictionaryReaderQuotas());
 
