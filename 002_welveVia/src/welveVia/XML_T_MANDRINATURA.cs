@@ -39,6 +39,8 @@ namespace welveVia
             // comes before the DM_PG_* values here. Several parameters share a type, so a swap
             // still compiles but silently exchanges values.
             Init(a.ID, a.DESCRIZIONE, a.MA_EX_TY, a.IDPLANT, a.GEOM, a.COIL_USE, a.MA_EX_HP, a.MA_EX_COP, a.MA_EX_MNR, a.MA_EX_MXR, a.MA_EX_MNL, a.MA_EX_MXL, a.MA_EX_MXT, a.MA_EX_MXK, a.MA_EX_PTY, a.MA_EX_SKG, a.MA_EX_TPC, a.MA_EX_RPC, a.T_EX_EXP, a.T_EX_RIT, a.T_EX_PM1, a.T_EX_PM2, a.T_EX_PM3, a.T_EX_PM4, a.T_EX_PM5, a.T_EX_PM6, a.T_EX_PM7, a.T_EX_PM8, a.T_EX_HANDL, a.T_EX_CTRL, a.T_EX_BLT, a.T_EX_BICCH, a.T_EX_POSZ, a.T_EX_MO_OR, a.T_EX_MO_VE, a.K_EX_OP, a.MA_EX_RA, a.MA_EX_RP, a.MA_EX_BA, a.MA_EX_BP, a.MA_BZ_RA, a.MA_BZ_RP, a.MA_BZ_BA, a.MA_BZ_BP, a.K_EX, a.MA_EX_TB_MT, a.MA_EX_TB_SP, a.FLAG_UT, a.DM_PG_HP_PT, a.DM_PG_HP_ST, a.DM_PG_TB_PT, a.DM_PG_TB_ST, a.X_REFERENCE);
+            MA_EX_MN_TRM = a.MA_EX_MN_TRM;
+            MA_EX_PCT_TRM = a.MA_EX_PCT_TRM;
         }
 
         [DataMember]
@@ -195,8 +197,9 @@ namespace welveVia
         internal double DM_PG_TB_ST { get; set; }
 
         /// <summary>
-        /// Init never assigns these two properties. Neither constructor sets or copies them, so
-        /// they hold 0 unless assigned afterwards or read from serialized data.
+        /// Init never assigns these two properties. The default constructor does not set them, so
+        /// they hold 0 unless assigned afterwards, copied from another record or read from
+        /// serialized data.
         /// </summary>
         [DataMember]
         internal int MA_EX_MN_TRM { get; set; }
