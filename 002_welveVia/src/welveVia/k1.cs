@@ -108,7 +108,7 @@ namespace welveVia
                                     (z[(i + 1)] - z[i]);
                                 break;
                             }
-                            else if (i > 1)
+                            else if (i > 0)
                             {
                                 // This interpolates between z[i-1] and z[i]. With z = [1, 2, 3], w
                                 // = [3, 5, 9] and t0 = 2.5, it gives 9 - 0.5 * 4 = 7.
