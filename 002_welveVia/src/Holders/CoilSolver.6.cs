@@ -184,6 +184,10 @@ namespace Holders {
                     if (flowIterations == EmbeddedDataReader.ReadInt32(46752)) {
                         prevFlow = flowGuess;
                         if (flowError > EmbeddedDataReader.ReadDouble(46756)) flowGuess *= EmbeddedDataReader.ReadDouble(46764); else flowGuess *= EmbeddedDataReader.ReadDouble(46772);
+                    } else if (flowError == prevFlowError) {
+                        message = StringTable.ReadInternedString(1891);
+                        resultCode = EmbeddedDataReader.ReadInt32(46748);
+                        return;
                     } else flowGuess = prevPrevFlow - prevFlowError / (flowError - prevFlowError) * (prevFlow - prevPrevFlow);
                     prevPrevFlow = prevFlow;
                     prevFlow = flowGuess;
@@ -662,6 +666,11 @@ namespace Holders {
                             prevFlow = flowGuess;
                             if (flowError > EmbeddedDataReader.ReadDouble(48264)) flowGuess *= EmbeddedDataReader.ReadDouble(48272); else flowGuess *= EmbeddedDataReader.ReadDouble(48280);
                         } else {
+                            if (flowError == prevFlowError) {
+                                message = StringTable.ReadInternedString(1891);
+                                resultCode = EmbeddedDataReader.ReadInt32(48252);
+                                return;
+                            }
                             flowGuess = prevPrevFlow - prevFlowError / (flowError - prevFlowError) * (prevFlow - prevPrevFlow);
                             if (flowGuess > DesignParameters.MaxAirFlow / EmbeddedDataReader.ReadDouble(48288) * DesignParameters.FlowScale) flowGuess = DesignParameters.MaxAirFlow / EmbeddedDataReader.ReadDouble(48296) * DesignParameters.FlowScale;
                             if (flowGuess < DesignParameters.MinAirFlow / EmbeddedDataReader.ReadDouble(48304) * DesignParameters.FlowScale) flowGuess = DesignParameters.MinAirFlow / EmbeddedDataReader.ReadDouble(48312) * DesignParameters.FlowScale;
@@ -690,6 +699,11 @@ namespace Holders {
                             prevFlow = flowGuess;
                             if (flowError > EmbeddedDataReader.ReadDouble(48416)) flowGuess *= EmbeddedDataReader.ReadDouble(48424); else flowGuess *= EmbeddedDataReader.ReadDouble(48432);
                         } else {
+                            if (flowError == prevFlowError) {
+                                message = StringTable.ReadInternedString(1891);
+                                resultCode = EmbeddedDataReader.ReadInt32(48404);
+                                return;
+                            }
                             flowGuess = prevPrevFlow - prevFlowError / (flowError - prevFlowError) * (prevFlow - prevPrevFlow);
                             if (flowGuess > DesignParameters.MaxAirFlow / EmbeddedDataReader.ReadDouble(48440) * DesignParameters.FlowScale) flowGuess = DesignParameters.MaxAirFlow / EmbeddedDataReader.ReadDouble(48448) * DesignParameters.FlowScale;
                             if (flowGuess < DesignParameters.MinAirFlow / EmbeddedDataReader.ReadDouble(48456) * DesignParameters.FlowScale) flowGuess = DesignParameters.MinAirFlow / EmbeddedDataReader.ReadDouble(48464) * DesignParameters.FlowScale;
