@@ -20,7 +20,7 @@ namespace welveVia
             {
                 var serial = new DataContractSerializer(typeof(List<XML_T_SUDD_CIRCUITO>));
                 var resource = LEELCOILS_COSTANTI.RES_XML_T_SUDD_CIRCUITI;
-                byte[] byteArray = Encoding.Default.GetBytes(resource);
+                byte[] byteArray = Encoding.UTF8.GetBytes(resource);
                 MemoryStream stream = new MemoryStream(byteArray);
                 // Default reader quotas apply, so a resource beyond their size limits fails to
                 // load.
