@@ -33,6 +33,7 @@ namespace Tests
         {
             Assert.Equal("Větrání", CustomIndex.ConvertText(@"V\X2\011B\X0\tr\X2\00E1\X0\n\X2\00ED\X0\"));
             Assert.Equal("Řada", CustomIndex.ConvertText(@"\PB\\S\Xada"));
+            Assert.Equal("Přešov", CustomIndex.ConvertText(@"\PB\P\S\xe\S\9ov"));
             Assert.Equal("Дом", CustomIndex.ConvertText(@"\PE\\S\4\S\^\S\\"));
             Assert.Equal("plain", CustomIndex.ConvertText("plain"));
         }
@@ -84,6 +85,10 @@ namespace Tests
             Assert.Equal(16, power.amp_numb_6);
             Assert.Equal("CYKY 5x2,5", power.cable_7);
             Assert.Equal("C16", power.jisteni_8);
+
+            KONEKTOR bare = new KONEKTOR("KONEKTOR(#43,ra1,315);");
+            Assert.Equal("ra1", bare.Konektor_2ST);
+            Assert.Equal(315, bare.Diameter_Width_numb_4);
         }
     }
 }

@@ -137,6 +137,11 @@ namespace Tests
             Assert.Equal(new[] { "unit1.adu", "17", "3", "2" },
                 new[] { "Source_adu_file", "Device_adu_id", "Device_design_version", "Device_dutypoint_version" }.Select(n => unit.LookupParameter(n).AsString()));
             Assert.Null(unit.LookupParameter("Airflow"));
+
+            // A file that fails to build leaves the host's warnings shown again.
+            Click(new Import1(), uiapp, UnitWith("broken.ifc", "KONEKTOR(#35,'sa1',250);", "KONEKTOR(#35);"), out shown);
+            Assert.False(A.FailEnable);
+            Assert.Single(Of<Family>(doc));
         }
 
         [Fact]
