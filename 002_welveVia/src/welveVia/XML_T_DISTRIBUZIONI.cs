@@ -54,7 +54,7 @@ namespace welveVia
                 var retList = DistribuzioniList.Where(x => x.TIPO == Holders.ParameterStore.GetInstance().DMI_DISTRIBUZIONE && x.CAVI == circuitId && x.NUMERO_CAVI == channel && x.SEZIONE > threshold).Select(x => x);
                 // Starting at 1600 means sections of 1600 or more are never returned. With no
                 // candidate below it, the result is null.
-                double minSectionDMI = Convert.ToDouble(1600);
+                double minSectionDMI = 1600;
                 XML_T_DISTRIBUZIONE retDMI = null;
                 foreach (var item in retList)
                 {
@@ -79,7 +79,7 @@ namespace welveVia
     {
         internal XML_T_DISTRIBUZIONE()
         {
-            initVoid(Convert.ToInt32(0), Convert.ToInt32(0), Convert.ToInt32(0), Convert.ToDouble(0));
+            initVoid(0, 0, 0, 0);
         }
 
         internal XML_T_DISTRIBUZIONE(XML_T_DISTRIBUZIONE iXML_T_DISTRIBUZIONE)

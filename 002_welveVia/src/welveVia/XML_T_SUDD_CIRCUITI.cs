@@ -83,12 +83,12 @@ namespace welveVia
         /// </summary>
         internal XML_T_SUDD_CIRCUITO()
         {
-            initVoid(Convert.ToInt32(0), Convert.ToInt32(0), "", Convert.ToDouble(0), Convert.ToDouble(0), Convert.ToDouble(0), Convert.ToDouble(0));
+            initVoid(0, 0, "", 0, 0, 0, 0);
         }
 
         internal XML_T_SUDD_CIRCUITO(XML_T_SUDD_CIRCUITO iXML_T_SUDD_CIRCUITO)
         {
-            initVoid(Convert.ToInt32(iXML_T_SUDD_CIRCUITO.ID), Convert.ToInt32(iXML_T_SUDD_CIRCUITO.NC), iXML_T_SUDD_CIRCUITO.SPLIT, Convert.ToDouble(iXML_T_SUDD_CIRCUITO.SPLIT1), Convert.ToDouble(iXML_T_SUDD_CIRCUITO.SPLIT2), Convert.ToDouble(iXML_T_SUDD_CIRCUITO.SPLIT3), Convert.ToDouble(iXML_T_SUDD_CIRCUITO.SPLIT4));
+            initVoid(iXML_T_SUDD_CIRCUITO.ID, iXML_T_SUDD_CIRCUITO.NC, iXML_T_SUDD_CIRCUITO.SPLIT, iXML_T_SUDD_CIRCUITO.SPLIT1, iXML_T_SUDD_CIRCUITO.SPLIT2, iXML_T_SUDD_CIRCUITO.SPLIT3, iXML_T_SUDD_CIRCUITO.SPLIT4);
         }
 
         [DataMember()]
