@@ -33,7 +33,7 @@ namespace welveVia
                     return;
                 }
                 int tt = EmbeddedDataReader.ReadInt32(97348);
-                int void_kb = EmbeddedDataReader.ReadInt32(97352);
+                int solveMode = EmbeddedDataReader.ReadInt32(97352);
                 // hf, hv, sf and xx go into Solve by ref, so a branch's assignment just before
                 // Solve is its input, and Solve's results come back in the same variables.
                 double hf = EmbeddedDataReader.ReadDouble(97356);
@@ -41,14 +41,14 @@ namespace welveVia
                 double sf = EmbeddedDataReader.ReadDouble(97372);
                 double xx = EmbeddedDataReader.ReadDouble(97380);
                 // The branches are tried in order and only the first one that matches runs. Each
-                // one picks a solve mode through void_kb.
+                // one sets solveMode before it calls Solve.
                 if ((SingletonMarker082.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97388) ? 1 : 0) == EmbeddedDataReader.ReadInt32(97396))
                 {
-                    void_kb = EmbeddedDataReader.ReadInt32(97400);
+                    solveMode = EmbeddedDataReader.ReadInt32(97400);
                     // The input is shifted by DesignParameters.Offset before solving. The block
                     // after the branches adds Offset back.
                     hf = SingletonMarker082.Invoke(pVar) - DesignParameters.Offset;
-                    u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                    u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                     OutcropHolder.Invoke(pVar, hf + u.Coefficient22);
                     InstanceHolder068.Invoke(pVar, SingletonMarker082.Invoke(pVar) - DesignParameters.Offset);
                     InstanceHolder1203.Invoke(pVar, hv);
@@ -56,9 +56,9 @@ namespace welveVia
                 }
                 else if ((DriftNode.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97404) ? 1 : 0) == EmbeddedDataReader.ReadInt32(97412))
                 {
-                    void_kb = EmbeddedDataReader.ReadInt32(97416);
+                    solveMode = EmbeddedDataReader.ReadInt32(97416);
                     hf = DriftNode.Invoke(pVar) - DesignParameters.Offset;
-                    u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                    u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                     InstanceHolder068.Invoke(pVar, hf - u.Coefficient22);
                     OutcropHolder.Invoke(pVar, DriftNode.Invoke(pVar) - DesignParameters.Offset);
                     InstanceHolder1203.Invoke(pVar, hv);
@@ -67,9 +67,9 @@ namespace welveVia
                 }
                 else if ((InstanceHolder1158.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97420) ? 1 : 0) == EmbeddedDataReader.ReadInt32(97428))
                 {
-                    void_kb = EmbeddedDataReader.ReadInt32(97432);
+                    solveMode = EmbeddedDataReader.ReadInt32(97432);
                     hf = InstanceHolder1158.Invoke(pVar) - DesignParameters.Offset;
-                    u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                    u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                     // Coefficient22 is split between the two sides, so they sit Coefficient22/d
                     // above and below hf, where d is each embedded divisor.
                     OutcropHolder.Invoke(pVar, hf + u.Coefficient22 / EmbeddedDataReader.ReadDouble(97436));
@@ -80,10 +80,10 @@ namespace welveVia
                 }
                 else if ((StateReader.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97452) ? 1 : 0) == EmbeddedDataReader.ReadInt32(97460))
                 {
-                    void_kb = EmbeddedDataReader.ReadInt32(97464);
+                    solveMode = EmbeddedDataReader.ReadInt32(97464);
                     // Here xx is the input, and hf still holds the value read before the branches.
                     xx = StateReader.Invoke(pVar);
-                    u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                    u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                     OutcropHolder.Invoke(pVar, hf + u.Coefficient22);
                     InstanceHolder068.Invoke(pVar, hf);
                     InstanceHolder1203.Invoke(pVar, hv);
@@ -91,9 +91,9 @@ namespace welveVia
                 }
                 else if ((ElmHolder.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97468) ? EmbeddedDataReader.ReadInt32(97488) : ((Sentinel042.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97476) ? 1 : 0) == EmbeddedDataReader.ReadInt32(97484) ? 1 : 0)) != 0)
                 {
-                    void_kb = EmbeddedDataReader.ReadInt32(97492);
+                    solveMode = EmbeddedDataReader.ReadInt32(97492);
                     hv = Sentinel042.Invoke(pVar);
-                    u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                    u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                     OutcropHolder.Invoke(pVar, hf + u.Coefficient22);
                     InstanceHolder068.Invoke(pVar, hf);
                     // ss is on the shifted scale so it can be compared with SingletonMarker082 and
@@ -114,10 +114,10 @@ namespace welveVia
                         // Outside the range, the state is solved again at ss itself.
                         if ((ss < SingletonMarker082.Invoke(pVar) ? EmbeddedDataReader.ReadInt32(97516) : (ss > DriftNode.Invoke(pVar) ? 1 : 0)) != 0)
                         {
-                            void_kb = EmbeddedDataReader.ReadInt32(97400);
+                            solveMode = EmbeddedDataReader.ReadInt32(97400);
                             hv = Sentinel042.Invoke(pVar);
                             hf = ElmHolder.Invoke(pVar) - DesignParameters.Offset;
-                            u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                            u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                             InstanceHolder1203.Invoke(pVar, hv);
                             InstanceHolder0357.Invoke(pVar, xx);
                             SingletonHolder0032.Invoke(pVar, sf);
@@ -137,9 +137,9 @@ namespace welveVia
                 }
                 else if ((InstanceHolder109.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97528) ? EmbeddedDataReader.ReadInt32(97548) : ((Sentinel042.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97536) ? 1 : 0) == EmbeddedDataReader.ReadInt32(97544) ? 1 : 0)) != 0)
                 {
-                    void_kb = EmbeddedDataReader.ReadInt32(97552);
+                    solveMode = EmbeddedDataReader.ReadInt32(97552);
                     hv = Sentinel042.Invoke(pVar);
-                    u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                    u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                     OutcropHolder.Invoke(pVar, hf + u.Coefficient22);
                     InstanceHolder068.Invoke(pVar, hf);
                     // The same end, outside and inside test as above, using Coefficient07 and
@@ -152,10 +152,10 @@ namespace welveVia
                     }
                     else if ((InstanceHolder109.Invoke(pVar) < u.Coefficient07 ? EmbeddedDataReader.ReadInt32(97576) : (InstanceHolder109.Invoke(pVar) > u.Coefficient08 ? 1 : 0)) != 0)
                     {
-                        void_kb = EmbeddedDataReader.ReadInt32(97580);
+                        solveMode = EmbeddedDataReader.ReadInt32(97580);
                         hv = Sentinel042.Invoke(pVar);
                         xx = InstanceHolder109.Invoke(pVar);
-                        u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                        u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                         // Offset is added back so Holder1352 is stored on the unshifted scale.
                         Holder1352.Invoke(pVar, hf + DesignParameters.Offset);
                         InstanceHolder1203.Invoke(pVar, hv);
@@ -174,9 +174,9 @@ namespace welveVia
                 }
                 else if ((Holder0433.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97584) ? EmbeddedDataReader.ReadInt32(97604) : ((Sentinel042.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97592) ? 1 : 0) == EmbeddedDataReader.ReadInt32(97600) ? 1 : 0)) != 0)
                 {
-                    void_kb = EmbeddedDataReader.ReadInt32(97608);
+                    solveMode = EmbeddedDataReader.ReadInt32(97608);
                     hv = Sentinel042.Invoke(pVar);
-                    u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                    u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                     OutcropHolder.Invoke(pVar, hf + u.Coefficient22);
                     InstanceHolder068.Invoke(pVar, hf);
                     // Between the two ends, this branch writes nothing beyond the outlet and inlet
@@ -189,9 +189,9 @@ namespace welveVia
                     }
                     else if ((Holder0433.Invoke(pVar) < u.Coefficient09 ? EmbeddedDataReader.ReadInt32(97632) : (Holder0433.Invoke(pVar) > u.Coefficient10 ? 1 : 0)) != 0)
                     {
-                        void_kb = EmbeddedDataReader.ReadInt32(97636);
+                        solveMode = EmbeddedDataReader.ReadInt32(97636);
                         hv = Sentinel042.Invoke(pVar);
-                        u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                        u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                         InstanceHolder1203.Invoke(pVar, hv);
                         InstanceHolder0357.Invoke(pVar, xx);
                         SingletonHolder0032.Invoke(pVar, sf);
@@ -199,9 +199,9 @@ namespace welveVia
                 }
                 else if ((Sentinel042.Invoke(pVar) == EmbeddedDataReader.ReadDouble(97640) ? 1 : 0) == EmbeddedDataReader.ReadInt32(97648))
                 {
-                    void_kb = EmbeddedDataReader.ReadInt32(97652);
+                    solveMode = EmbeddedDataReader.ReadInt32(97652);
                     hv = Sentinel042.Invoke(pVar);
-                    u.Solve(void_kb, ref hf, ref hv, ref sf, ref xx, out tt, out at);
+                    u.Solve(solveMode, ref hf, ref hv, ref sf, ref xx, out tt, out at);
                     OutcropHolder.Invoke(pVar, hf + u.Coefficient22);
                     InstanceHolder068.Invoke(pVar, hf);
                     InstanceHolder1203.Invoke(pVar, hv);

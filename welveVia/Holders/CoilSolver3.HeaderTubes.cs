@@ -85,9 +85,9 @@ namespace Holders
                 // stay consistent. If nothing is found, the values stay as given and the flag is
                 // left unchanged.
                 if((DesignParameters.InletDiameter > EmbeddedDataReader.ReadDouble(69068))) {
-                    var XXX = welveVia.XML_T_TUBI_COLLETT.GetDefaultCollection().FindNearCenter(InstanceHolder1313.Call(MaxMerger.Call(InstanceHolder1313.Call(DesignParameters.InletDiameter), DesignParameters.DiameterLimit)));
-                    if(XXX != null) {
-                        DesignParameters.InletTube = XXX;
+                    var nearestTube = welveVia.XML_T_TUBI_COLLETT.GetDefaultCollection().FindNearCenter(InstanceHolder1313.Call(MaxMerger.Call(InstanceHolder1313.Call(DesignParameters.InletDiameter), DesignParameters.DiameterLimit)));
+                    if(nearestTube != null) {
+                        DesignParameters.InletTube = nearestTube;
                         DesignParameters.InletDiameter = Holder048.Invoke(DesignParameters.InletTube);
                         DesignParameters.InletWall = TubeWallReader.Invoke(DesignParameters.InletTube);
                         _id = Holder103.Invoke(DesignParameters.InletTube);
