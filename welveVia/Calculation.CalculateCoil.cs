@@ -31,7 +31,7 @@ namespace welveVia
                 }
                 else if ((Holder1312.Invoke(objVars) == EmbeddedDataReader.ReadDouble(96732) ? 1 : 0) == EmbeddedDataReader.ReadInt32(96740))
                 {
-                    UPF = (EmbeddedDataReader.ReadDouble(96744) * VolcanoHolder.Apply(Holder1312.Invoke(objVars), EmbeddedDataReader.ReadInt32(96752)) - EmbeddedDataReader.ReadDouble(96756) * Holder1312.Invoke(objVars) + EmbeddedDataReader.ReadDouble(96764)) * EmbeddedDataReader.ReadDouble(96772) / EmbeddedDataReader.ReadDouble(96780);
+                    UPF = (EmbeddedDataReader.ReadDouble(96744) * Math.Round(Holder1312.Invoke(objVars), EmbeddedDataReader.ReadInt32(96752)) - EmbeddedDataReader.ReadDouble(96756) * Holder1312.Invoke(objVars) + EmbeddedDataReader.ReadDouble(96764)) * EmbeddedDataReader.ReadDouble(96772) / EmbeddedDataReader.ReadDouble(96780);
                     SingletonHolder0644.Invoke(objVars, UPF / EmbeddedDataReader.ReadDouble(96788) * EmbeddedDataReader.ReadDouble(96796));
                 }
                 else if ((InstanceHolder13.Invoke(objVars) == EmbeddedDataReader.ReadDouble(96804) ? 1 : 0) == EmbeddedDataReader.ReadInt32(96812))
@@ -70,7 +70,7 @@ namespace welveVia
                     {
                         Holder0222.Invoke(objVars, ((EmbeddedDataReader.ReadDouble(96944) + EmbeddedDataReader.ReadDouble(96952) * SharedHolder003.Invoke(objVars)) * SingletonHolder037.Invoke(objVars) + SharedHolder003.Invoke(objVars) * EmbeddedDataReader.ReadDouble(96960)) * EmbeddedDataReader.ReadDouble(96968));
                         InstanceHolder51.Invoke(objVars, obj.SolveIterativeRoot(ServiceHolder134.Invoke(objVars), UPF));
-                        SingletonHolder1054.Invoke(objVars, VolcanoHolder.Apply(obj.ComputeScaledRatio(SingletonHolder037.Invoke(objVars), SharedHolder131.Invoke(objVars), UPF) * EmbeddedDataReader.ReadDouble(96976), EmbeddedDataReader.ReadInt32(96984)));
+                        SingletonHolder1054.Invoke(objVars, Math.Round(obj.ComputeScaledRatio(SingletonHolder037.Invoke(objVars), SharedHolder131.Invoke(objVars), UPF) * EmbeddedDataReader.ReadDouble(96976), EmbeddedDataReader.ReadInt32(96984)));
                         SingletonHolder0454.Invoke(objVars, obj.ComputeSaturationPressure(SingletonHolder037.Invoke(objVars)) * CedarMesa.Invoke(objVars) / EmbeddedDataReader.ReadDouble(96988));
                         SharedInstanceHolder062.Invoke(objVars, EmbeddedDataReader.ReadDouble(96996) * AmberReef.Invoke(objVars) / (UPF - AmberReef.Invoke(objVars)));
                     }
@@ -85,7 +85,7 @@ namespace welveVia
                         if (thirdCase != 0)
                         {
                             InstanceHolder0082.Invoke(objVars, obj.ComputeLinearTerm(SingletonHolder037.Invoke(objVars), SharedHolder131.Invoke(objVars), UPF));
-                            SingletonHolder1054.Invoke(objVars, VolcanoHolder.Apply(obj.ComputeScaledRatio(SingletonHolder037.Invoke(objVars), SharedHolder131.Invoke(objVars), UPF) * EmbeddedDataReader.ReadDouble(97036), EmbeddedDataReader.ReadInt32(97044)));
+                            SingletonHolder1054.Invoke(objVars, Math.Round(obj.ComputeScaledRatio(SingletonHolder037.Invoke(objVars), SharedHolder131.Invoke(objVars), UPF) * EmbeddedDataReader.ReadDouble(97036), EmbeddedDataReader.ReadInt32(97044)));
                             SingletonHolder0454.Invoke(objVars, obj.ComputeSaturationPressure(SingletonHolder037.Invoke(objVars)) * CedarMesa.Invoke(objVars) / EmbeddedDataReader.ReadDouble(97048));
                             SharedInstanceHolder062.Invoke(objVars, EmbeddedDataReader.ReadDouble(97056) * AmberReef.Invoke(objVars) / (UPF - AmberReef.Invoke(objVars)));
                             Holder0222.Invoke(objVars, ((EmbeddedDataReader.ReadDouble(97064) + EmbeddedDataReader.ReadDouble(97072) * Sentinel111.Invoke(objVars)) * SingletonHolder037.Invoke(objVars) + Sentinel111.Invoke(objVars) * EmbeddedDataReader.ReadDouble(97080)) * EmbeddedDataReader.ReadDouble(97088));
@@ -170,7 +170,7 @@ namespace welveVia
             {
                 // Every exception ends here and is not rethrown, so the caller learns of a failure
                 // only through msg.
-                msg = Sentinel095.Invoke(ex);
+                msg = ex.Message;
             }
         }
     }

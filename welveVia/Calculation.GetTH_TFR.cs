@@ -1,6 +1,6 @@
 using Holders;
 using static Holders.EmbeddedDataReader;
-using static Holders.Holder0743;
+using static System.Math;
 
 namespace welveVia
 {

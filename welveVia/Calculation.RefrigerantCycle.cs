@@ -28,7 +28,7 @@ namespace welveVia
                 u.ParseRecord(SelfHolder044.Invoke(pVar), out P, out T, out at);
                 // Returning here leaves pVar and EngVar untouched; at keeps whatever ParseRecord
                 // put in it.
-                if (Sentinel134.Call(at, ""))
+                if (at != "")
                 {
                     return;
                 }
@@ -227,7 +227,7 @@ namespace welveVia
             {
                 // Any exception ends up in at, and the commit is skipped. pVar may still hold the
                 // writes made before the exception.
-                at = Sentinel095.Invoke(ex);
+                at = ex.Message;
             }
         }
     }

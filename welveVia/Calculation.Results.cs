@@ -11,14 +11,14 @@ namespace welveVia
 		/// </summary>
 		public List<string> ReadResults()
 		{
-			List<string> results = SharedInstanceHolder054.CreateList();
+			List<string> results = new List<string>();
 			for (int c = EmbeddedDataReader.ReadInt32(94376); (c > Holder010.GetCount(firstSource.Items) ? 1 : 0) == EmbeddedDataReader.ReadInt32(94384); c = EmbeddedDataReader.ReadInt32(94380) + c)
 			{
 				string f = Holders.HarborCairn.ReadFirst(this, c);
 				// Values equal to this stored string are left out of the results.
-				if (Sentinel134.Differs(f, Holders.StringStore.Get(94388)))
+				if (f != Holders.StringStore.Get(94388))
 				{ 
-					Holders.SharedInstanceHolder066.AddItem(results, f);
+					results.Add(f);
 				}
 			}
 			// The second store is read only after the first, so all its values follow the first
@@ -26,9 +26,9 @@ namespace welveVia
 			for (int t = EmbeddedDataReader.ReadInt32(94388); (t > InstanceHolder1182.GetCount(secondSource.Items) ? 1 : 0) == EmbeddedDataReader.ReadInt32(94396); t += EmbeddedDataReader.ReadInt32(94392))
 			{
 				string value = ServiceHolder049.ReadSecond(this, t);
-				if (Sentinel134.Differs(value, Holders.StringStore.Get(94392)))
+				if (value != Holders.StringStore.Get(94392))
 				{
-					Holders.SharedInstanceHolder066.AddItem(results, value);
+					results.Add(value);
 				}
 			}
 			return results;
@@ -56,7 +56,7 @@ namespace welveVia
 			for (int c = EmbeddedDataReader.ReadInt32(94400); (c > Holder010.GetCount(firstSource.Items) ? 1 : 0) == EmbeddedDataReader.ReadInt32(94412); c += EmbeddedDataReader.ReadInt32(94408))
 			{
 				string f = Holders.HarborCairn.ReadFirst(this, c);
-				if (Sentinel134.Differs(f, Holders.StringStore.Get(94388)))
+				if (f != Holders.StringStore.Get(94388))
 				{ 
 					// The index is shifted by a stored offset, so the offset and the loop bounds
 					// together must keep it inside the array or the write throws.
@@ -68,23 +68,23 @@ namespace welveVia
 
 		public List<string> GetTableList()
 		{
-			List<string> results = SharedInstanceHolder054.CreateList();
+			List<string> results = new List<string>();
 			// The names are added in this fixed order on every call.
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.EmberNode.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.SelfHolder050.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.SingletonHolder1064.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.InstanceHolder1117.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.Holder0293.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.AmberGrove.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.SharedInstanceHolder122.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.Holder031.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.InstanceHolder0044.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.NozzleCipherIV.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.Holder046.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.SelfHolder0122.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.InstanceHolder0543.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.Holder0822.GetName());
-			Holders.SharedInstanceHolder066.AddItem(results, Holders.InstanceHolder0366.GetName());
+			results.Add(Holders.EmberNode.GetName());
+			results.Add(Holders.SelfHolder050.GetName());
+			results.Add(Holders.SingletonHolder1064.GetName());
+			results.Add(Holders.InstanceHolder1117.GetName());
+			results.Add(Holders.Holder0293.GetName());
+			results.Add(Holders.AmberGrove.GetName());
+			results.Add(Holders.SharedInstanceHolder122.GetName());
+			results.Add(Holders.Holder031.GetName());
+			results.Add(Holders.InstanceHolder0044.GetName());
+			results.Add(Holders.NozzleCipherIV.GetName());
+			results.Add(Holders.Holder046.GetName());
+			results.Add(Holders.SelfHolder0122.GetName());
+			results.Add(Holders.InstanceHolder0543.GetName());
+			results.Add(Holders.Holder0822.GetName());
+			results.Add(Holders.InstanceHolder0366.GetName());
 			return results;
 		}
     }

@@ -298,7 +298,7 @@ namespace welveVia
                 // Indexes the returned array with a stored position. A shorter array throws
                 // IndexOutOfRangeException, which the outer catch turns into error text.
                 if (File.Exists(ParameterStore.GetInstance().SourceFilePath))
-                    ParameterStore.GetInstance().JsonText = SingletonMarker110.Invoke(ParameterStore.GetInstance().SourceFilePath)[EmbeddedDataReader.ReadInt32(90528)].Replace(StringTable.ReadInternedString(6311), StringTable.ReadInternedString(10907));
+                    ParameterStore.GetInstance().JsonText = File.ReadAllLines(ParameterStore.GetInstance().SourceFilePath)[EmbeddedDataReader.ReadInt32(90528)].Replace(StringTable.ReadInternedString(6311), StringTable.ReadInternedString(10907));
 
                 // Shared variables are created fresh for each request. Enum values are cached from
                 // validationContext before any runner uses them.
@@ -362,8 +362,8 @@ namespace welveVia
                 // the method instead of the error text.
                 if (File.Exists(CalculationPath)) File.Delete(CalculationPath);
                 // Any exception from the body, including parse, index and null errors, is turned
-                // into a returned string by Sentinel095.
-                return Sentinel095.Call(e);
+                // into a returned string, its Message.
+                return e.Message;
             }
         }
     }

@@ -6,7 +6,7 @@ namespace welveVia {
             double fAux = 0;
 
             // Only the success flag is returned. The parsed value in fAux is discarded.
-            return SharedHolder100.Call(text, ref fAux);
+            return double.TryParse(text, out fAux);
         }
     } // class StringExt
 } // namespace welveVia

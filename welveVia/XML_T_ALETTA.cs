@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Xml;
 using System.Runtime.Serialization;
+using System.Text;
 
 namespace welveVia
 {
@@ -344,7 +345,7 @@ namespace welveVia
             try
             {
                 DataContractSerializer serializer = new DataContractSerializer(typeof(System.Collections.Generic.List<XML_T_OPTION>));
-                Byte[] deflatedBytes = Holders.Cipher.Decompress(Holders.InstanceHolder0805.Call(), DorretixOptions.acopoulos);
+                Byte[] deflatedBytes = Holders.Cipher.Decompress(Encoding.UTF8, DorretixOptions.acopoulos);
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(deflatedBytes);
                 // Default quotas apply, so a table beyond those limits fails to read and ends in
                 // the catch like any other error.

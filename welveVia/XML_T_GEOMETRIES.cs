@@ -1,3 +1,4 @@
+using System.Text;
 namespace welveVia
 {
     using System;
@@ -51,9 +52,9 @@ namespace welveVia
             try
             {
                 DataContractSerializer ser = new DataContractSerializer(typeof(List<XML_GEOMETRY>));
-                byte[] B = Cipher.Decrypt(InstanceHolder0805.Get(), SharedInstanceHolder122.Get());
+                byte[] B = Cipher.Decrypt(Encoding.UTF8, SharedInstanceHolder122.Get());
                 System.IO.MemoryStream MS_B = new System.IO.MemoryStream(B);
-                System.Xml.XmlDictionaryReader reader_B = XmlReaderFactory.Create(MS_B, new System.Xml.XmlDictionaryReaderQuotas());
+                System.Xml.XmlDictionaryReader reader_B = XmlDictionaryReader.CreateTextReader(MS_B, new System.Xml.XmlDictionaryReaderQuotas());
                 this.XmlGeometries = (List<XML_GEOMETRY>)ser.ReadObject(reader_B);
                 MS_B.Close();
             }

@@ -1,3 +1,4 @@
+using System.Text;
 namespace welveVia
 {
     using System.Collections.Generic;
@@ -49,9 +50,9 @@ namespace welveVia
             try
             {
                 DataContractSerializer ser = new DataContractSerializer(typeof(List<XML_T_PLANT>));
-                byte[] B = Cipher.Decrypt(InstanceHolder0805.Get(), SingletonHolder0502.Get());
+                byte[] B = Cipher.Decrypt(Encoding.UTF8, SingletonHolder0502.Get());
                 System.IO.MemoryStream MS_B = new System.IO.MemoryStream(B);
-                System.Xml.XmlDictionaryReader reader_B = XmlReaderFactory.Create(MS_B, new System.Xml.XmlDictionaryReaderQuotas());
+                System.Xml.XmlDictionaryReader reader_B = XmlDictionaryReader.CreateTextReader(MS_B, new System.Xml.XmlDictionaryReaderQuotas());
                 this.XmlT_Plants = (List<XML_T_PLANT>)ser.ReadObject(reader_B);
                 // The list is fully materialized by ReadObject, so the stream can be closed right
                 // after.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Xml;
+using System.Text;
 
 namespace welveVia
 {
@@ -33,7 +34,7 @@ namespace welveVia
             try
             {
                 DataContractSerializer ser = new DataContractSerializer(typeof(List<XML_UnitM>));
-                byte[] xmlCore = Cipher.Invoke(InstanceHolder0805.Call(), InstanceHolder1368.Call());
+                byte[] xmlCore = Cipher.Invoke(Encoding.UTF8, InstanceHolder1368.Call());
                 var mm = new MemoryStream(xmlCore);
                 XmlDictionaryReader reader = XmlDictionaryReader.CreateTextReader(mm, new XmlDictionaryReaderQuotas());
                 this.UnitList = (List<XML_UnitM>)ser.ReadObject(reader);

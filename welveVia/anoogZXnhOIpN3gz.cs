@@ -1,4 +1,7 @@
 using Holders;
+using System;
+using System.Text;
+using System.Xml;
 
 namespace welveVia {
     /// <summary>
@@ -16,14 +19,14 @@ namespace welveVia {
             // Any failure while reading is swallowed instead of thrown, so the list stays unset.
             // Callers have to allow for that.
             try {
-                var serializer = new System.Runtime.Serialization.DataContractSerializer(InstanceHolder0213.Call(typeof(System.Collections.Generic.List<XML_T_FAN>).TypeHandle));
-                var data = Cipher.CallVirt(InstanceHolder0805.Call(), SingletonHolder1064.Call());
+                var serializer = new System.Runtime.Serialization.DataContractSerializer(Type.GetTypeFromHandle(typeof(System.Collections.Generic.List<XML_T_FAN>).TypeHandle));
+                var data = Cipher.CallVirt(Encoding.UTF8, SingletonHolder1064.Call());
                 var stream = new System.IO.MemoryStream(data);
                 // Reader quotas stay at their defaults, so a catalogue beyond those limits lands
                 // in the catch below.
-                var reader = XmlReaderFactory.Call(stream, new System.Xml.XmlDictionaryReaderQuotas());
-                Holder1132.Call(this, (System.Collections.Generic.List<XML_T_FAN>) Holder1303.CallVirt(serializer, reader));
-                TorHolder.CallVirt(stream);
+                var reader = XmlDictionaryReader.CreateTextReader(stream, new System.Xml.XmlDictionaryReaderQuotas());
+                Holder1132.Call(this, (System.Collections.Generic.List<XML_T_FAN>) serializer.ReadObject(reader));
+                stream.Close();
             } catch {
 
             }
@@ -55,12 +58,12 @@ namespace welveVia {
                 System.Collections.Generic.IEnumerator<FanHolder<XML_T_FAN>> enumerator = SingletonHolder059.CallVirt(selected);
 
                 try {
-                    while (SelfHolder63.CallVirt(enumerator)) {
+                    while (enumerator.MoveNext()) {
                         FanHolder<XML_T_FAN> row = SelfHolder026.CallVirt(enumerator);
                         return ServiceHolder077.CallVirt(row);
                     }
                 } finally {
-                    if (enumerator != null) EnumeratorDisposer.CallVirt(enumerator);
+                    if (enumerator != null) enumerator.Dispose();
                 }
             } catch { }
 

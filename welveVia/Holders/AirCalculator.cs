@@ -54,7 +54,7 @@ namespace Holders
         private static extern double Dsa(double p0, double p1, double p2);
 
         internal AirCalculator() { _nativeLoaded = EmbeddedDataReader.ReadInt32(90280) != 0; }
-        public void Dispose() { SetNativeLoaded(EmbeddedDataReader.ReadInt32(88100) != 0); SingletonHolder0993.Invoke(this); }
+        public void Dispose() { SetNativeLoaded(EmbeddedDataReader.ReadInt32(88100) != 0); GC.SuppressFinalize(this); }
 
         /// <summary>
         /// Picks one of two separator strings from the culture's NumberFormatInfo, depending on a
@@ -63,15 +63,15 @@ namespace Holders
         /// </summary>
         private string GetDecimalSeparator()
         {
-            CultureInfo culture = InstanceHolder0303.Invoke();
-            if (Holder1323.Call(culture))
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            if (culture.UseUserOverride)
             {
-                return SingletonHolder0123.Call(SelfHolder1352.Call(culture));
+                return culture.NumberFormat.NumberDecimalSeparator;
             }
             else
             {
-                NumberFormatInfo format = SelfHolder1352.Call(culture);
-                return Sentinel092.Call(format);
+                NumberFormatInfo format = culture.NumberFormat;
+                return format.CurrencyDecimalSeparator;
             }
         }
 
@@ -86,30 +86,30 @@ namespace Holders
         internal string FormatWithUnits(double value)
         {
             value /= EmbeddedDataReader.ReadDouble(88124);
-            string text = SingletonHolder0684.Invoke(ref value);
+            string text = value.ToString();
             string separator = GetDecimalSeparator();
-            string[] parts = Holder0882.Call(text, InstanceHolder0023.Call(separator));
+            string[] parts = text.Split(separator.ToCharArray());
             double fraction = EmbeddedDataReader.ReadDouble(88132);
             // The fraction is rebuilt as a number from a stored prefix, the separator and the
             // digits after it. Below the stored part count, fraction keeps its initial stored
             // value.
             if (parts.Length > EmbeddedDataReader.ReadInt32(88140))
-                fraction = InstanceHolder0026.Invoke(InstanceHolder0595.Invoke(StringTable.ReadInternedString(2654), separator, parts[EmbeddedDataReader.ReadInt32(88144)]));
+                fraction = double.Parse(string.Concat(StringTable.ReadInternedString(2654), separator, parts[EmbeddedDataReader.ReadInt32(88144)]));
             // A fraction equal to the stored value returns just the whole part with a suffix and
             // skips both searches.
             if (fraction == EmbeddedDataReader.ReadDouble(88148))
-                return InstanceHolder0076.Invoke(parts[EmbeddedDataReader.ReadInt32(88156)], StringTable.ReadInternedString(6311));
+                return string.Concat(parts[EmbeddedDataReader.ReadInt32(88156)], StringTable.ReadInternedString(6311));
 
             double remainder = fraction;
-            // scale is the ratio of Holder0242 of the fraction to the fraction itself. It is
+            // scale is the ratio of Math.Abs of the fraction to the fraction itself. It is
             // computed again from the same input before the second search, and at the end it
             // multiplies the chosen numerator.
-            int scale = BogHolder.Invoke(Holder0242.Invoke(remainder) / remainder);
-            int lowNumerator = BogHolder.Invoke(InstanceHolder0836.Invoke(Holder0242.Invoke(remainder)));
+            int scale = Convert.ToInt32(Math.Abs(remainder) / remainder);
+            int lowNumerator = Convert.ToInt32(Math.Floor(Math.Abs(remainder)));
             int lowDenominator = EmbeddedDataReader.ReadInt32(88160);
             int stepNumerator = EmbeddedDataReader.ReadInt32(88164);
             int stepDenominator = EmbeddedDataReader.ReadInt32(88168);
-            remainder = Holder0242.Invoke(remainder) - Holder047.Invoke(lowNumerator) / Holder047.Invoke(lowDenominator);
+            remainder = Math.Abs(remainder) - Convert.ToDouble(lowNumerator) / Convert.ToDouble(lowDenominator);
             // While remainder is above the threshold, only the cap on stepDenominator ends the
             // loop. Each pass rescales stepDenominator, so the cap bounds the number of passes. At
             // or below the threshold, a stored flag decides.
@@ -117,17 +117,15 @@ namespace Holders
                        ? (stepDenominator < EmbeddedDataReader.ReadInt32(88188) ? 1 : 0)
                        : EmbeddedDataReader.ReadInt32(88192)) != 0)
             {
-                stepDenominator = SingletonHolder0934.Invoke(SharedHolder112.Invoke(SingletonHolder1092.Invoke(stepDenominator), SingletonHolder1092.Invoke(EmbeddedDataReader.ReadInt32(88172))));
-                double step = Holder047.Invoke(stepNumerator) / Holder047.Invoke(stepDenominator);
+                stepDenominator = (int)(((decimal)stepDenominator) * ((decimal)EmbeddedDataReader.ReadInt32(88172)));
+                double step = Convert.ToDouble(stepNumerator) / Convert.ToDouble(stepDenominator);
                 // A step is taken only when this comparison matches the stored flag. The
                 // denominator is then combined with stepDenominator, and the numerator is rebuilt
                 // from the cross products so both terms share that denominator.
                 if ((remainder >= step ? 0 : 1) == EmbeddedDataReader.ReadInt32(88176))
                 {
-                    lowNumerator = SingletonHolder0934.Invoke(SingletonHolder0052.Invoke(
-                        SharedHolder112.Invoke(SingletonHolder1092.Invoke(lowNumerator), SingletonHolder1092.Invoke(stepDenominator)),
-                        SharedHolder112.Invoke(SingletonHolder1092.Invoke(stepNumerator), SingletonHolder1092.Invoke(lowDenominator))));
-                    lowDenominator = SingletonHolder0934.Invoke(SharedHolder112.Invoke(SingletonHolder1092.Invoke(lowDenominator), SingletonHolder1092.Invoke(stepDenominator)));
+                    lowNumerator = (int)((((decimal)lowNumerator) * ((decimal)stepDenominator)) - (((decimal)stepNumerator) * ((decimal)lowDenominator)));
+                    lowDenominator = (int)(((decimal)lowDenominator) * ((decimal)stepDenominator));
                     // remainder tracks the gap still left, so it has to change by exactly the step
                     // folded into the fraction.
                     remainder -= step;
@@ -137,12 +135,12 @@ namespace Holders
             // The first search used up remainder. It is reset from fraction so the second search
             // starts from the same point.
             remainder = fraction;
-            scale = BogHolder.Invoke(Holder0242.Invoke(remainder) / remainder);
-            int highNumerator = BogHolder.Invoke(SingletonHolder0472.Invoke(Holder0242.Invoke(remainder)));
+            scale = Convert.ToInt32(Math.Abs(remainder) / remainder);
+            int highNumerator = Convert.ToInt32(Math.Ceiling(Math.Abs(remainder)));
             int highDenominator = EmbeddedDataReader.ReadInt32(88196);
             stepNumerator = EmbeddedDataReader.ReadInt32(88200);
             stepDenominator = EmbeddedDataReader.ReadInt32(88204);
-            remainder = Holder0242.Invoke(remainder) - Holder047.Invoke(highNumerator) / Holder047.Invoke(highDenominator);
+            remainder = Math.Abs(remainder) - Convert.ToDouble(highNumerator) / Convert.ToDouble(highDenominator);
             // This mirrors the first search with the comparisons reversed. Steps are added back
             // while remainder stays below the threshold, and a separate cap on stepDenominator
             // bounds the passes.
@@ -150,14 +148,12 @@ namespace Holders
                        ? (stepDenominator < EmbeddedDataReader.ReadInt32(88224) ? 1 : 0)
                        : EmbeddedDataReader.ReadInt32(88228)) != 0)
             {
-                stepDenominator = SingletonHolder0934.Invoke(SharedHolder112.Invoke(SingletonHolder1092.Invoke(stepDenominator), SingletonHolder1092.Invoke(EmbeddedDataReader.ReadInt32(88208))));
-                double step = Holder047.Invoke(stepNumerator) / Holder047.Invoke(stepDenominator);
+                stepDenominator = (int)(((decimal)stepDenominator) * ((decimal)EmbeddedDataReader.ReadInt32(88208)));
+                double step = Convert.ToDouble(stepNumerator) / Convert.ToDouble(stepDenominator);
                 if ((remainder <= -step ? 0 : 1) == EmbeddedDataReader.ReadInt32(88212))
                 {
-                    highNumerator = SingletonHolder0934.Invoke(Sentinel102.Invoke(
-                        SharedHolder112.Invoke(SingletonHolder1092.Invoke(highNumerator), SingletonHolder1092.Invoke(stepDenominator)),
-                        SharedHolder112.Invoke(SingletonHolder1092.Invoke(stepNumerator), SingletonHolder1092.Invoke(highDenominator))));
-                    highDenominator = SingletonHolder0934.Invoke(SharedHolder112.Invoke(SingletonHolder1092.Invoke(highDenominator), SingletonHolder1092.Invoke(stepDenominator)));
+                    highNumerator = (int)((((decimal)highNumerator) * ((decimal)stepDenominator)) + (((decimal)stepNumerator) * ((decimal)highDenominator)));
+                    highDenominator = (int)(((decimal)highDenominator) * ((decimal)stepDenominator));
                     remainder += step;
                 }
             }
@@ -165,8 +161,8 @@ namespace Holders
             int numerator, denominator;
             // Compares how far each scaled candidate is from the fraction. The test is strict, so
             // a tie picks the high candidate.
-            if (Holder0242.Invoke(SingletonHolder0803.Invoke(fraction - SingletonHolder0803.Invoke(Holder047.Invoke(lowNumerator) / Holder047.Invoke(lowDenominator) * Holder047.Invoke(scale))))
-                < Holder0242.Invoke(SingletonHolder0803.Invoke(fraction - SingletonHolder0803.Invoke(Holder047.Invoke(highNumerator) / Holder047.Invoke(highDenominator) * Holder047.Invoke(scale)))))
+            if (Math.Abs(Convert.ToDouble(fraction - Convert.ToDouble(Convert.ToDouble(lowNumerator) / Convert.ToDouble(lowDenominator) * Convert.ToDouble(scale))))
+                < Math.Abs(Convert.ToDouble(fraction - Convert.ToDouble(Convert.ToDouble(highNumerator) / Convert.ToDouble(highDenominator) * Convert.ToDouble(scale)))))
             {
                 // This branch and the one below build the same output from different candidates,
                 // so a change to one has to be made to both.
@@ -174,7 +170,7 @@ namespace Holders
                 denominator = lowDenominator;
                 // Numerator and denominator are divided together, which leaves the fraction's
                 // value unchanged. Only the numerator is tested.
-                while (numerator != 0 && Holder047.Invoke(numerator) / EmbeddedDataReader.ReadDouble(88240) == SingletonHolder0803.Invoke(SingletonHolder0472.Invoke(Holder047.Invoke(numerator) / EmbeddedDataReader.ReadDouble(88248))))
+                while (numerator != 0 && Convert.ToDouble(numerator) / EmbeddedDataReader.ReadDouble(88240) == Convert.ToDouble(Math.Ceiling(Convert.ToDouble(numerator) / EmbeddedDataReader.ReadDouble(88248))))
                 {
                     numerator /= EmbeddedDataReader.ReadInt32(88232);
                     denominator /= EmbeddedDataReader.ReadInt32(88236);
@@ -185,16 +181,16 @@ namespace Holders
                 string[] pieces = new string[EmbeddedDataReader.ReadInt32(88256)];
                 pieces[EmbeddedDataReader.ReadInt32(88260)] = parts[EmbeddedDataReader.ReadInt32(88264)];
                 pieces[EmbeddedDataReader.ReadInt32(88268)] = StringTable.ReadInternedString(6314);
-                pieces[EmbeddedDataReader.ReadInt32(88272)] = InstanceHolder1234.Invoke(ref numerator);
+                pieces[EmbeddedDataReader.ReadInt32(88272)] = numerator.ToString();
                 pieces[EmbeddedDataReader.ReadInt32(88276)] = StringTable.ReadInternedString(6319);
-                pieces[EmbeddedDataReader.ReadInt32(88280)] = InstanceHolder1234.Invoke(ref denominator);
-                return SingletonHolder0022.Invoke(pieces);
+                pieces[EmbeddedDataReader.ReadInt32(88280)] = denominator.ToString();
+                return string.Concat(pieces);
             }
             else
             {
                 numerator = highNumerator * scale;
                 denominator = highDenominator;
-                while (Holder047.Invoke(numerator) / EmbeddedDataReader.ReadDouble(88292) == SingletonHolder0803.Invoke(SingletonHolder0472.Invoke(Holder047.Invoke(numerator) / EmbeddedDataReader.ReadDouble(88300))))
+                while (Convert.ToDouble(numerator) / EmbeddedDataReader.ReadDouble(88292) == Convert.ToDouble(Math.Ceiling(Convert.ToDouble(numerator) / EmbeddedDataReader.ReadDouble(88300))))
                 {
                     numerator /= EmbeddedDataReader.ReadInt32(88284);
                     denominator /= EmbeddedDataReader.ReadInt32(88288);
@@ -202,10 +198,10 @@ namespace Holders
                 string[] pieces = new string[EmbeddedDataReader.ReadInt32(88308)];
                 pieces[EmbeddedDataReader.ReadInt32(88312)] = parts[EmbeddedDataReader.ReadInt32(88316)];
                 pieces[EmbeddedDataReader.ReadInt32(88320)] = StringTable.ReadInternedString(6314);
-                pieces[EmbeddedDataReader.ReadInt32(88324)] = InstanceHolder1234.Invoke(ref numerator);
+                pieces[EmbeddedDataReader.ReadInt32(88324)] = numerator.ToString();
                 pieces[EmbeddedDataReader.ReadInt32(88328)] = StringTable.ReadInternedString(6319);
-                pieces[EmbeddedDataReader.ReadInt32(88332)] = InstanceHolder1234.Invoke(ref denominator);
-                return SingletonHolder0022.Invoke(pieces);
+                pieces[EmbeddedDataReader.ReadInt32(88332)] = denominator.ToString();
+                return string.Concat(pieces);
             }
         }
 
@@ -245,21 +241,21 @@ namespace Holders
             {
                 error = null;
                 string separator = StringTable.ReadInternedString(6311);
-                string[] parts = Holder0882.Call(text, InstanceHolder0023.Call(separator));
+                string[] parts = text.Split(separator.ToCharArray());
                 // Chooses between two text layouts by testing the first part against the string
                 // that separates numerator from denominator.
-                if ((Holder0122.Call(parts[EmbeddedDataReader.ReadInt32(88456)], StringTable.ReadInternedString(6319)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(88460))
+                if ((parts[EmbeddedDataReader.ReadInt32(88456)].Contains(StringTable.ReadInternedString(6319)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(88460))
                 {
-                    double whole = InstanceHolder0026.Invoke(parts[EmbeddedDataReader.ReadInt32(88464)]);
+                    double whole = double.Parse(parts[EmbeddedDataReader.ReadInt32(88464)]);
                     if (parts.Length > EmbeddedDataReader.ReadInt32(88468))
                     {
                         separator = StringTable.ReadInternedString(6319);
-                        string[] fractionParts = Holder0882.Call(parts[EmbeddedDataReader.ReadInt32(88472)], InstanceHolder0023.Call(separator));
+                        string[] fractionParts = parts[EmbeddedDataReader.ReadInt32(88472)].Split(separator.ToCharArray());
                         // This division is on doubles and never throws: a denominator of zero
                         // gives infinity or NaN, and that goes through the scaling. For numerator
                         // text 3 and denominator text 4, 0.75 is added to the whole part before
                         // scaling.
-                        if (fractionParts.Length > EmbeddedDataReader.ReadInt32(88476)) whole += InstanceHolder0026.Invoke(fractionParts[EmbeddedDataReader.ReadInt32(88480)]) / InstanceHolder0026.Invoke(fractionParts[EmbeddedDataReader.ReadInt32(88484)]);
+                        if (fractionParts.Length > EmbeddedDataReader.ReadInt32(88476)) whole += double.Parse(fractionParts[EmbeddedDataReader.ReadInt32(88480)]) / double.Parse(fractionParts[EmbeddedDataReader.ReadInt32(88484)]);
                     }
 
                     // Both layouts end with a scaling step, and the two factors are read
@@ -271,15 +267,15 @@ namespace Holders
                 // In the second layout the text is split on a different string, and the fraction
                 // is taken from the text left after the first part.
                 separator = StringTable.ReadInternedString(4569);
-                parts = Holder0882.Call(text, InstanceHolder0023.Call(separator));
-                double result = InstanceHolder0026.Invoke(parts[EmbeddedDataReader.ReadInt32(88496)]);
+                parts = text.Split(separator.ToCharArray());
+                double result = double.Parse(parts[EmbeddedDataReader.ReadInt32(88496)]);
                 if (parts.Length > EmbeddedDataReader.ReadInt32(88500))
                 {
                     separator = StringTable.ReadInternedString(6319);
-                    string[] fractionParts = Holder0882.Call(SelfHolder1322.Call(text, SingletonMarker114.Call(parts[EmbeddedDataReader.ReadInt32(88504)])), InstanceHolder0023.Call(separator));
+                    string[] fractionParts = text.Substring(parts[EmbeddedDataReader.ReadInt32(88504)].Length).Split(separator.ToCharArray());
                     // The denominator text is shortened by a stored count before parsing, so this
                     // branch depends on the exact layout of that text.
-                    if (fractionParts.Length > EmbeddedDataReader.ReadInt32(88508)) result += InstanceHolder0026.Invoke(fractionParts[EmbeddedDataReader.ReadInt32(88512)]) / InstanceHolder0026.Invoke(Holder027.Call(fractionParts[EmbeddedDataReader.ReadInt32(88516)], EmbeddedDataReader.ReadInt32(88520), SingletonMarker114.Call(fractionParts[EmbeddedDataReader.ReadInt32(88524)]) - EmbeddedDataReader.ReadInt32(88528)));
+                    if (fractionParts.Length > EmbeddedDataReader.ReadInt32(88508)) result += double.Parse(fractionParts[EmbeddedDataReader.ReadInt32(88512)]) / double.Parse(fractionParts[EmbeddedDataReader.ReadInt32(88516)].Substring(EmbeddedDataReader.ReadInt32(88520), fractionParts[EmbeddedDataReader.ReadInt32(88524)].Length - EmbeddedDataReader.ReadInt32(88528)));
                 }
 
                 result *= EmbeddedDataReader.ReadDouble(88532);

@@ -1,3 +1,4 @@
+using System;
 namespace Holders
 {
     internal sealed partial class CoefficientSolver
@@ -42,7 +43,7 @@ namespace Holders
         {
             double sum = 0;
             for (int count = (int)c[index++]; count > 0; count--, index += 3)
-                sum += c[index] * Holder0743.Pow(first, c[index + 1]) * Holder0743.Pow(second, c[index + 2]);
+                sum += c[index] * Math.Pow(first, c[index + 1]) * Math.Pow(second, c[index + 2]);
             return sum;
         }
 

@@ -1,3 +1,4 @@
+using System;
 namespace Holders
 {
     internal sealed partial class CoefficientSolver
@@ -16,10 +17,10 @@ namespace Holders
             third = EmbeddedDataReader.ReadDouble(49904);
             second = EmbeddedDataReader.ReadDouble(49912);
             fourth = EmbeddedDataReader.ReadDouble(49920);
-            first = EmbeddedDataReader.ReadDouble(49928) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(49936)) - EmbeddedDataReader.ReadDouble(49944) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(49952)) + EmbeddedDataReader.ReadDouble(49960) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(49968)) - EmbeddedDataReader.ReadDouble(49976) * argument + EmbeddedDataReader.ReadDouble(49984);
-            third = EmbeddedDataReader.ReadDouble(49992) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(50000)) - EmbeddedDataReader.ReadDouble(50008) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(50016)) + EmbeddedDataReader.ReadDouble(50024) * argument + EmbeddedDataReader.ReadDouble(50032);
-            second = EmbeddedDataReader.ReadDouble(50040) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(50048)) - EmbeddedDataReader.ReadDouble(50056) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(50064)) + EmbeddedDataReader.ReadDouble(50072) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(50080)) - EmbeddedDataReader.ReadDouble(50088) * argument + EmbeddedDataReader.ReadDouble(50096);
-            fourth = EmbeddedDataReader.ReadDouble(50104) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(50112)) - EmbeddedDataReader.ReadDouble(50120) * Holder0743.Pow(argument, EmbeddedDataReader.ReadDouble(50128)) + EmbeddedDataReader.ReadDouble(50136) * argument + EmbeddedDataReader.ReadDouble(50144);
+            first = EmbeddedDataReader.ReadDouble(49928) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(49936)) - EmbeddedDataReader.ReadDouble(49944) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(49952)) + EmbeddedDataReader.ReadDouble(49960) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(49968)) - EmbeddedDataReader.ReadDouble(49976) * argument + EmbeddedDataReader.ReadDouble(49984);
+            third = EmbeddedDataReader.ReadDouble(49992) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(50000)) - EmbeddedDataReader.ReadDouble(50008) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(50016)) + EmbeddedDataReader.ReadDouble(50024) * argument + EmbeddedDataReader.ReadDouble(50032);
+            second = EmbeddedDataReader.ReadDouble(50040) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(50048)) - EmbeddedDataReader.ReadDouble(50056) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(50064)) + EmbeddedDataReader.ReadDouble(50072) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(50080)) - EmbeddedDataReader.ReadDouble(50088) * argument + EmbeddedDataReader.ReadDouble(50096);
+            fourth = EmbeddedDataReader.ReadDouble(50104) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(50112)) - EmbeddedDataReader.ReadDouble(50120) * Math.Pow(argument, EmbeddedDataReader.ReadDouble(50128)) + EmbeddedDataReader.ReadDouble(50136) * argument + EmbeddedDataReader.ReadDouble(50144);
         }
         /// <summary>
         /// This works through the shared DesignParameters: it stores the four coefficients,
@@ -97,9 +98,9 @@ namespace Holders
             double scaledFirst = DesignParameters.FirstCoefficient * EmbeddedDataReader.ReadDouble(50228);
             double scaledTubes = DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(50236);
             double scale = DesignParameters.Scale;
-            double baseValue = EmbeddedDataReader.ReadDouble(50244) * (scaledThird / scaledTubes) * Holder0743.Pow(ratio * scaledSecond * scaledFirst / scaledThird * scaledTubes / scale, EmbeddedDataReader.ReadDouble(50252));
+            double baseValue = EmbeddedDataReader.ReadDouble(50244) * (scaledThird / scaledTubes) * Math.Pow(ratio * scaledSecond * scaledFirst / scaledThird * scaledTubes / scale, EmbeddedDataReader.ReadDouble(50252));
             double lowValue = baseValue * EmbeddedDataReader.ReadDouble(50260);
-            double highValue = EmbeddedDataReader.ReadDouble(50268) * Holder0743.Pow(ratio, EmbeddedDataReader.ReadDouble(50276)) * Holder0743.Pow(combined, EmbeddedDataReader.ReadDouble(50284)) * DesignParameters.ThirdCoefficient / DesignParameters.TubeCount;
+            double highValue = EmbeddedDataReader.ReadDouble(50268) * Math.Pow(ratio, EmbeddedDataReader.ReadDouble(50276)) * Math.Pow(combined, EmbeddedDataReader.ReadDouble(50284)) * DesignParameters.ThirdCoefficient / DesignParameters.TubeCount;
             // Both log entries are first written empty. The branch below writes at most one of
             // them again, and the high branch writes neither.
             SingletonHolder069.Write(DesignParameters.LogKey, StringTable.ReadInternedString(2657), "");
@@ -130,7 +131,7 @@ namespace Holders
             // A zero InnerDiameter makes proportion infinite, and the arguments below become
             // infinite or NaN.
             double proportion = outer / inner;
-            double innerArgument = difference * SingletonHolder0792.Sqrt(value / (DesignParameters.Conductivity * length)) / (proportion - EmbeddedDataReader.ReadDouble(50348));
+            double innerArgument = difference * Math.Sqrt(value / (DesignParameters.Conductivity * length)) / (proportion - EmbeddedDataReader.ReadDouble(50348));
             // This keeps the two arguments in the diameter proportion. With outer 2 and inner 1,
             // outerArgument is twice innerArgument, so the Pow base in the denominator below
             // equals proportion.
@@ -153,7 +154,7 @@ namespace Holders
             bessel.EvaluateSequence(innerArgument, EmbeddedDataReader.ReadInt32(50376), out sequenceValue, out sequenceDerivative);
             double innerSequenceB = sequenceValue;
             double quotient = (innerValueB - outerRatio * innerSequenceB) / (innerValueA + outerRatio * innerSequenceA);
-            double denominator = innerArgument * (EmbeddedDataReader.ReadDouble(50380) - Holder0743.Pow(outerArgument / innerArgument, EmbeddedDataReader.ReadDouble(50388)));
+            double denominator = innerArgument * (EmbeddedDataReader.ReadDouble(50380) - Math.Pow(outerArgument / innerArgument, EmbeddedDataReader.ReadDouble(50388)));
             result = EmbeddedDataReader.ReadDouble(50396) * quotient / denominator;
         }
 
@@ -167,11 +168,11 @@ namespace Holders
             coefficientC = EmbeddedDataReader.ReadDouble(50412);
             coefficientB = EmbeddedDataReader.ReadDouble(50420);
             coefficientD = EmbeddedDataReader.ReadDouble(50428);
-            coefficientA = EmbeddedDataReader.ReadDouble(50436) - EmbeddedDataReader.ReadDouble(50444) * first - EmbeddedDataReader.ReadDouble(50452) * second + EmbeddedDataReader.ReadDouble(50460) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50468)) - EmbeddedDataReader.ReadDouble(50476) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50484)) + EmbeddedDataReader.ReadDouble(50492) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50500)) - EmbeddedDataReader.ReadDouble(50508) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50516));
-            coefficientD = EmbeddedDataReader.ReadDouble(50524) + EmbeddedDataReader.ReadDouble(50532) * first + EmbeddedDataReader.ReadDouble(50540) * second - EmbeddedDataReader.ReadDouble(50548) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50556)) + EmbeddedDataReader.ReadDouble(50564) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50572)) - EmbeddedDataReader.ReadDouble(50580) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50588)) + EmbeddedDataReader.ReadDouble(50596) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50604));
+            coefficientA = EmbeddedDataReader.ReadDouble(50436) - EmbeddedDataReader.ReadDouble(50444) * first - EmbeddedDataReader.ReadDouble(50452) * second + EmbeddedDataReader.ReadDouble(50460) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50468)) - EmbeddedDataReader.ReadDouble(50476) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50484)) + EmbeddedDataReader.ReadDouble(50492) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50500)) - EmbeddedDataReader.ReadDouble(50508) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50516));
+            coefficientD = EmbeddedDataReader.ReadDouble(50524) + EmbeddedDataReader.ReadDouble(50532) * first + EmbeddedDataReader.ReadDouble(50540) * second - EmbeddedDataReader.ReadDouble(50548) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50556)) + EmbeddedDataReader.ReadDouble(50564) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50572)) - EmbeddedDataReader.ReadDouble(50580) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50588)) + EmbeddedDataReader.ReadDouble(50596) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50604));
             // This divides by first, so a zero first makes coefficientB infinite or NaN.
-            coefficientB = EmbeddedDataReader.ReadDouble(50612) - EmbeddedDataReader.ReadDouble(50620) / first - EmbeddedDataReader.ReadDouble(50628) * second + EmbeddedDataReader.ReadDouble(50636) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50644)) - EmbeddedDataReader.ReadDouble(50652) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50660)) + EmbeddedDataReader.ReadDouble(50668) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50676)) - EmbeddedDataReader.ReadDouble(50684) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50692));
-            coefficientC = EmbeddedDataReader.ReadDouble(50700) - EmbeddedDataReader.ReadDouble(50708) * first + EmbeddedDataReader.ReadDouble(50716) * second + EmbeddedDataReader.ReadDouble(50724) * Holder0743.Pow(first, EmbeddedDataReader.ReadDouble(50732)) - EmbeddedDataReader.ReadDouble(50740) * Holder0743.Pow(second, EmbeddedDataReader.ReadDouble(50748)) + EmbeddedDataReader.ReadDouble(50756) * first * second;
+            coefficientB = EmbeddedDataReader.ReadDouble(50612) - EmbeddedDataReader.ReadDouble(50620) / first - EmbeddedDataReader.ReadDouble(50628) * second + EmbeddedDataReader.ReadDouble(50636) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50644)) - EmbeddedDataReader.ReadDouble(50652) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50660)) + EmbeddedDataReader.ReadDouble(50668) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50676)) - EmbeddedDataReader.ReadDouble(50684) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50692));
+            coefficientC = EmbeddedDataReader.ReadDouble(50700) - EmbeddedDataReader.ReadDouble(50708) * first + EmbeddedDataReader.ReadDouble(50716) * second + EmbeddedDataReader.ReadDouble(50724) * Math.Pow(first, EmbeddedDataReader.ReadDouble(50732)) - EmbeddedDataReader.ReadDouble(50740) * Math.Pow(second, EmbeddedDataReader.ReadDouble(50748)) + EmbeddedDataReader.ReadDouble(50756) * first * second;
         }
     }
 }

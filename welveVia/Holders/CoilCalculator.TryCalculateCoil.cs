@@ -19,31 +19,31 @@ namespace Holders
                 var outer = SpringHolder.Invoke(variables);
                 var product = SingletonHolder0072.Invoke(variables) * SingletonMarker124.Invoke(variables);
                 var inner = InstanceHolder1308.Invoke(variables);
-                var rounded = SingletonHolder0082.Apply(product / InstanceHolder1308.Invoke(variables));
+                var rounded = Math.Truncate(product / InstanceHolder1308.Invoke(variables));
                 var firstSpan = (outer - inner) / EmbeddedDataReader.ReadDouble(59580);
                 // secondSpan is the stored total minus firstSpan, so the two spans always add up
                 // to that stored value.
                 var secondSpan = EmbeddedDataReader.ReadDouble(59588) - firstSpan;
-                var firstFactor = VolcanoHolder.Apply(SingletonHolder0484.Invoke(variables) * firstSpan, EmbeddedDataReader.ReadInt32(59596));
-                var secondFactor = VolcanoHolder.Apply(SingletonHolder0484.Invoke(variables) * secondSpan, EmbeddedDataReader.ReadInt32(59600));
+                var firstFactor = Math.Round(SingletonHolder0484.Invoke(variables) * firstSpan, EmbeddedDataReader.ReadInt32(59596));
+                var secondFactor = Math.Round(SingletonHolder0484.Invoke(variables) * secondSpan, EmbeddedDataReader.ReadInt32(59600));
                 // Both shares divide by the same SharedInstanceHolder040 value. The first share
                 // scales with rounded, the second with inner.
                 var firstShare = firstFactor * rounded / SharedInstanceHolder040.Invoke(variables);
                 var secondShare = secondFactor * inner / SharedInstanceHolder040.Invoke(variables);
-                SharedInstanceHolder053.Invoke(variables, MaxMerger.Apply(SingletonHolder0484.Invoke(variables) / SingletonHolder0072.Invoke(variables), EmbeddedDataReader.ReadDouble(59604)));
+                SharedInstanceHolder053.Invoke(variables, Math.Max(SingletonHolder0484.Invoke(variables) / SingletonHolder0072.Invoke(variables), EmbeddedDataReader.ReadDouble(59604)));
 
-                var wholePart = SingletonHolder0082.Apply(InstanceHolder0165.Invoke(variables));
-                // fraction is whatever SingletonHolder0082 leaves behind, so wholePart + fraction
+                var wholePart = Math.Truncate(InstanceHolder0165.Invoke(variables));
+                // fraction is whatever Math.Truncate leaves behind, so wholePart + fraction
                 // gives back the original value.
                 var fraction = InstanceHolder0165.Invoke(variables) - wholePart;
                 var difference = SingletonMarker124.Invoke(variables) - InstanceHolder0165.Invoke(variables);
-                var differenceFraction = difference - SingletonHolder0082.Apply(difference);
-                var differenceWhole = SingletonHolder0082.Apply(difference);
+                var differenceFraction = difference - Math.Truncate(difference);
+                var differenceWhole = Math.Truncate(difference);
                 // adjustedWhole differs from differenceWhole only by one of two stored integers,
                 // chosen by an exact comparison of the leftover fraction.
                 var adjustedWhole = differenceWhole + (differenceFraction == EmbeddedDataReader.ReadDouble(59612) ? EmbeddedDataReader.ReadInt32(59624) : EmbeddedDataReader.ReadInt32(59620));
 
-                var firstCount = SingletonHolder0082.Apply(SingletonHolder0072.Invoke(variables) * fraction * EmbeddedDataReader.ReadDouble(59628));
+                var firstCount = Math.Truncate(SingletonHolder0072.Invoke(variables) * fraction * EmbeddedDataReader.ReadDouble(59628));
                 // firstCount and secondCount always add up to SingletonHolder0484, which also
                 // divides the weighted values below.
                 var secondCount = SingletonHolder0484.Invoke(variables) - firstCount;
@@ -65,22 +65,22 @@ namespace Holders
                 var weighted2 = share2 * firstCount / SingletonHolder0484.Invoke(variables);
                 var weighted3 = share3 * secondCount / SingletonHolder0484.Invoke(variables);
                 var weighted4 = share4 * secondCount / SingletonHolder0484.Invoke(variables);
-                var ratio1 = MaxMerger.Apply(differenceWhole / offset1, EmbeddedDataReader.ReadDouble(59668));
-                var ratio2 = MaxMerger.Apply(differenceWhole / offset2, EmbeddedDataReader.ReadDouble(59676));
-                var ratio3 = MaxMerger.Apply(adjustedWhole / offset3, EmbeddedDataReader.ReadDouble(59684));
-                var ratio4 = MaxMerger.Apply(adjustedWhole / offset4, EmbeddedDataReader.ReadDouble(59692));
-                var step1 = InstanceHolder0712.Apply(SingletonHolder0082.Apply(ratio1), EmbeddedDataReader.ReadDouble(59700));
-                var step2 = InstanceHolder0712.Apply(SingletonHolder0082.Apply(ratio2), EmbeddedDataReader.ReadDouble(59708));
-                var step3 = InstanceHolder0712.Apply(SingletonHolder0082.Apply(ratio3), EmbeddedDataReader.ReadDouble(59716));
-                var step4 = InstanceHolder0712.Apply(SingletonHolder0082.Apply(ratio4), EmbeddedDataReader.ReadDouble(59724));
+                var ratio1 = Math.Max(differenceWhole / offset1, EmbeddedDataReader.ReadDouble(59668));
+                var ratio2 = Math.Max(differenceWhole / offset2, EmbeddedDataReader.ReadDouble(59676));
+                var ratio3 = Math.Max(adjustedWhole / offset3, EmbeddedDataReader.ReadDouble(59684));
+                var ratio4 = Math.Max(adjustedWhole / offset4, EmbeddedDataReader.ReadDouble(59692));
+                var step1 = Math.Min(Math.Truncate(ratio1), EmbeddedDataReader.ReadDouble(59700));
+                var step2 = Math.Min(Math.Truncate(ratio2), EmbeddedDataReader.ReadDouble(59708));
+                var step3 = Math.Min(Math.Truncate(ratio3), EmbeddedDataReader.ReadDouble(59716));
+                var step4 = Math.Min(Math.Truncate(ratio4), EmbeddedDataReader.ReadDouble(59724));
                 var upper1 = step1 + EmbeddedDataReader.ReadDouble(59732);
                 var upper2 = step2 + EmbeddedDataReader.ReadDouble(59740);
                 var upper3 = step3 + EmbeddedDataReader.ReadDouble(59748);
                 var upper4 = step4 + EmbeddedDataReader.ReadDouble(59756);
-                // The four sections are folded pairwise through MaxMerger into one value per
+                // The four sections are folded pairwise through Math.Max into one value per
                 // field.
-                Holder1133.Invoke(variables, MaxMerger.Apply(step1, MaxMerger.Apply(step2, MaxMerger.Apply(step3, step4))));
-                InstanceHolder0757.Invoke(variables, MaxMerger.Apply(upper1, MaxMerger.Apply(upper2, MaxMerger.Apply(upper3, upper4))));
+                Holder1133.Invoke(variables, Math.Max(step1, Math.Max(step2, Math.Max(step3, step4))));
+                InstanceHolder0757.Invoke(variables, Math.Max(upper1, Math.Max(upper2, Math.Max(upper3, upper4))));
 
                 var first1 = (step1 == EmbeddedDataReader.ReadDouble(59764)) ? upper1 - ratio1 : EmbeddedDataReader.ReadDouble(59772);
                 var first2 = (step2 == EmbeddedDataReader.ReadDouble(59780)) ? upper2 - ratio2 : EmbeddedDataReader.ReadDouble(59788);
@@ -126,7 +126,7 @@ namespace Holders
                 // sameTotal is thirdTotal, so this result is thirdTotal times (remainder + blend).
                 SingletonMarker120.Invoke(variables, thirdTotal * remainder + sameTotal * blend);
                 StoreTorsion.Invoke(variables, (ServiceHolder023.Invoke(variables) + Holder084.Invoke(variables)) == EmbeddedDataReader.ReadDouble(60164) ? InstanceHolder0575.Invoke(variables) : InstanceHolder0195.Invoke(variables));
-                SelfHolder048.Invoke(variables, (InstanceHolder1235.Invoke(variables) + SingletonHolder1102.Invoke(variables)) == EmbeddedDataReader.ReadDouble(60172) ? (Holder0353.Invoke(InstanceHolder0752.Invoke(variables))) : (SelfHolder0692.Invoke(InstanceHolder0752.Invoke(variables)) + SingletonHolder0082.Apply(((Holder045.Invoke(variables) - EmbeddedDataReader.ReadDouble(60180)) * (ServiceHolder051.Invoke(InstanceHolder0752.Invoke(variables)) + (ParameterStore.GetInstance().GetParameterValue(StringTable.ReadInternedString(4151))))))));
+                SelfHolder048.Invoke(variables, (InstanceHolder1235.Invoke(variables) + SingletonHolder1102.Invoke(variables)) == EmbeddedDataReader.ReadDouble(60172) ? (Holder0353.Invoke(InstanceHolder0752.Invoke(variables))) : (SelfHolder0692.Invoke(InstanceHolder0752.Invoke(variables)) + Math.Truncate(((Holder045.Invoke(variables) - EmbeddedDataReader.ReadDouble(60180)) * (ServiceHolder051.Invoke(InstanceHolder0752.Invoke(variables)) + (ParameterStore.GetInstance().GetParameterValue(StringTable.ReadInternedString(4151))))))));
 
                 double winding;
                 // A SelfHolder052 value above the stored threshold is used directly. Otherwise
@@ -144,11 +144,11 @@ namespace Holders
 
                 // A mandrel is applied only when the result count equals the stored integer. Any
                 // other count ends with the catalogue message and writes no mandrel.
-                if (SingletonHolder063.Invoke(mandrels) == EmbeddedDataReader.ReadInt32(60204))
+                if (mandrels.Count == EmbeddedDataReader.ReadInt32(60204))
                 {
                     // The element is cast to XML_T_MANDRINATURA. An element of another type throws
                     // here, and the catch turns that into a message.
-                    var mandrel = (welveVia.XML_T_MANDRINATURA)InstanceHolder1112.Invoke(mandrels, EmbeddedDataReader.ReadInt32(60208));
+                    var mandrel = (welveVia.XML_T_MANDRINATURA)mandrels[EmbeddedDataReader.ReadInt32(60208)];
 
                     ServiceHolder081.Invoke(variables, mandrel);
                 }
@@ -163,7 +163,7 @@ namespace Holders
             {
                 // Figures already written onto variables earlier in the try block are not reverted
                 // when an exception lands here.
-                message = Sentinel095.Invoke(ex);
+                message = ex.Message;
                 return EmbeddedDataReader.ReadInt32(60220) != 0;
             }
         }

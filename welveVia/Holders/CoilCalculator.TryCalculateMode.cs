@@ -1,3 +1,4 @@
+using System;
 namespace Holders
 {
     internal sealed partial class CoilCalculator
@@ -12,7 +13,7 @@ namespace Holders
             {
                 // Computed once and reused by every row test. The number of places to round to is
                 // read from stored data.
-                double roundedValue = VolcanoHolder.Round(DesignParameters.BaseValue - RealAt(63608) * TubeWallReader.Evaluate(DesignParameters.ScaleValue), IntAt(63616));
+                double roundedValue = Math.Round(DesignParameters.BaseValue - RealAt(63608) * TubeWallReader.Evaluate(DesignParameters.ScaleValue), IntAt(63616));
                 int row;
                 int column;
                 // Keeps this stored default when mode matches neither branch, and that default is
@@ -62,7 +63,7 @@ namespace Holders
                     else
                         column = IntAt(64024);
 
-                    tableValue = ValueTable.Lookup(row, column);
+                    tableValue = Math.Max(row, column);
                 }
                 else if (mode == IntAt(64028))
                 {
@@ -100,7 +101,7 @@ namespace Holders
                     else
                         column = IntAt(64300);
 
-                    tableValue = ValueTable.Lookup(row, column);
+                    tableValue = Math.Max(row, column);
                 }
                 // Runs for either mode, and also when no branch ran, so StoredResult always gets
                 // overwritten on success.
@@ -117,7 +118,7 @@ namespace Holders
             {
                 // The exception is not rethrown. If it is raised before the line that sets
                 // StoredResult, that field keeps its earlier value.
-                errorMessage = Sentinel095.Describe(ex);
+                errorMessage = ex.Message;
                 return IntAt(64312) != 0;
             }
         }

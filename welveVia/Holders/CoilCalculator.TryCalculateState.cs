@@ -58,7 +58,7 @@ namespace Holders
                     BasaltGrove.Invoke(variables, EmbeddedDataReader.ReadInt32(60324));
                     Sentinel096.Invoke(variables, EmbeddedDataReader.ReadInt32(60328));
                     InstanceHolder0407.Invoke(variables, EmbeddedDataReader.ReadInt32(60332));
-                    JadeField.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60336)));
+                    JadeField.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60336)));
                     InstanceHolder1362.Invoke(variables, EmbeddedDataReader.ReadDouble(60344));
                     ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(60352));
                     SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(60356));
@@ -78,7 +78,7 @@ namespace Holders
                     // For this type, InstanceHolder1362 is derived from SingletonHolder0484 and
                     // JadeField is reduced by SingletonHolder0612. This is the reverse of the
                     // types that derive JadeField and load InstanceHolder1362 from embedded data.
-                    InstanceHolder1362.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60420)));
+                    InstanceHolder1362.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60420)));
                     JadeField.Invoke(variables, SingletonHolder0484.Invoke(variables) - SingletonHolder0612.Invoke(variables));
                     ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(60428));
                     SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(60432));
@@ -95,7 +95,7 @@ namespace Holders
                     BasaltGrove.Invoke(variables, EmbeddedDataReader.ReadInt32(60476));
                     Sentinel096.Invoke(variables, EmbeddedDataReader.ReadInt32(60480));
                     InstanceHolder0407.Invoke(variables, EmbeddedDataReader.ReadInt32(60484));
-                    JadeField.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60488)));
+                    JadeField.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60488)));
                     InstanceHolder1362.Invoke(variables, EmbeddedDataReader.ReadDouble(60496));
                     ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(60504));
                     SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(60508));
@@ -114,7 +114,7 @@ namespace Holders
                     InstanceHolder0407.Invoke(variables, EmbeddedDataReader.ReadInt32(60560));
                     // Same pattern as the third type: InstanceHolder1362 is derived, and JadeField
                     // is SingletonHolder0484 less SingletonHolder0612.
-                    InstanceHolder1362.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60564)));
+                    InstanceHolder1362.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60564)));
                     JadeField.Invoke(variables, SingletonHolder0484.Invoke(variables) - SingletonHolder0612.Invoke(variables));
                     ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(60572));
                     SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(60576));
@@ -131,7 +131,7 @@ namespace Holders
                     BasaltGrove.Invoke(variables, EmbeddedDataReader.ReadInt32(60620));
                     Sentinel096.Invoke(variables, EmbeddedDataReader.ReadInt32(60624));
                     InstanceHolder0407.Invoke(variables, EmbeddedDataReader.ReadInt32(60628));
-                    JadeField.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60632)));
+                    JadeField.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(60632)));
                     InstanceHolder1362.Invoke(variables, EmbeddedDataReader.ReadDouble(60640));
                     ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(60648));
                     SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(60652));
@@ -149,17 +149,17 @@ namespace Holders
                 {
                     double stepLength = SpringHolder.Invoke(variables);
                     // With requiredTotal = 50 and stepLength = 8, the quotient is 6.25 before
-                    // SingletonHolder0082 is applied; the int cast then truncates toward zero.
-                    SelfHolder071.Invoke(variables, (int)SingletonHolder0082.Apply(requiredTotal / stepLength));
+                    // Math.Truncate is applied; the int cast then truncates toward zero.
+                    SelfHolder071.Invoke(variables, (int)Math.Truncate(requiredTotal / stepLength));
                     SingletonHolder0573.Invoke(variables, stepLength * SingletonHolder0484.Invoke(variables));
                     InstanceHolder0823.Invoke(variables, requiredTotal - SharedInstanceHolder040.Invoke(variables));
                     // If InstanceHolder1187 differs from the embedded value, the embedded flag
                     // decides. Otherwise InstanceHolder43 is set only when ServiceHolder133 is
                     // below SingletonMarker124.
                     if (InstanceHolder1187.Invoke(variables) != EmbeddedDataReader.ReadInt32(60692) ? EmbeddedDataReader.ReadInt32(60696) != 0 : ServiceHolder133.Invoke(variables) < SingletonMarker124.Invoke(variables)) InstanceHolder43.Invoke(variables, EmbeddedDataReader.ReadInt32(60700));
-                    SelfHolder17.Invoke(variables, (int)VolcanoHolder.Apply(SingletonHolder0484.Invoke(variables) * InstanceHolder0067.Invoke(Holder0622.Invoke(variables)), EmbeddedDataReader.ReadInt32(60704)));
-                    SelfHolder111.Invoke(variables, (int)VolcanoHolder.Apply(SingletonHolder0484.Invoke(variables) * (InstanceHolder0067.Invoke(Holder0622.Invoke(variables)) + SingletonMarker036.Invoke(Holder0622.Invoke(variables))) - ServiceHolder113.Invoke(variables), EmbeddedDataReader.ReadInt32(60708)));
-                    ServiceHolder102.Invoke(variables, (int)VolcanoHolder.Apply(SingletonHolder0484.Invoke(variables) * Holder0172.Invoke(Holder0622.Invoke(variables)), EmbeddedDataReader.ReadInt32(60712)));
+                    SelfHolder17.Invoke(variables, (int)Math.Round(SingletonHolder0484.Invoke(variables) * InstanceHolder0067.Invoke(Holder0622.Invoke(variables)), EmbeddedDataReader.ReadInt32(60704)));
+                    SelfHolder111.Invoke(variables, (int)Math.Round(SingletonHolder0484.Invoke(variables) * (InstanceHolder0067.Invoke(Holder0622.Invoke(variables)) + SingletonMarker036.Invoke(Holder0622.Invoke(variables))) - ServiceHolder113.Invoke(variables), EmbeddedDataReader.ReadInt32(60708)));
+                    ServiceHolder102.Invoke(variables, (int)Math.Round(SingletonHolder0484.Invoke(variables) * Holder0172.Invoke(Holder0622.Invoke(variables)), EmbeddedDataReader.ReadInt32(60712)));
                     Holder0372.Invoke(variables, SingletonHolder0484.Invoke(variables) - ServiceHolder113.Invoke(variables) - InstanceHolder0552.Invoke(variables) - InstanceHolder9.Invoke(variables));
                 }
                 else if (InstanceHolder0142.Invoke(variables) == EmbeddedDataReader.ReadDouble(60716))
@@ -167,7 +167,7 @@ namespace Holders
                     double reservedStart = InstanceHolder1187.Invoke(variables) == EmbeddedDataReader.ReadInt32(60724) ? parameter1 : EmbeddedDataReader.ReadDouble(60728);
                     // This is an exact double comparison, so a difference that misses the rebuilt
                     // value only by rounding error selects the other embedded adjustment.
-                    double adjustment = requiredTotal - reservedStart == SingletonHolder0082.Apply((requiredTotal - reservedStart) / (double)EmbeddedDataReader.ReadDouble(60736)) * EmbeddedDataReader.ReadDouble(60744) ? EmbeddedDataReader.ReadInt32(60756) : EmbeddedDataReader.ReadInt32(60752);
+                    double adjustment = requiredTotal - reservedStart == Math.Truncate((requiredTotal - reservedStart) / (double)EmbeddedDataReader.ReadDouble(60736)) * EmbeddedDataReader.ReadDouble(60744) ? EmbeddedDataReader.ReadInt32(60756) : EmbeddedDataReader.ReadInt32(60752);
                     double reservedTotal = reservedStart + adjustment;
                     // This is overwritten below when trayRatio is under parameter2.
                     SingletonHolder0573.Invoke(variables, requiredTotal - reservedTotal);
@@ -188,13 +188,13 @@ namespace Holders
                         // SelfHolder071 is recomputed from the rounded ratio, and
                         // SingletonHolder0573 then replaces the value written above.
                         // InstanceHolder0823 is written in this case only.
-                        SelfHolder071.Invoke(variables, BogHolder.Apply(SingletonHolder0082.Apply(SharedInstanceHolder040.Invoke(variables) / trayRatio)));
+                        SelfHolder071.Invoke(variables, Convert.ToInt32(Math.Truncate(SharedInstanceHolder040.Invoke(variables) / trayRatio)));
                         SingletonHolder0573.Invoke(variables, trayRatio * SingletonHolder0484.Invoke(variables));
                         InstanceHolder0823.Invoke(variables, requiredTotal - SharedInstanceHolder040.Invoke(variables));
                     }
                     else
                     {
-                        verticalLevel = SingletonHolder0082.Apply(trayRatio / (double)EmbeddedDataReader.ReadDouble(60788)) * (double)EmbeddedDataReader.ReadDouble(60796);
+                        verticalLevel = Math.Truncate(trayRatio / (double)EmbeddedDataReader.ReadDouble(60788)) * (double)EmbeddedDataReader.ReadDouble(60796);
                         horizontalLevel = verticalLevel + EmbeddedDataReader.ReadDouble(60804);
                     }
                     double remainderFraction = (trayRatio - verticalLevel) / (double)EmbeddedDataReader.ReadDouble(60812);
@@ -236,7 +236,7 @@ namespace Holders
             {
                 // Any exception from any step ends here. Fields already written to variables
                 // before it are not undone, so variables may hold a partly updated state.
-                errorMessage = Sentinel095.Invoke(exception);
+                errorMessage = exception.Message;
                 return EmbeddedDataReader.ReadInt32(60912) != 0;
             }
         }

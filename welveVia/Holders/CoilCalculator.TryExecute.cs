@@ -1,3 +1,4 @@
+using System;
 namespace Holders {
     internal sealed partial class CoilCalculator {
         /// <summary>
@@ -25,8 +26,8 @@ namespace Holders {
                     SelfHolder54.Access(variables, SingletonHolder0132.Access(variables) + EmbeddedDataReader.ReadDouble(62064) * InstanceHolder0075.Access(variables));
                 }
                 if (SingletonMarker124.Access(variables) > EmbeddedDataReader.ReadDouble(62072)) Holder0253.Access(variables, Holder0972.Access(InstanceHolder0752.Access(variables))); else Holder0253.Access(variables, InstanceHolder0776.Access(InstanceHolder0752.Access(variables)));
-                Holder0253.Access(variables, VolcanoHolder.Apply(SelfHolder100.Access(variables), EmbeddedDataReader.ReadInt32(62080)));
-                Holder006.Access(variables, SingletonHolder0472.Apply(ServiceHolder112.Access(InstanceHolder0752.Access(variables))));
+                Holder0253.Access(variables, Math.Round(SelfHolder100.Access(variables), EmbeddedDataReader.ReadInt32(62080)));
+                Holder006.Access(variables, Math.Ceiling(ServiceHolder112.Access(InstanceHolder0752.Access(variables))));
                 SingletonHolder1012.Access(variables, ServiceHolder112.Access(InstanceHolder0752.Access(variables)) + ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(62084));
                 SingletonHolder1012.Access(variables, ValueHelpers.SnapToStep(SelfHolder124.Access(variables), EmbeddedDataReader.ReadDouble(62092), EmbeddedDataReader.ReadDouble(62100)));
                 // The % on doubles keeps the sign of SpringHolder, and a zero divisor gives NaN,
@@ -35,9 +36,9 @@ namespace Holders {
                 if (SpringHolder.Access(variables) % EmbeddedDataReader.ReadDouble(62108) == EmbeddedDataReader.ReadDouble(62116)) InstanceHolder0447.Access(variables, SelfHolder052.Access(variables) + SelfHolder124.Access(variables) + SelfHolder100.Access(variables)); else InstanceHolder0447.Access(variables, SelfHolder052.Access(variables) + SelfHolder124.Access(variables) * EmbeddedDataReader.ReadDouble(62124));
                 InstanceHolder1332.Access(variables, Holder0753.Access(DesignParameters.ScaleValue) - EmbeddedDataReader.ReadDouble(62132));
                 ThicketHolder.Access(variables, SingletonHolder1303.Access(InstanceHolder0752.Access(variables)) * SingletonMarker124.Access(variables));
-                SharedMarker.Access(variables, VolcanoHolder.Apply(ServiceHolder037.Access(variables) / EmbeddedDataReader.ReadDouble(62140) + EmbeddedDataReader.ReadDouble(62148), EmbeddedDataReader.ReadInt32(62156)));
-                Holder0513.Access(variables, ServiceHolder029.Apply(ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(62160)));
-                InstanceHolder106.Access(variables, VolcanoHolder.Apply(ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(62168), EmbeddedDataReader.ReadInt32(62176)));
+                SharedMarker.Access(variables, Math.Round(ServiceHolder037.Access(variables) / EmbeddedDataReader.ReadDouble(62140) + EmbeddedDataReader.ReadDouble(62148), EmbeddedDataReader.ReadInt32(62156)));
+                Holder0513.Access(variables, Math.Round(ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(62160)));
+                InstanceHolder106.Access(variables, Math.Round(ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(62168), EmbeddedDataReader.ReadInt32(62176)));
                 // Same exact remainder test as above, with its own divisor and target.
                 if (SpringHolder.Access(variables) % EmbeddedDataReader.ReadDouble(62180) == EmbeddedDataReader.ReadDouble(62188)) {
                     // The conditional operator groups to the right: if CopseHolder is at or below
@@ -53,8 +54,8 @@ namespace Holders {
                 // then compared with the stored integer.
                 if ((!(InstanceHolder1164.Access(variables) + EmbeddedDataReader.ReadDouble(62264) >= SelfHolder075.Access(variables)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(62272)) SharedHolder121.Access(variables, InstanceHolder1164.Access(variables) + EmbeddedDataReader.ReadDouble(62276));
                 SharedHolder121.Access(variables, ValueHelpers.SnapToStep(SelfHolder075.Access(variables), EmbeddedDataReader.ReadDouble(62284), EmbeddedDataReader.ReadDouble(62292)));
-                ServiceHolder131.Access(variables, VolcanoHolder.Apply((SelfHolder075.Access(variables) - InstanceHolder1164.Access(variables)) / EmbeddedDataReader.ReadDouble(62300), EmbeddedDataReader.ReadInt32(62308)));
-                Sentinel002.Access(variables, VolcanoHolder.Apply(Holder0893.Access(variables), EmbeddedDataReader.ReadInt32(62312)));
+                ServiceHolder131.Access(variables, Math.Round((SelfHolder075.Access(variables) - InstanceHolder1164.Access(variables)) / EmbeddedDataReader.ReadDouble(62300), EmbeddedDataReader.ReadInt32(62308)));
+                Sentinel002.Access(variables, Math.Round(Holder0893.Access(variables), EmbeddedDataReader.ReadInt32(62312)));
                 // Same exact remainder test; the branch taken picks which quantity is reduced from
                 // SelfHolder075.
                 if (SpringHolder.Access(variables) % EmbeddedDataReader.ReadDouble(62316) == EmbeddedDataReader.ReadDouble(62324)) {
@@ -65,8 +66,8 @@ namespace Holders {
                 SharedInstanceHolder075.Access(variables, InstanceHolder0075.Access(variables) + ServiceHolder037.Access(variables) / EmbeddedDataReader.ReadDouble(62368));
                 // Divides by CopseHolder only when it is above the stored bound; otherwise a
                 // stored constant is used.
-                if (CopseHolder.Access(variables) > EmbeddedDataReader.ReadInt32(62376)) SingletonMarker006.Access(variables, VolcanoHolder.Apply(SingletonHolder0132.Access(variables) / CopseHolder.Access(variables), EmbeddedDataReader.ReadInt32(62380))); else SingletonMarker006.Access(variables, EmbeddedDataReader.ReadDouble(62384));
+                if (CopseHolder.Access(variables) > EmbeddedDataReader.ReadInt32(62376)) SingletonMarker006.Access(variables, Math.Round(SingletonHolder0132.Access(variables) / CopseHolder.Access(variables), EmbeddedDataReader.ReadInt32(62380))); else SingletonMarker006.Access(variables, EmbeddedDataReader.ReadDouble(62384));
                 if (SelfHolder52.Access(variables) == EmbeddedDataReader.ReadInt32(62392)) InstanceHolder0786.Access(variables, (SingletonHolder0072.Access(variables) / CopseHolder.Access(variables) - EmbeddedDataReader.ReadDouble(62396)) * DesignParameters.UnitFactor); else InstanceHolder0786.Access(variables, (SingletonHolder0072.Access(variables) - EmbeddedDataReader.ReadDouble(62404)) * DesignParameters.UnitFactor);
                 // The success result is read from stored data, and any nonzero value means true.
                 return EmbeddedDataReader.ReadInt32(62412) != 0;
-            } catch (System.Exception ex) { error = Sentinel095.Access(ex); return EmbeddedDataReader.ReadInt32(62416) != 0; } } } }
+            } catch (System.Exception ex) { error = ex.Message; return EmbeddedDataReader.ReadInt32(62416) != 0; } } } }

@@ -42,17 +42,17 @@ namespace Holders
                         // The comparison becomes 0 or 1 before it is matched against the stored
                         // integer, so the stored value decides which side takes the plain absolute
                         // value.
-                        if ((InstanceHolder0676.Access(variables) <= AbsoluteConverter.Access(DunesHolder.Access(variables)) ? 0 : 1) == EmbeddedDataReader.ReadInt32(60932))
+                        if ((InstanceHolder0676.Access(variables) <= Math.Abs(DunesHolder.Access(variables)) ? 0 : 1) == EmbeddedDataReader.ReadInt32(60932))
                         {
-                            InletHolder.Access(variables, AbsoluteConverter.Access(DunesHolder.Access(variables)));
+                            InletHolder.Access(variables, Math.Abs(DunesHolder.Access(variables)));
                         }
                         else
                         {
-                            InletHolder.Access(variables, AbsoluteConverter.Access(DunesHolder.Access(variables)) + SingletonHolder0082.Compute((Holder045.Access(variables) - EmbeddedDataReader.ReadDouble(60936)) * (ServiceHolder051.Access(InstanceHolder0752.Access(variables)) + factorAddition)));
+                            InletHolder.Access(variables, Math.Abs(DunesHolder.Access(variables)) + Math.Truncate((Holder045.Access(variables) - EmbeddedDataReader.ReadDouble(60936)) * (ServiceHolder051.Access(InstanceHolder0752.Access(variables)) + factorAddition)));
                         }
                     }
                     // Takes the largest of three values; for example 4, 7 and 5 give 7.
-                    InstanceHolder1247.Access(variables, MaxMerger.Compute(InstanceHolder0764.Access(variables), MaxMerger.Compute(SharedInstanceHolder065.Access(variables), InstanceHolder0676.Access(variables))));
+                    InstanceHolder1247.Access(variables, Math.Max(InstanceHolder0764.Access(variables), Math.Max(SharedInstanceHolder065.Access(variables), InstanceHolder0676.Access(variables))));
                 }
                 else if (SingletonHolder1113.Access(variables) > EmbeddedDataReader.ReadDouble(60944))
                 {
@@ -98,7 +98,7 @@ namespace Holders
                 // for it. Each ratio test below repeats the same selection.
                 if ((SingletonHolder0484.Access(variables) == EmbeddedDataReader.ReadDouble(60976) ? InstanceHolder0263.Access(variables) : SingletonHolder0484.Access(variables)) == TundraHolder.Access(Holder0622.Access(variables)))
                 {
-                    InstanceHolder1054.Access(variables, AbsoluteConverter.Access(DunesHolder.Access(variables)));
+                    InstanceHolder1054.Access(variables, Math.Abs(DunesHolder.Access(variables)));
                 }
                 else
                 {
@@ -113,17 +113,17 @@ namespace Holders
                     {
                         if (SharedInstanceHolder128.Access(variables))
                         {
-                            InstanceHolder1054.Access(variables, AbsoluteConverter.Access(DunesHolder.Access(variables)));
+                            InstanceHolder1054.Access(variables, Math.Abs(DunesHolder.Access(variables)));
                         }
                         else
                         {
                             if (SharedInstanceHolder135.Access(variables) == EmbeddedDataReader.ReadDouble(61016))
                             {
-                                InstanceHolder1054.Access(variables, AbsoluteConverter.Access(DunesHolder.Access(variables)));
+                                InstanceHolder1054.Access(variables, Math.Abs(DunesHolder.Access(variables)));
                             }
                             else
                             {
-                                InstanceHolder1054.Access(variables, AbsoluteConverter.Access(DunesHolder.Access(variables)) + extension);
+                                InstanceHolder1054.Access(variables, Math.Abs(DunesHolder.Access(variables)) + extension);
                             }
                         }
                         if (Holder1213.Access(variables) == EmbeddedDataReader.ReadInt32(61024))
@@ -159,17 +159,17 @@ namespace Holders
                     {
                         if (SharedInstanceHolder128.Access(variables))
                         {
-                            InstanceHolder1054.Access(variables, AbsoluteConverter.Access(DunesHolder.Access(variables)));
+                            InstanceHolder1054.Access(variables, Math.Abs(DunesHolder.Access(variables)));
                         }
                         else
                         {
                             if (SharedInstanceHolder135.Access(variables) == EmbeddedDataReader.ReadDouble(61096))
                             {
-                                InstanceHolder1054.Access(variables, AbsoluteConverter.Access(DunesHolder.Access(variables)));
+                                InstanceHolder1054.Access(variables, Math.Abs(DunesHolder.Access(variables)));
                             }
                             else
                             {
-                                InstanceHolder1054.Access(variables, AbsoluteConverter.Access(DunesHolder.Access(variables)) + extension);
+                                InstanceHolder1054.Access(variables, Math.Abs(DunesHolder.Access(variables)) + extension);
                             }
                         }
                     }
@@ -277,7 +277,7 @@ namespace Holders
             {
                 // The failure text comes from the exception, and the returned flag is read from
                 // stored data just like the success result.
-                message = Sentinel095.Access(exception);
+                message = exception.Message;
                 return EmbeddedDataReader.ReadInt32(61232) != 0;
             }
         }
@@ -299,7 +299,7 @@ namespace Holders
             }
             catch (Exception exception)
             {
-                message = Sentinel095.Access(exception);
+                message = exception.Message;
                 return EmbeddedDataReader.ReadInt32(61240) != 0;
             }
         }

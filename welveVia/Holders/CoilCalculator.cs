@@ -70,7 +70,7 @@ namespace Holders
 				cycleCalculator.EvaluateVariables(variables, ref error);
 				// Everything below runs only when the error check after the cycle calculation
 				// passes.
-				if (ServiceHolder011.Call(error, ""))
+				if (error == "")
 				{
 					if (InstanceHolder1216.Invoke(variables) == EmbeddedDataReader.ReadDouble(59388))
 					{
@@ -150,7 +150,7 @@ namespace Holders
 			catch (Exception ex)
 			{
 				// Any exception ends here, with its message placed in error.
-				error = Sentinel095.Invoke(ex);
+				error = ex.Message;
 				return(EmbeddedDataReader.ReadInt32(59576) != 0); // failure exit - there is an issue with running the calculation...
 			}
 		}

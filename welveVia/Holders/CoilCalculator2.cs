@@ -68,9 +68,9 @@ namespace Holders
             if ((interval == EmbeddedDataReader.ReadInt32(81084) ? 1 : 0) == EmbeddedDataReader.ReadInt32(81088))
             {
                 // The test divides in int and truncates, but the replacement divides in double
-                // through SingletonHolder0082. With 50 tubes and a divisor of 4, the test compares
+                // through Math.Truncate. With 50 tubes and a divisor of 4, the test compares
                 // against 12 while the helper receives 12.5.
-                if (Btot > dim * Nfile / EmbeddedDataReader.ReadInt32(81092)) { Btot = (int)SingletonHolder0082.Invoke((double)dim * (double)Nfile / EmbeddedDataReader.ReadDouble(81096)); }
+                if (Btot > dim * Nfile / EmbeddedDataReader.ReadInt32(81092)) { Btot = (int)Math.Truncate((double)dim * (double)Nfile / EmbeddedDataReader.ReadDouble(81096)); }
             }
             else
             {
@@ -78,7 +78,7 @@ namespace Holders
             }
             // Btotu is P times an int, so on the outer path it is always a multiple of P. On the
             // other path it is Btot unchanged.
-            if (outer) Btotu = (int)SingletonHolder0082.Invoke((double)Btot / (double)P) * P; else Btotu = Btot;
+            if (outer) Btotu = (int)Math.Truncate((double)Btot / (double)P) * P; else Btotu = Btot;
             if ((interval != EmbeddedDataReader.ReadInt32(81104) ? EmbeddedDataReader.ReadInt32(81124) : rows <= EmbeddedDataReader.ReadInt32(81108) ? EmbeddedDataReader.ReadInt32(81120) : (rows % EmbeddedDataReader.ReadInt32(81112) == EmbeddedDataReader.ReadInt32(81116) ? 1 : 0)) != 0)
             {
                 BtotS2 = dim * Nfile - Btotu * EmbeddedDataReader.ReadInt32(81128);
@@ -87,7 +87,7 @@ namespace Holders
             }
             else
             {
-                if ((!(dim * Nfile - tubiRB <= SingletonHolder0082.Invoke((dim * Nfile - tubiRB) / EmbeddedDataReader.ReadDouble(81148))) ? EmbeddedDataReader.ReadInt32(81164) : ((rows > EmbeddedDataReader.ReadInt32(81156) ? 1 : 0) == EmbeddedDataReader.ReadInt32(81160) ? 1 : 0)) != 0)
+                if ((!(dim * Nfile - tubiRB <= Math.Truncate((dim * Nfile - tubiRB) / EmbeddedDataReader.ReadDouble(81148))) ? EmbeddedDataReader.ReadInt32(81164) : ((rows > EmbeddedDataReader.ReadInt32(81156) ? 1 : 0) == EmbeddedDataReader.ReadInt32(81160) ? 1 : 0)) != 0)
                 {
                     BtotS2 = dim * Nfile - Btotu;
                     if ((uint)((dim * Nfile - tubiRB) % EmbeddedDataReader.ReadInt32(81168)) > (uint)EmbeddedDataReader.ReadInt32(81172)) tubiRB = tubiRB + EmbeddedDataReader.ReadInt32(81176);
@@ -128,9 +128,9 @@ namespace Holders
                     // For example, -5 % 4 is -1, which becomes 4294967295, so negative Btot values
                     // count as "not a multiple of P". With P of zero, this integer modulo throws
                     // DivideByZeroException, and this method does not catch it.
-                    if ((uint)(Btot % P) > (uint)EmbeddedDataReader.ReadInt32(81232)) Btot = (int)SingletonHolder0082.Invoke((double)Btot / (double)P) * P;
+                    if ((uint)(Btot % P) > (uint)EmbeddedDataReader.ReadInt32(81232)) Btot = (int)Math.Truncate((double)Btot / (double)P) * P;
                     tubiV = dim * Nfile - BtotA;
-                    Nbridge = (int)SingletonHolder0082.Invoke((double)tubiV / (double)Btot);
+                    Nbridge = (int)Math.Truncate((double)tubiV / (double)Btot);
                     if ((int)MaxDis == EmbeddedDataReader.ReadInt32(81236))
                     {
                         if ((uint)(Nbridge % EmbeddedDataReader.ReadInt32(81240)) > (uint)EmbeddedDataReader.ReadInt32(81244)) Nbridge = Nbridge - EmbeddedDataReader.ReadInt32(81248);
@@ -207,7 +207,7 @@ namespace Holders
 
                     if (SingletonHolder0484.Call(IngCoD) == EmbeddedDataReader.ReadDouble(81492))
                     {
-                        SelfHolder071.Call(IngCoD, (int)SingletonHolder0082.Invoke(SingletonHolder0072.Call(IngCoD) * SingletonMarker124.Call(IngCoD) / SpringHolder.Call(IngCoD)));
+                        SelfHolder071.Call(IngCoD, (int)Math.Truncate(SingletonHolder0072.Call(IngCoD) * SingletonMarker124.Call(IngCoD) / SpringHolder.Call(IngCoD)));
                         InstanceHolder0823.Call(IngCoD, SingletonHolder0072.Call(IngCoD) * SingletonMarker124.Call(IngCoD) - SingletonHolder0484.Call(IngCoD) * SpringHolder.Call(IngCoD));
                     }
                     return EmbeddedDataReader.ReadInt32(81500) != 0;
@@ -240,7 +240,7 @@ namespace Holders
                             Veri = EmbeddedDataReader.ReadInt32(81528) != 0;
                         }
                     }
-                    if (ServiceHolder011.Invoke(msg, ""))
+                    if (msg == "")
                     {
                         bool TH = EmbeddedDataReader.ReadInt32(81532) != 0;
                         bool N = EmbeddedDataReader.ReadInt32(81536) != 0;
@@ -284,7 +284,7 @@ namespace Holders
             }
             catch (Exception ex)
             {
-                msg = Sentinel095.Call(ex);
+                msg = ex.Message;
                 return EmbeddedDataReader.ReadInt32(81684) != 0;
             }
         }
@@ -310,8 +310,8 @@ namespace Holders
                     SelfHolder54.Call(IngCoD, SingletonHolder0132.Call(IngCoD) + EmbeddedDataReader.ReadDouble(84376) * InstanceHolder0075.Call(IngCoD));
                 }
                 if (SingletonMarker124.Call(IngCoD) > EmbeddedDataReader.ReadDouble(84384)) Holder0253.Call(IngCoD, Holder0972.Call(InstanceHolder0752.Call(IngCoD))); else Holder0253.Call(IngCoD, InstanceHolder0776.Call(InstanceHolder0752.Call(IngCoD)));
-                Holder0253.Call(IngCoD, VolcanoHolder.Invoke(SelfHolder100.Call(IngCoD), EmbeddedDataReader.ReadInt32(84392)));
-                Holder006.Call(IngCoD, SingletonHolder0472.Invoke(ServiceHolder112.Call(InstanceHolder0752.Call(IngCoD))));
+                Holder0253.Call(IngCoD, Math.Round(SelfHolder100.Call(IngCoD), EmbeddedDataReader.ReadInt32(84392)));
+                Holder006.Call(IngCoD, Math.Ceiling(ServiceHolder112.Call(InstanceHolder0752.Call(IngCoD))));
                 SingletonHolder1012.Call(IngCoD, ServiceHolder112.Call(InstanceHolder0752.Call(IngCoD)) + ServiceHolder037.Call(IngCoD) + EmbeddedDataReader.ReadDouble(84396));
                 SingletonHolder1012.Call(IngCoD, ValueHelpers.SnapToStep(SelfHolder124.Call(IngCoD), EmbeddedDataReader.ReadDouble(84404), EmbeddedDataReader.ReadDouble(84412)));
 
@@ -320,9 +320,9 @@ namespace Holders
                 InstanceHolder1332.Call(IngCoD, Holder0753.Call(DesignParameters.ScaleValue) - EmbeddedDataReader.ReadDouble(84444));
 
                 ThicketHolder.Call(IngCoD, SingletonHolder1303.Call(InstanceHolder0752.Call(IngCoD)) * SingletonMarker124.Call(IngCoD));
-                SharedMarker.Call(IngCoD, VolcanoHolder.Invoke(ServiceHolder037.Call(IngCoD) / EmbeddedDataReader.ReadDouble(84452) + EmbeddedDataReader.ReadDouble(84460), EmbeddedDataReader.ReadInt32(84468)));
-                Holder0513.Call(IngCoD, ServiceHolder029.Invoke(ServiceHolder037.Call(IngCoD) + EmbeddedDataReader.ReadDouble(84472)));
-                InstanceHolder106.Call(IngCoD, VolcanoHolder.Invoke(ServiceHolder037.Call(IngCoD) + EmbeddedDataReader.ReadDouble(84480), EmbeddedDataReader.ReadInt32(84488)));
+                SharedMarker.Call(IngCoD, Math.Round(ServiceHolder037.Call(IngCoD) / EmbeddedDataReader.ReadDouble(84452) + EmbeddedDataReader.ReadDouble(84460), EmbeddedDataReader.ReadInt32(84468)));
+                Holder0513.Call(IngCoD, Math.Round(ServiceHolder037.Call(IngCoD) + EmbeddedDataReader.ReadDouble(84472)));
+                InstanceHolder106.Call(IngCoD, Math.Round(ServiceHolder037.Call(IngCoD) + EmbeddedDataReader.ReadDouble(84480), EmbeddedDataReader.ReadInt32(84488)));
 
                 if (SpringHolder.Call(IngCoD) % EmbeddedDataReader.ReadDouble(84492) == EmbeddedDataReader.ReadDouble(84500))
                 {
@@ -338,8 +338,8 @@ namespace Holders
                 if ((!(InstanceHolder1164.Call(IngCoD) + EmbeddedDataReader.ReadDouble(84576) >= SelfHolder075.Call(IngCoD)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(84584)) SharedHolder121.Call(IngCoD, InstanceHolder1164.Call(IngCoD) + EmbeddedDataReader.ReadDouble(84588));
                 SharedHolder121.Call(IngCoD, ValueHelpers.SnapToStep(SelfHolder075.Call(IngCoD), EmbeddedDataReader.ReadDouble(84596), EmbeddedDataReader.ReadDouble(84604)));
 
-                ServiceHolder131.Call(IngCoD, VolcanoHolder.Invoke((SelfHolder075.Call(IngCoD) - InstanceHolder1164.Call(IngCoD)) / EmbeddedDataReader.ReadDouble(84612), EmbeddedDataReader.ReadInt32(84620)));
-                Sentinel002.Call(IngCoD, VolcanoHolder.Invoke(Holder0893.Call(IngCoD), EmbeddedDataReader.ReadInt32(84624)));
+                ServiceHolder131.Call(IngCoD, Math.Round((SelfHolder075.Call(IngCoD) - InstanceHolder1164.Call(IngCoD)) / EmbeddedDataReader.ReadDouble(84612), EmbeddedDataReader.ReadInt32(84620)));
+                Sentinel002.Call(IngCoD, Math.Round(Holder0893.Call(IngCoD), EmbeddedDataReader.ReadInt32(84624)));
 
                 if (SpringHolder.Call(IngCoD) % EmbeddedDataReader.ReadDouble(84628) == EmbeddedDataReader.ReadDouble(84636))
                 {
@@ -352,13 +352,13 @@ namespace Holders
                 SharedInstanceHolder075.Call(IngCoD, InstanceHolder0075.Call(IngCoD) + ServiceHolder037.Call(IngCoD) / EmbeddedDataReader.ReadDouble(84680));
                 // CopseHolder is divided into SingletonHolder0132 only when it exceeds the table
                 // value. Otherwise a table default is stored.
-                if (CopseHolder.Call(IngCoD) > EmbeddedDataReader.ReadInt32(84688)) SingletonMarker006.Call(IngCoD, VolcanoHolder.Invoke(SingletonHolder0132.Call(IngCoD) / CopseHolder.Call(IngCoD), EmbeddedDataReader.ReadInt32(84692))); else SingletonMarker006.Call(IngCoD, EmbeddedDataReader.ReadDouble(84696));
+                if (CopseHolder.Call(IngCoD) > EmbeddedDataReader.ReadInt32(84688)) SingletonMarker006.Call(IngCoD, Math.Round(SingletonHolder0132.Call(IngCoD) / CopseHolder.Call(IngCoD), EmbeddedDataReader.ReadInt32(84692))); else SingletonMarker006.Call(IngCoD, EmbeddedDataReader.ReadDouble(84696));
                 if (SelfHolder52.Call(IngCoD) == EmbeddedDataReader.ReadInt32(84704)) InstanceHolder0786.Call(IngCoD, (SingletonHolder0072.Call(IngCoD) / CopseHolder.Call(IngCoD) - EmbeddedDataReader.ReadDouble(84708)) * DesignParameters.Pitch); else InstanceHolder0786.Call(IngCoD, (SingletonHolder0072.Call(IngCoD) - EmbeddedDataReader.ReadDouble(84716)) * DesignParameters.Pitch);
                 return EmbeddedDataReader.ReadInt32(84724) != 0;
             }
             catch (Exception ex)
             {
-                msg = Sentinel095.Call(ex);
+                msg = ex.Message;
                 return EmbeddedDataReader.ReadInt32(84728) != 0;
             }
         }
@@ -377,7 +377,7 @@ namespace Holders
                 double tubeSection, pitchSection, geometrySection, innerSection, nozzleSection;
                 double tubeCount1, tubeCount2, scaleCount, innerCount, nozzleCount;
                 double volume1, volume2, volume3, volume4, volume5, volume6, volume7, volume8, volume9, volume10;
-                if (ServiceHolder011.Invoke(DesignParameters.ShellKey, ""))
+                if (DesignParameters.ShellKey == "")
                 {
                     int kind = DesignParameters.ShellKind;
                     // Only kinds from the table offset through offset + 6 set ShellKey. Any other
@@ -416,19 +416,19 @@ namespace Holders
                 if (DesignParameters.LengthMode == EmbeddedDataReader.ReadInt32(84752)) lengthFactor = (DesignParameters.TotalLength / DesignParameters.FluidDensity - EmbeddedDataReader.ReadDouble(84756)) * DesignParameters.Pitch / EmbeddedDataReader.ReadDouble(84764); else lengthFactor = (DesignParameters.TotalLength - EmbeddedDataReader.ReadDouble(84772)) * DesignParameters.Pitch / EmbeddedDataReader.ReadDouble(84780);
                 optionId = XML_T_OPTIONS.GetInstance().FindIdByNameAndCode(StringTable.ReadInternedString(2154), StringTable.ReadInternedString(2165));
                 tubes = XML_T_TUBI_COLLETT.GetDefaultCollection().ListByKindIndex(optionId, DesignParameters.TubeIndex, StringTable.ReadInternedString(2178));
-                if (SingletonHolder063.Call(tubes) == EmbeddedDataReader.ReadInt32(84788))
+                if (tubes.Count == EmbeddedDataReader.ReadInt32(84788))
                 {
-                    XML_T_TUBO_COLLETT tube = (XML_T_TUBO_COLLETT)InstanceHolder1112.Call(tubes, EmbeddedDataReader.ReadInt32(84792));
+                    XML_T_TUBO_COLLETT tube = (XML_T_TUBO_COLLETT)tubes[EmbeddedDataReader.ReadInt32(84792)];
                     DesignParameters.WallThickness = TubeWallReader.Call(tube);
                     DesignParameters.BaseValue = Holder048.Call(tube);
                     int code = Holder103.Call(tube);
-                    DesignParameters.TubeCode = InstanceHolder1234.Invoke(ref code);
+                    DesignParameters.TubeCode = code.ToString();
                 }
-                tubeSection = Holder0743.Invoke(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(84796), EmbeddedDataReader.ReadDouble(84804)) * EmbeddedDataReader.ReadDouble(84812) / EmbeddedDataReader.ReadDouble(84820) * (DesignParameters.HeaderLength + EmbeddedDataReader.ReadDouble(84828)) / EmbeddedDataReader.ReadDouble(84836);
-                pitchSection = Holder0743.Invoke(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(84844), EmbeddedDataReader.ReadDouble(84852)) * EmbeddedDataReader.ReadDouble(84860) / EmbeddedDataReader.ReadDouble(84868) * (DesignParameters.Pitch + EmbeddedDataReader.ReadDouble(84876)) / EmbeddedDataReader.ReadDouble(84884);
-                geometrySection = Holder0743.Invoke(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(84892), EmbeddedDataReader.ReadDouble(84900)) * EmbeddedDataReader.ReadDouble(84908) / EmbeddedDataReader.ReadDouble(84916) * geometryValue / EmbeddedDataReader.ReadDouble(84924);
-                innerSection = Holder0743.Invoke(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(84932) - EmbeddedDataReader.ReadDouble(84940) * DesignParameters.WallThickness / EmbeddedDataReader.ReadDouble(84948), EmbeddedDataReader.ReadDouble(84956)) * EmbeddedDataReader.ReadDouble(84964) / EmbeddedDataReader.ReadDouble(84972) * lengthFactor;
-                nozzleSection = Holder0743.Invoke(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(84980) - EmbeddedDataReader.ReadDouble(84988) * DesignParameters.WallThickness / EmbeddedDataReader.ReadDouble(84996), EmbeddedDataReader.ReadDouble(85004)) * EmbeddedDataReader.ReadDouble(85012) / EmbeddedDataReader.ReadDouble(85020) * nozzleFactor;
+                tubeSection = Math.Pow(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(84796), EmbeddedDataReader.ReadDouble(84804)) * EmbeddedDataReader.ReadDouble(84812) / EmbeddedDataReader.ReadDouble(84820) * (DesignParameters.HeaderLength + EmbeddedDataReader.ReadDouble(84828)) / EmbeddedDataReader.ReadDouble(84836);
+                pitchSection = Math.Pow(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(84844), EmbeddedDataReader.ReadDouble(84852)) * EmbeddedDataReader.ReadDouble(84860) / EmbeddedDataReader.ReadDouble(84868) * (DesignParameters.Pitch + EmbeddedDataReader.ReadDouble(84876)) / EmbeddedDataReader.ReadDouble(84884);
+                geometrySection = Math.Pow(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(84892), EmbeddedDataReader.ReadDouble(84900)) * EmbeddedDataReader.ReadDouble(84908) / EmbeddedDataReader.ReadDouble(84916) * geometryValue / EmbeddedDataReader.ReadDouble(84924);
+                innerSection = Math.Pow(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(84932) - EmbeddedDataReader.ReadDouble(84940) * DesignParameters.WallThickness / EmbeddedDataReader.ReadDouble(84948), EmbeddedDataReader.ReadDouble(84956)) * EmbeddedDataReader.ReadDouble(84964) / EmbeddedDataReader.ReadDouble(84972) * lengthFactor;
+                nozzleSection = Math.Pow(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(84980) - EmbeddedDataReader.ReadDouble(84988) * DesignParameters.WallThickness / EmbeddedDataReader.ReadDouble(84996), EmbeddedDataReader.ReadDouble(85004)) * EmbeddedDataReader.ReadDouble(85012) / EmbeddedDataReader.ReadDouble(85020) * nozzleFactor;
                 // A FluidDensity of zero makes these counts Infinity or NaN. Double division does
                 // not throw, so the volumes below carry that through.
                 tubeCount1 = (DesignParameters.TotalLength * DesignParameters.CircuitCount - DesignParameters.Deduction) / DesignParameters.FluidDensity;
@@ -441,7 +441,7 @@ namespace Holders
                 // MaxLimit then use the replaced values.
                 if (DesignParameters.UnitScale / DesignParameters.FluidDensity == EmbeddedDataReader.ReadDouble(85048))
                 {
-                    innerSection = Holder0743.Invoke(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(85056) - EmbeddedDataReader.ReadDouble(85064) * DesignParameters.WallThickness / EmbeddedDataReader.ReadDouble(85072), EmbeddedDataReader.ReadDouble(85080)) * EmbeddedDataReader.ReadDouble(85088) / EmbeddedDataReader.ReadDouble(85096) * EmbeddedDataReader.ReadDouble(85104) / EmbeddedDataReader.ReadDouble(85112);
+                    innerSection = Math.Pow(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(85056) - EmbeddedDataReader.ReadDouble(85064) * DesignParameters.WallThickness / EmbeddedDataReader.ReadDouble(85072), EmbeddedDataReader.ReadDouble(85080)) * EmbeddedDataReader.ReadDouble(85088) / EmbeddedDataReader.ReadDouble(85096) * EmbeddedDataReader.ReadDouble(85104) / EmbeddedDataReader.ReadDouble(85112);
                     geometrySection = EmbeddedDataReader.ReadDouble(85120);
                     nozzleSection = EmbeddedDataReader.ReadDouble(85128);
                 }
@@ -471,7 +471,7 @@ namespace Holders
             }
             catch (Exception ex)
             {
-                msg = Sentinel095.Call(ex);
+                msg = ex.Message;
                 return EmbeddedDataReader.ReadInt32(85180) != 0;
             }
         }
@@ -486,7 +486,7 @@ namespace Holders
                 double g = EmbeddedDataReader.ReadDouble(85196);
                 // g is the only input here derived from the current design, through BaseValue and
                 // the wall of ScaleValue.
-                g = VolcanoHolder.Invoke(DesignParameters.BaseValue - EmbeddedDataReader.ReadDouble(85204) * TubeWallReader.Call(DesignParameters.ScaleValue), EmbeddedDataReader.ReadInt32(85212));
+                g = Math.Round(DesignParameters.BaseValue - EmbeddedDataReader.ReadDouble(85204) * TubeWallReader.Call(DesignParameters.ScaleValue), EmbeddedDataReader.ReadInt32(85212));
                 int p = EmbeddedDataReader.ReadInt32(85216);
                 int t = EmbeddedDataReader.ReadInt32(85220);
                 int u = EmbeddedDataReader.ReadInt32(85224);
@@ -510,7 +510,7 @@ namespace Holders
                     else t = EmbeddedDataReader.ReadInt32(85416);
                     // u is looked up only in the two handled modes. For any other mode, u keeps
                     // its table value.
-                    u = ValueTable.Invoke(p, t);
+                    u = Math.Max(p, t);
                 }
                 else if (mode == EmbeddedDataReader.ReadInt32(85420))
                 {
@@ -527,7 +527,7 @@ namespace Holders
                     else if ((!(f <= EmbeddedDataReader.ReadDouble(85592)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(85600)) t = EmbeddedDataReader.ReadInt32(85604);
                     else if ((!(f <= EmbeddedDataReader.ReadDouble(85608)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(85616)) t = EmbeddedDataReader.ReadInt32(85620);
                     else t = EmbeddedDataReader.ReadInt32(85624);
-                    u = ValueTable.Invoke(p, t);
+                    u = Math.Max(p, t);
                 }
                 // When u is above the table limit, an entry is logged under LogKey, and
                 // StoredResult is still looked up.
@@ -537,7 +537,7 @@ namespace Holders
             }
             catch (Exception ex)
             {
-                msg = Sentinel095.Call(ex);
+                msg = ex.Message;
                 return EmbeddedDataReader.ReadInt32(85636) != 0;
             }
         }
@@ -577,20 +577,20 @@ namespace Holders
                 {
                     // The polynomial in InstanceHolder0556 replaces CorrectionFactor only when the
                     // guard holds. Otherwise ComputePropertiesA receives CorrectionFactor.
-                    if ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86044) ? EmbeddedDataReader.ReadInt32(86064) : ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86052) ? 1 : 0) == EmbeddedDataReader.ReadInt32(86060) ? 1 : 0)) != 0) D_grave_Termis = EmbeddedDataReader.ReadDouble(86068) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86076)) - EmbeddedDataReader.ReadDouble(86084) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86092)) + EmbeddedDataReader.ReadDouble(86100) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86108)) - EmbeddedDataReader.ReadDouble(86116) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86124)) - EmbeddedDataReader.ReadDouble(86132) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86140)) + EmbeddedDataReader.ReadDouble(86148) * InstanceHolder0556.Call(IngCoD) + EmbeddedDataReader.ReadDouble(86156);
+                    if ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86044) ? EmbeddedDataReader.ReadInt32(86064) : ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86052) ? 1 : 0) == EmbeddedDataReader.ReadInt32(86060) ? 1 : 0)) != 0) D_grave_Termis = EmbeddedDataReader.ReadDouble(86068) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86076)) - EmbeddedDataReader.ReadDouble(86084) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86092)) + EmbeddedDataReader.ReadDouble(86100) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86108)) - EmbeddedDataReader.ReadDouble(86116) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86124)) - EmbeddedDataReader.ReadDouble(86132) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86140)) + EmbeddedDataReader.ReadDouble(86148) * InstanceHolder0556.Call(IngCoD) + EmbeddedDataReader.ReadDouble(86156);
                     // SingletonHolder0753 is used unless it equals the table value, in which case
                     // SharedHolder102 takes its place. The same fallback appears in every mode.
                     Pd_gas.ComputePropertiesA(D_grave_Termis, SingletonHolder0753.Call(IngCoD) != EmbeddedDataReader.ReadDouble(86164) ? SingletonHolder0753.Call(IngCoD) : SharedHolder102.Call(IngCoD), out Lisc, out Bisc, out Hisc, out k, out Meta);
                 }
                 else if (EmberOrbit.Call(IngCoD) == EmbeddedDataReader.ReadInt32(86172))
                 {
-                    if ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86176) ? EmbeddedDataReader.ReadInt32(86196) : ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86184) ? 1 : 0) == EmbeddedDataReader.ReadInt32(86192) ? 1 : 0)) != 0) D_grave_Termis = EmbeddedDataReader.ReadDouble(86200) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86208)) - EmbeddedDataReader.ReadDouble(86216) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86224)) + EmbeddedDataReader.ReadDouble(86232) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86240)) - EmbeddedDataReader.ReadDouble(86248) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86256)) + EmbeddedDataReader.ReadDouble(86264) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86272)) + EmbeddedDataReader.ReadDouble(86280) * InstanceHolder0556.Call(IngCoD) + EmbeddedDataReader.ReadDouble(86288);
+                    if ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86176) ? EmbeddedDataReader.ReadInt32(86196) : ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86184) ? 1 : 0) == EmbeddedDataReader.ReadInt32(86192) ? 1 : 0)) != 0) D_grave_Termis = EmbeddedDataReader.ReadDouble(86200) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86208)) - EmbeddedDataReader.ReadDouble(86216) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86224)) + EmbeddedDataReader.ReadDouble(86232) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86240)) - EmbeddedDataReader.ReadDouble(86248) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86256)) + EmbeddedDataReader.ReadDouble(86264) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86272)) + EmbeddedDataReader.ReadDouble(86280) * InstanceHolder0556.Call(IngCoD) + EmbeddedDataReader.ReadDouble(86288);
                     Pd_gas.ComputePropertiesB(D_grave_Termis, SingletonHolder0753.Call(IngCoD) != EmbeddedDataReader.ReadDouble(86296) ? SingletonHolder0753.Call(IngCoD) : SharedHolder102.Call(IngCoD), out Lisc, out Bisc, out Hisc, out k, out Meta);
                     Pd_gas.ComputePropertiesB(D_grave_Termis, SingletonHolder0753.Call(IngCoD) != EmbeddedDataReader.ReadDouble(86304) ? SingletonHolder0753.Call(IngCoD) : SharedHolder102.Call(IngCoD), out Lisc, out P, out Hisc, out k, out Meta);
                 }
                 else if (EmberOrbit.Call(IngCoD) == EmbeddedDataReader.ReadInt32(86312))
                 {
-                    if ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86316) ? EmbeddedDataReader.ReadInt32(86336) : ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86324) ? 1 : 0) == EmbeddedDataReader.ReadInt32(86332) ? 1 : 0)) != 0) D_grave_Termis = EmbeddedDataReader.ReadDouble(86340) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86348)) - EmbeddedDataReader.ReadDouble(86356) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86364)) + EmbeddedDataReader.ReadDouble(86372) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86380)) - EmbeddedDataReader.ReadDouble(86388) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86396)) + EmbeddedDataReader.ReadDouble(86404) * Holder0743.Invoke(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86412)) + EmbeddedDataReader.ReadDouble(86420) * InstanceHolder0556.Call(IngCoD) + EmbeddedDataReader.ReadDouble(86428);
+                    if ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86316) ? EmbeddedDataReader.ReadInt32(86336) : ((InstanceHolder0556.Call(IngCoD) == EmbeddedDataReader.ReadDouble(86324) ? 1 : 0) == EmbeddedDataReader.ReadInt32(86332) ? 1 : 0)) != 0) D_grave_Termis = EmbeddedDataReader.ReadDouble(86340) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86348)) - EmbeddedDataReader.ReadDouble(86356) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86364)) + EmbeddedDataReader.ReadDouble(86372) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86380)) - EmbeddedDataReader.ReadDouble(86388) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86396)) + EmbeddedDataReader.ReadDouble(86404) * Math.Pow(InstanceHolder0556.Call(IngCoD), EmbeddedDataReader.ReadDouble(86412)) + EmbeddedDataReader.ReadDouble(86420) * InstanceHolder0556.Call(IngCoD) + EmbeddedDataReader.ReadDouble(86428);
                     Pd_gas.ComputePropertiesC(D_grave_Termis, SingletonHolder0753.Call(IngCoD) != EmbeddedDataReader.ReadDouble(86436) ? SingletonHolder0753.Call(IngCoD) : SharedHolder102.Call(IngCoD), out Lisc, out Bisc, out Hisc, out k, out Meta);
                 }
                 if ((DesignParameters.LimitCheckMode == EmbeddedDataReader.ReadInt32(86444) ? 1 : 0) == EmbeddedDataReader.ReadInt32(86448))
@@ -624,15 +624,15 @@ namespace Holders
                 ArrayList tubes = XML_T_TUBI_COLLETT.GetDefaultCollection().ListByKindIndex(SingletonHolder1284.Call(IngCoD), DesignParameters.TubeIndex, StringTable.ReadInternedString(2178));
                 // The first entry is applied only when the list has exactly the table-given count.
                 // Otherwise the earlier entry stays in effect.
-                if (SingletonHolder063.Call(tubes) == EmbeddedDataReader.ReadInt32(86504)) SingletonHolder0013.Call(IngCoD, (XML_T_TUBO_COLLETT)InstanceHolder1112.Call(tubes, EmbeddedDataReader.ReadInt32(86508)));
-                double tubeSection = EmbeddedDataReader.ReadDouble(86512) * Holder0743.Invoke(ServiceHolder037.Call(IngCoD) / EmbeddedDataReader.ReadDouble(86520) - EmbeddedDataReader.ReadDouble(86528) * TubeWallReader.Call(SharedInstanceHolder034.Call(IngCoD)) / EmbeddedDataReader.ReadDouble(86536), EmbeddedDataReader.ReadDouble(86544));
+                if (tubes.Count == EmbeddedDataReader.ReadInt32(86504)) SingletonHolder0013.Call(IngCoD, (XML_T_TUBO_COLLETT)tubes[EmbeddedDataReader.ReadInt32(86508)]);
+                double tubeSection = EmbeddedDataReader.ReadDouble(86512) * Math.Pow(ServiceHolder037.Call(IngCoD) / EmbeddedDataReader.ReadDouble(86520) - EmbeddedDataReader.ReadDouble(86528) * TubeWallReader.Call(SharedInstanceHolder034.Call(IngCoD)) / EmbeddedDataReader.ReadDouble(86536), EmbeddedDataReader.ReadDouble(86544));
                 double nozzleDiameter = EmbeddedDataReader.ReadDouble(86552);
                 double nozzleWall = EmbeddedDataReader.ReadDouble(86560);
                 nozzleDiameter = ServiceHolder037.Call(IngCoD);
                 nozzleWall = TubeWallReader.Call(SharedInstanceHolder034.Call(IngCoD));
-                double nozzleSection = EmbeddedDataReader.ReadDouble(86568) * Holder0743.Invoke(nozzleDiameter / EmbeddedDataReader.ReadDouble(86576) - EmbeddedDataReader.ReadDouble(86584) * nozzleWall / EmbeddedDataReader.ReadDouble(86592), EmbeddedDataReader.ReadDouble(86600));
+                double nozzleSection = EmbeddedDataReader.ReadDouble(86568) * Math.Pow(nozzleDiameter / EmbeddedDataReader.ReadDouble(86576) - EmbeddedDataReader.ReadDouble(86584) * nozzleWall / EmbeddedDataReader.ReadDouble(86592), EmbeddedDataReader.ReadDouble(86600));
                 XML_T_TUBO_COLLETT headerTube = XML_T_TUBI_COLLETT.GetDefaultCollection().FindByName(SingletonHolder0544.Call(InstanceHolder0752.Call(IngCoD)));
-                double headerSection = EmbeddedDataReader.ReadDouble(86608) * Holder0743.Invoke(Holder048.Call(headerTube) / EmbeddedDataReader.ReadDouble(86616) - EmbeddedDataReader.ReadDouble(86624) * TubeWallReader.Call(headerTube) / EmbeddedDataReader.ReadDouble(86632), EmbeddedDataReader.ReadDouble(86640));
+                double headerSection = EmbeddedDataReader.ReadDouble(86608) * Math.Pow(Holder048.Call(headerTube) / EmbeddedDataReader.ReadDouble(86616) - EmbeddedDataReader.ReadDouble(86624) * TubeWallReader.Call(headerTube) / EmbeddedDataReader.ReadDouble(86632), EmbeddedDataReader.ReadDouble(86640));
                 // All three velocities divide by a section times a count. A count of zero gives
                 // Infinity, not an exception.
                 double tubeVelocity = DesignParameters.MassFlow / EmbeddedDataReader.ReadDouble(86648) / (tubeSection * CopseHolder.Call(IngCoD));
@@ -648,14 +648,14 @@ namespace Holders
                 // three are table constants.
                 if (DesignParameters.UnitScale / DesignParameters.FluidDensity > EmbeddedDataReader.ReadDouble(86700))
                 {
-                    DesignParameters.PressureDropTubes = EmbeddedDataReader.ReadDouble(86708) * Holder0743.Invoke(Bisc * EmbeddedDataReader.ReadDouble(86716), EmbeddedDataReader.ReadDouble(86724)) * Holder0743.Invoke(tubeVelocity, EmbeddedDataReader.ReadDouble(86732)) * bendLength / EmbeddedDataReader.ReadDouble(86740) * Holder0743.Invoke(ServiceHolder037.Call(IngCoD) - EmbeddedDataReader.ReadDouble(86748) * TubeWallReader.Call(SharedInstanceHolder034.Call(IngCoD)), EmbeddedDataReader.ReadDouble(86756));
-                    DesignParameters.PressureDropInlet = EmbeddedDataReader.ReadDouble(86764) * k / EmbeddedDataReader.ReadDouble(86772) * Holder0743.Invoke(headerVelocity, EmbeddedDataReader.ReadDouble(86780));
-                    DesignParameters.PressureDropOutlet = EmbeddedDataReader.ReadDouble(86788) * k / EmbeddedDataReader.ReadDouble(86796) * Holder0743.Invoke(tubeVelocity, EmbeddedDataReader.ReadDouble(86804));
-                    DesignParameters.PressureDropHeader = EmbeddedDataReader.ReadDouble(86812) * Holder0743.Invoke(Bisc * EmbeddedDataReader.ReadDouble(86820), EmbeddedDataReader.ReadDouble(86828)) * Holder0743.Invoke(nozzleVelocity, EmbeddedDataReader.ReadDouble(86836)) * Holder0743.Invoke(nozzleDiameter - EmbeddedDataReader.ReadDouble(86844) * nozzleWall, EmbeddedDataReader.ReadDouble(86852)) * EmbeddedDataReader.ReadDouble(86860);
+                    DesignParameters.PressureDropTubes = EmbeddedDataReader.ReadDouble(86708) * Math.Pow(Bisc * EmbeddedDataReader.ReadDouble(86716), EmbeddedDataReader.ReadDouble(86724)) * Math.Pow(tubeVelocity, EmbeddedDataReader.ReadDouble(86732)) * bendLength / EmbeddedDataReader.ReadDouble(86740) * Math.Pow(ServiceHolder037.Call(IngCoD) - EmbeddedDataReader.ReadDouble(86748) * TubeWallReader.Call(SharedInstanceHolder034.Call(IngCoD)), EmbeddedDataReader.ReadDouble(86756));
+                    DesignParameters.PressureDropInlet = EmbeddedDataReader.ReadDouble(86764) * k / EmbeddedDataReader.ReadDouble(86772) * Math.Pow(headerVelocity, EmbeddedDataReader.ReadDouble(86780));
+                    DesignParameters.PressureDropOutlet = EmbeddedDataReader.ReadDouble(86788) * k / EmbeddedDataReader.ReadDouble(86796) * Math.Pow(tubeVelocity, EmbeddedDataReader.ReadDouble(86804));
+                    DesignParameters.PressureDropHeader = EmbeddedDataReader.ReadDouble(86812) * Math.Pow(Bisc * EmbeddedDataReader.ReadDouble(86820), EmbeddedDataReader.ReadDouble(86828)) * Math.Pow(nozzleVelocity, EmbeddedDataReader.ReadDouble(86836)) * Math.Pow(nozzleDiameter - EmbeddedDataReader.ReadDouble(86844) * nozzleWall, EmbeddedDataReader.ReadDouble(86852)) * EmbeddedDataReader.ReadDouble(86860);
                 }
                 else
                 {
-                    DesignParameters.PressureDropTubes = EmbeddedDataReader.ReadDouble(86868) * Holder0743.Invoke(Bisc * EmbeddedDataReader.ReadDouble(86876), EmbeddedDataReader.ReadDouble(86884)) * Holder0743.Invoke(tubeVelocity, EmbeddedDataReader.ReadDouble(86892)) * EmbeddedDataReader.ReadDouble(86900) / EmbeddedDataReader.ReadDouble(86908) / DesignParameters.FluidDensity * Holder0743.Invoke(ServiceHolder037.Call(IngCoD) - EmbeddedDataReader.ReadDouble(86916) * TubeWallReader.Call(SharedInstanceHolder034.Call(IngCoD)), EmbeddedDataReader.ReadDouble(86924));
+                    DesignParameters.PressureDropTubes = EmbeddedDataReader.ReadDouble(86868) * Math.Pow(Bisc * EmbeddedDataReader.ReadDouble(86876), EmbeddedDataReader.ReadDouble(86884)) * Math.Pow(tubeVelocity, EmbeddedDataReader.ReadDouble(86892)) * EmbeddedDataReader.ReadDouble(86900) / EmbeddedDataReader.ReadDouble(86908) / DesignParameters.FluidDensity * Math.Pow(ServiceHolder037.Call(IngCoD) - EmbeddedDataReader.ReadDouble(86916) * TubeWallReader.Call(SharedInstanceHolder034.Call(IngCoD)), EmbeddedDataReader.ReadDouble(86924));
                     DesignParameters.PressureDropInlet = EmbeddedDataReader.ReadDouble(86932);
                     DesignParameters.PressureDropOutlet = EmbeddedDataReader.ReadDouble(86940);
                     DesignParameters.PressureDropHeader = EmbeddedDataReader.ReadDouble(86948);

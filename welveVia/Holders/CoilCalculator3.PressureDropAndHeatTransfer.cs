@@ -1,3 +1,4 @@
+using System;
 namespace Holders
 {
 internal sealed partial class CoilCalculator3
@@ -11,9 +12,8 @@ flowRate / (EmbeddedDataReader.ReadDouble(54052) *
 DesignParameters.TubeCount *
 DesignParameters.TubeArea);
 pressureDrop = EmbeddedDataReader.ReadDouble(54060) *
-Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(54068)) *
-Holder0743.Invoke(DesignParameters.FinPitch,
-EmbeddedDataReader.ReadDouble(54076)) *
+Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(54068)) *
+Math.Pow(DesignParameters.FinPitch, EmbeddedDataReader.ReadDouble(54076)) *
 DesignParameters.CoilLength /
 DesignParameters.TubeCount;
 pressureDrop = pressureDrop *
@@ -48,20 +48,18 @@ double propertyC = EmbeddedDataReader.ReadDouble(54124);
 StepState(stateMode, ref stepValue, ref propertyA, ref propertyB, ref propertyC, out errorCode, out errorMessage);
 double stateProperty = propertyA;
 double massFlux = massFlow / (EmbeddedDataReader.ReadDouble(54132) *
-Holder0743.Invoke(DesignParameters.TubeCount,
-EmbeddedDataReader.ReadDouble(54140)) /
+Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(54140)) /
 EmbeddedDataReader.ReadDouble(54148));
 double reducedProperty = stateProperty / viscosity;
 double liquidFactor = EmbeddedDataReader.ReadDouble(54156) *
-Holder0743.Invoke(reducedProperty, EmbeddedDataReader.ReadDouble(54164)) *
-Holder0743.Invoke(-KettleHolder.Invoke(reducedProperty), EmbeddedDataReader.ReadDouble(54172)) *
-Holder0743.Invoke(DesignParameters.Roughness, EmbeddedDataReader.ReadDouble(54180)) *
-Holder0743.Invoke(ratio, EmbeddedDataReader.ReadDouble(54188));
-double martinelli = Holder0743.Invoke((EmbeddedDataReader.ReadDouble(54196) -
+Math.Pow(reducedProperty, EmbeddedDataReader.ReadDouble(54164)) *
+Math.Pow(-Math.Log10(reducedProperty), EmbeddedDataReader.ReadDouble(54172)) *
+Math.Pow(DesignParameters.Roughness, EmbeddedDataReader.ReadDouble(54180)) *
+Math.Pow(ratio, EmbeddedDataReader.ReadDouble(54188));
+double martinelli = Math.Pow((EmbeddedDataReader.ReadDouble(54196) -
 currentQuality) / currentQuality, EmbeddedDataReader.ReadDouble(54204)) *
-Holder0743.Invoke(Coefficient15 / Coefficient14, EmbeddedDataReader.ReadDouble(54212))
-* Holder0743.Invoke(Coefficient20 / Coefficient21,
-EmbeddedDataReader.ReadDouble(54220));
+Math.Pow(Coefficient15 / Coefficient14, EmbeddedDataReader.ReadDouble(54212))
+* Math.Pow(Coefficient20 / Coefficient21, EmbeddedDataReader.ReadDouble(54220));
 // When the ratio exceeds the stored threshold, it is replaced by a separate stored value rather
 // than clipped to the threshold.
 if (martinelli > EmbeddedDataReader.ReadDouble(54228))
@@ -71,10 +69,9 @@ martinelli = EmbeddedDataReader.ReadDouble(54236);
 double multiplierBase = EmbeddedDataReader.ReadDouble(54244);
 double multiplierExponent = EmbeddedDataReader.ReadDouble(54252);
 Coefficient01 = multiplierBase *
-Holder0743.Invoke(martinelli, multiplierExponent);
-double tubeFactor = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(54260) /
-DesignParameters.TubeCount,
-EmbeddedDataReader.ReadDouble(54268));
+Math.Pow(martinelli, multiplierExponent);
+double tubeFactor = Math.Pow(EmbeddedDataReader.ReadDouble(54260) /
+DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(54268));
 double convectiveTerm = liquidFactor * Coefficient01 *
 tubeFactor;
 if (massFlux < EmbeddedDataReader.ReadDouble(54276))
@@ -87,15 +84,11 @@ stepValue = EmbeddedDataReader.ReadDouble(54292);
 }
 double boilingBase = EmbeddedDataReader.ReadDouble(54300) * Coefficient18 /
 DesignParameters.TubeCount *
-Holder0743.Invoke(massFlux * DesignParameters.TubeCount / Coefficient20,
-EmbeddedDataReader.ReadDouble(54308)) *
-Holder0743.Invoke(Coefficient16 * Coefficient20 / Coefficient18,
-EmbeddedDataReader.ReadDouble(54316));
+Math.Pow(massFlux * DesignParameters.TubeCount / Coefficient20, EmbeddedDataReader.ReadDouble(54308)) *
+Math.Pow(Coefficient16 * Coefficient20 / Coefficient18, EmbeddedDataReader.ReadDouble(54316));
 double boilingTerm = boilingBase *
-Holder0743.Invoke(EmbeddedDataReader.ReadDouble(54324) - currentQuality + EmbeddedDataReader.ReadDouble(54332) * currentQuality *
-Holder0743.Invoke(Coefficient14 / Coefficient15,
-EmbeddedDataReader.ReadDouble(54340)),
-EmbeddedDataReader.ReadDouble(54348));
+Math.Pow(EmbeddedDataReader.ReadDouble(54324) - currentQuality + EmbeddedDataReader.ReadDouble(54332) * currentQuality *
+Math.Pow(Coefficient14 / Coefficient15, EmbeddedDataReader.ReadDouble(54340)), EmbeddedDataReader.ReadDouble(54348));
 double tubeScale = EmbeddedDataReader.ReadDouble(54356) /
 DesignParameters.TubeCount;
 double fluxExponent;
@@ -107,7 +100,7 @@ else
 {
 fluxExponent = EmbeddedDataReader.ReadDouble(54380);
 }
-double fluxFactor = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(54388) / massFlux, fluxExponent);
+double fluxFactor = Math.Pow(EmbeddedDataReader.ReadDouble(54388) / massFlux, fluxExponent);
 double nucleateTerm = boilingTerm * tubeScale * fluxFactor;
 double temperatureSpan = Coefficient08 -
 Coefficient07;
@@ -118,19 +111,17 @@ if (mode == EmbeddedDataReader.ReadInt32(54404))
 double span = Coefficient08 - Coefficient07;
 double transferUnits = convectiveTerm * specificHeat / (Coefficient14 * span *
 EmbeddedDataReader.ReadDouble(54408));
-double enhancement = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(54416) +
+double enhancement = Math.Pow(EmbeddedDataReader.ReadDouble(54416) +
 DesignParameters.BaseCoefficient / (convectiveTerm * specificHeat) *
 Coefficient22 * (EmbeddedDataReader.ReadDouble(54424) -
-SharedHolder008.Invoke(-transferUnits)),
-EmbeddedDataReader.ReadDouble(54432));
+Math.Exp(-transferUnits)), EmbeddedDataReader.ReadDouble(54432));
 double reynolds = massFlux * currentQuality *
 DesignParameters.TubeCount /
 Coefficient21;
 double prandtl = Coefficient17 * Coefficient21 /
 Coefficient19;
-double nusselt = EmbeddedDataReader.ReadDouble(54440) * Holder0743.Invoke(reynolds,
-EmbeddedDataReader.ReadDouble(54448)) *
-Holder0743.Invoke(prandtl, EmbeddedDataReader.ReadDouble(54456));
+double nusselt = EmbeddedDataReader.ReadDouble(54440) * Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(54448)) *
+Math.Pow(prandtl, EmbeddedDataReader.ReadDouble(54456));
 double filmCoefficient = nusselt * Coefficient19 /
 DesignParameters.TubeCount;
 // This is a series combination of the boosted flow terms and a film term. Zero span, zero
@@ -146,34 +137,33 @@ if ((!(massFlux <= EmbeddedDataReader.ReadDouble(54484)) ? 1 : 0) ==
 EmbeddedDataReader.ReadInt32(54492))
 {
 multiplierBase = EmbeddedDataReader.ReadDouble(54496) *
-InstanceHolder0734.Invoke(DesignParameters.InclinationAngle) +
+Math.Sin(DesignParameters.InclinationAngle) +
 EmbeddedDataReader.ReadDouble(54504) * (EmbeddedDataReader.ReadDouble(54512) -
-InstanceHolder0734.Invoke(DesignParameters.InclinationAngle)) *
-Holder0743.Invoke(massFlux / EmbeddedDataReader.ReadDouble(54520),
-EmbeddedDataReader.ReadDouble(54528));
+Math.Sin(DesignParameters.InclinationAngle)) *
+Math.Pow(massFlux / EmbeddedDataReader.ReadDouble(54520), EmbeddedDataReader.ReadDouble(54528));
 multiplierExponent = EmbeddedDataReader.ReadDouble(54536) *
-Holder0743.Invoke(massFlux / EmbeddedDataReader.ReadDouble(54544), EmbeddedDataReader.ReadDouble(54552));
+Math.Pow(massFlux / EmbeddedDataReader.ReadDouble(54544), EmbeddedDataReader.ReadDouble(54552));
 }
 Coefficient01 = multiplierBase *
-Holder0743.Invoke(martinelli, multiplierExponent);
+Math.Pow(martinelli, multiplierExponent);
 convectiveTerm = liquidFactor *
 Coefficient01 * tubeFactor;
 double geometryFactor = (EmbeddedDataReader.ReadDouble(54560) *
 DesignParameters.InnerDiameter *
 DesignParameters.FinHeight *
 (EmbeddedDataReader.ReadDouble(54568) -
-InstanceHolder0734.Invoke(DesignParameters.HelixAngle /
+Math.Sin(DesignParameters.HelixAngle /
 EmbeddedDataReader.ReadDouble(54576))) /
 (EmbeddedDataReader.ReadDouble(54584) * DesignParameters.TubeCount *
-SelfHolder132.Invoke(DesignParameters.HelixAngle /
+Math.Cos(DesignParameters.HelixAngle /
 EmbeddedDataReader.ReadDouble(54592))) + EmbeddedDataReader.ReadDouble(54600)) /
-SelfHolder132.Invoke(DesignParameters.InclinationAngle);
+Math.Cos(DesignParameters.InclinationAngle);
 double surfaceFactor = EmbeddedDataReader.ReadDouble(54608) * Coefficient14 *
 DesignParameters.InnerDiameter * EmbeddedDataReader.ReadDouble(54616) *
 DesignParameters.TubeCount / (EmbeddedDataReader.ReadDouble(54624) * Coefficient23 * DesignParameters.FinHeight);
-double fluxRatio = Holder0743.Invoke(massFlux / Coefficient15, EmbeddedDataReader.ReadDouble(54632)) / (EmbeddedDataReader.ReadDouble(54640) * DesignParameters.TubeCount);
-nucleateTerm = boilingTerm * Holder0743.Invoke(geometryFactor, EmbeddedDataReader.ReadDouble(54648)) *
-Holder0743.Invoke(surfaceFactor * fluxRatio, stepValue) * tubeScale * fluxFactor;
+double fluxRatio = Math.Pow(massFlux / Coefficient15, EmbeddedDataReader.ReadDouble(54632)) / (EmbeddedDataReader.ReadDouble(54640) * DesignParameters.TubeCount);
+nucleateTerm = boilingTerm * Math.Pow(geometryFactor, EmbeddedDataReader.ReadDouble(54648)) *
+Math.Pow(surfaceFactor * fluxRatio, stepValue) * tubeScale * fluxFactor;
 // flowFactor has three mass-flux bands: a constant above the upper threshold, linear in massFlux
 // in the middle band when the stored flag matches, and otherwise a stored value minus a power
 // term.
@@ -189,13 +179,12 @@ flowFactor = EmbeddedDataReader.ReadDouble(54684) * (massFlux / EmbeddedDataRead
 }
 else
 {
-flowFactor = EmbeddedDataReader.ReadDouble(54700) - Holder0743.Invoke(massFlux / EmbeddedDataReader.ReadDouble(54708), EmbeddedDataReader.ReadDouble(54716));
+flowFactor = EmbeddedDataReader.ReadDouble(54700) - Math.Pow(massFlux / EmbeddedDataReader.ReadDouble(54708), EmbeddedDataReader.ReadDouble(54716));
 }
 extraTerm = EmbeddedDataReader.ReadDouble(54724) * Coefficient18 /
 DesignParameters.InnerDiameter *
-Holder0743.Invoke(massFlux * temperatureSpan *
-InstanceHolder0734.Invoke(DesignParameters.InclinationAngle) / ratio,
-EmbeddedDataReader.ReadDouble(54732)) * flowFactor;
+Math.Pow(massFlux * temperatureSpan *
+Math.Sin(DesignParameters.InclinationAngle) / ratio, EmbeddedDataReader.ReadDouble(54732)) * flowFactor;
 DesignParameters.EnhancedCoefficient = convectiveTerm + nucleateTerm + extraTerm;
 if (mode == EmbeddedDataReader.ReadInt32(54740))
 {
@@ -203,19 +192,16 @@ double span = Coefficient08 -
 Coefficient07;
 double transferUnits = convectiveTerm * specificHeat / (Coefficient14 * span *
 EmbeddedDataReader.ReadDouble(54744));
-double enhancement = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(54752) +
+double enhancement = Math.Pow(EmbeddedDataReader.ReadDouble(54752) +
 DesignParameters.EnhancedCoefficient / (convectiveTerm * specificHeat) *
 Coefficient22 * (EmbeddedDataReader.ReadDouble(54760) -
-SharedHolder008.Invoke(-transferUnits)),
-EmbeddedDataReader.ReadDouble(54768));
+Math.Exp(-transferUnits)), EmbeddedDataReader.ReadDouble(54768));
 double reynolds = massFlux * currentQuality *
 DesignParameters.TubeCount /
 Coefficient21;
 double prandtl = Coefficient17 * Coefficient21 /
 Coefficient19;
-double nusselt = EmbeddedDataReader.ReadDouble(54776) * Holder0743.Invoke(reynolds,
-EmbeddedDataReader.ReadDouble(54784)) * Holder0743.Invoke(prandtl,
-EmbeddedDataReader.ReadDouble(54792));
+double nusselt = EmbeddedDataReader.ReadDouble(54776) * Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(54784)) * Math.Pow(prandtl, EmbeddedDataReader.ReadDouble(54792));
 double filmCoefficient = nusselt * Coefficient19 /
 DesignParameters.TubeCount;
 DesignParameters.EnhancedCoefficient =

@@ -14,14 +14,14 @@ namespace Holders
                 ArrayList tubes = XML_T_TUBI_COLLETT.GetDefaultCollection().ListByKind(tubeKind);
                 // The terms are computed only when the tube list for this kind passes the check
                 // against an embedded count. Otherwise a fixed fallback value is returned.
-                if (SingletonHolder063.Invoke(tubes) == EmbeddedDataReader.ReadInt32(57116))
+                if (tubes.Count == EmbeddedDataReader.ReadInt32(57116))
                 {
-                    XML_T_TUBO_COLLETT tube = (XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(tubes, EmbeddedDataReader.ReadInt32(57120));
-                    double tubeArea = EmbeddedDataReader.ReadDouble(57124) * Holder0743.Invoke(Holder048.Invoke(tube) / EmbeddedDataReader.ReadDouble(57132) - EmbeddedDataReader.ReadDouble(57140) * TubeWallReader.Invoke(tube) / EmbeddedDataReader.ReadDouble(57148), EmbeddedDataReader.ReadDouble(57156));
+                    XML_T_TUBO_COLLETT tube = (XML_T_TUBO_COLLETT)tubes[EmbeddedDataReader.ReadInt32(57120)];
+                    double tubeArea = EmbeddedDataReader.ReadDouble(57124) * Math.Pow(Holder048.Invoke(tube) / EmbeddedDataReader.ReadDouble(57132) - EmbeddedDataReader.ReadDouble(57140) * TubeWallReader.Invoke(tube) / EmbeddedDataReader.ReadDouble(57148), EmbeddedDataReader.ReadDouble(57156));
                     // If the named return tube is missing or unreadable, any exception from here
                     // on is caught below and yields the embedded fallback value.
                     XML_T_TUBO_COLLETT returnTube = XML_T_TUBI_COLLETT.GetDefaultCollection().FindByName(returnTubeName);
-                    double returnTubeArea = EmbeddedDataReader.ReadDouble(57164) * Holder0743.Invoke(Holder048.Invoke(returnTube) / EmbeddedDataReader.ReadDouble(57172) - EmbeddedDataReader.ReadDouble(57180) * TubeWallReader.Invoke(returnTube) / EmbeddedDataReader.ReadDouble(57188), EmbeddedDataReader.ReadDouble(57196));
+                    double returnTubeArea = EmbeddedDataReader.ReadDouble(57164) * Math.Pow(Holder048.Invoke(returnTube) / EmbeddedDataReader.ReadDouble(57172) - EmbeddedDataReader.ReadDouble(57180) * TubeWallReader.Invoke(returnTube) / EmbeddedDataReader.ReadDouble(57188), EmbeddedDataReader.ReadDouble(57196));
                     double volumeFlow = EmbeddedDataReader.ReadDouble(57204);
                     volumeFlow = massFlow / density;
                     // All operands are doubles, so a zero tubeCount or density gives Infinity or
@@ -32,16 +32,16 @@ namespace Holders
                     {
                         // This term divides by the shared DesignParameters.FluidDensity, not by
                         // the density argument used for the velocities.
-                        DesignParameters.FluxTerm1 = EmbeddedDataReader.ReadDouble(57228) * Holder0743.Invoke(viscosity * EmbeddedDataReader.ReadDouble(57236) / density * EmbeddedDataReader.ReadDouble(57244), EmbeddedDataReader.ReadDouble(57252)) * Holder0743.Invoke(velocity, EmbeddedDataReader.ReadDouble(57260)) * firstFactor / EmbeddedDataReader.ReadDouble(57268) / DesignParameters.FluidDensity * Holder0743.Invoke(Holder048.Invoke(tube) - EmbeddedDataReader.ReadDouble(57276) * TubeWallReader.Invoke(tube), EmbeddedDataReader.ReadDouble(57284));
-                        DesignParameters.FluxTerm2 = EmbeddedDataReader.ReadDouble(57292) * density / EmbeddedDataReader.ReadDouble(57300) * Holder0743.Invoke(returnVelocity, EmbeddedDataReader.ReadDouble(57308));
-                        DesignParameters.FluxTerm3 = EmbeddedDataReader.ReadDouble(57316) * density / EmbeddedDataReader.ReadDouble(57324) * Holder0743.Invoke(velocity, EmbeddedDataReader.ReadDouble(57332));
-                        DesignParameters.FluxTerm4 = EmbeddedDataReader.ReadDouble(57340) * Holder0743.Invoke(viscosity * EmbeddedDataReader.ReadDouble(57348) / density * EmbeddedDataReader.ReadDouble(57356), EmbeddedDataReader.ReadDouble(57364)) * Holder0743.Invoke(velocity, EmbeddedDataReader.ReadDouble(57372)) * Holder0743.Invoke(Holder048.Invoke(tube) - EmbeddedDataReader.ReadDouble(57380) * TubeWallReader.Invoke(tube), EmbeddedDataReader.ReadDouble(57388)) * (secondFactor / EmbeddedDataReader.ReadDouble(57396));
+                        DesignParameters.FluxTerm1 = EmbeddedDataReader.ReadDouble(57228) * Math.Pow(viscosity * EmbeddedDataReader.ReadDouble(57236) / density * EmbeddedDataReader.ReadDouble(57244), EmbeddedDataReader.ReadDouble(57252)) * Math.Pow(velocity, EmbeddedDataReader.ReadDouble(57260)) * firstFactor / EmbeddedDataReader.ReadDouble(57268) / DesignParameters.FluidDensity * Math.Pow(Holder048.Invoke(tube) - EmbeddedDataReader.ReadDouble(57276) * TubeWallReader.Invoke(tube), EmbeddedDataReader.ReadDouble(57284));
+                        DesignParameters.FluxTerm2 = EmbeddedDataReader.ReadDouble(57292) * density / EmbeddedDataReader.ReadDouble(57300) * Math.Pow(returnVelocity, EmbeddedDataReader.ReadDouble(57308));
+                        DesignParameters.FluxTerm3 = EmbeddedDataReader.ReadDouble(57316) * density / EmbeddedDataReader.ReadDouble(57324) * Math.Pow(velocity, EmbeddedDataReader.ReadDouble(57332));
+                        DesignParameters.FluxTerm4 = EmbeddedDataReader.ReadDouble(57340) * Math.Pow(viscosity * EmbeddedDataReader.ReadDouble(57348) / density * EmbeddedDataReader.ReadDouble(57356), EmbeddedDataReader.ReadDouble(57364)) * Math.Pow(velocity, EmbeddedDataReader.ReadDouble(57372)) * Math.Pow(Holder048.Invoke(tube) - EmbeddedDataReader.ReadDouble(57380) * TubeWallReader.Invoke(tube), EmbeddedDataReader.ReadDouble(57388)) * (secondFactor / EmbeddedDataReader.ReadDouble(57396));
                     }
                     else
                     {
                         // In reduced mode, term 1 uses secondFactor instead of firstFactor, and
                         // terms 2 to 4 are fixed embedded values.
-                        DesignParameters.FluxTerm1 = EmbeddedDataReader.ReadDouble(57404) * Holder0743.Invoke(viscosity * EmbeddedDataReader.ReadDouble(57412) / density * EmbeddedDataReader.ReadDouble(57420), EmbeddedDataReader.ReadDouble(57428)) * Holder0743.Invoke(velocity, EmbeddedDataReader.ReadDouble(57436)) * secondFactor / EmbeddedDataReader.ReadDouble(57444) / DesignParameters.FluidDensity * Holder0743.Invoke(Holder048.Invoke(tube) - EmbeddedDataReader.ReadDouble(57452) * TubeWallReader.Invoke(tube), EmbeddedDataReader.ReadDouble(57460));
+                        DesignParameters.FluxTerm1 = EmbeddedDataReader.ReadDouble(57404) * Math.Pow(viscosity * EmbeddedDataReader.ReadDouble(57412) / density * EmbeddedDataReader.ReadDouble(57420), EmbeddedDataReader.ReadDouble(57428)) * Math.Pow(velocity, EmbeddedDataReader.ReadDouble(57436)) * secondFactor / EmbeddedDataReader.ReadDouble(57444) / DesignParameters.FluidDensity * Math.Pow(Holder048.Invoke(tube) - EmbeddedDataReader.ReadDouble(57452) * TubeWallReader.Invoke(tube), EmbeddedDataReader.ReadDouble(57460));
                         DesignParameters.FluxTerm2 = EmbeddedDataReader.ReadDouble(57468);
                         DesignParameters.FluxTerm3 = EmbeddedDataReader.ReadDouble(57476);
                         DesignParameters.FluxTerm4 = EmbeddedDataReader.ReadDouble(57484);
@@ -72,7 +72,7 @@ namespace Holders
                 XML_T_TUBO_COLLETT tube = XML_T_TUBI_COLLETT.GetDefaultCollection().FindFirstByPosition(tubePosition);
                 if (tube != null)
                 {
-                    double tubeArea = EmbeddedDataReader.ReadDouble(57532) * Holder0743.Invoke(Holder048.Invoke(tube) / EmbeddedDataReader.ReadDouble(57540) - EmbeddedDataReader.ReadDouble(57548) * TubeWallReader.Invoke(tube) / EmbeddedDataReader.ReadDouble(57556), EmbeddedDataReader.ReadDouble(57564));
+                    double tubeArea = EmbeddedDataReader.ReadDouble(57532) * Math.Pow(Holder048.Invoke(tube) / EmbeddedDataReader.ReadDouble(57540) - EmbeddedDataReader.ReadDouble(57548) * TubeWallReader.Invoke(tube) / EmbeddedDataReader.ReadDouble(57556), EmbeddedDataReader.ReadDouble(57564));
                     double volumeFlow = EmbeddedDataReader.ReadDouble(57572);
                     volumeFlow = massFlow / density;
                     double velocity = volumeFlow / EmbeddedDataReader.ReadDouble(57580) / (tubeArea * sectionTubeCount);
@@ -80,7 +80,7 @@ namespace Holders
                     // is computed, so they stay set even if a later step throws.
                     DesignParameters.TubeOuterDiameter = Holder048.Invoke(tube);
                     DesignParameters.TubeWallThickness = TubeWallReader.Invoke(tube);
-                    DesignParameters.FluxTerm4 = EmbeddedDataReader.ReadDouble(57588) * Holder0743.Invoke(viscosity * EmbeddedDataReader.ReadDouble(57596) / density * EmbeddedDataReader.ReadDouble(57604), EmbeddedDataReader.ReadDouble(57612)) * Holder0743.Invoke(velocity, EmbeddedDataReader.ReadDouble(57620)) * Holder0743.Invoke(Holder048.Invoke(tube) - EmbeddedDataReader.ReadDouble(57628) * TubeWallReader.Invoke(tube), EmbeddedDataReader.ReadDouble(57636)) * (factor / EmbeddedDataReader.ReadDouble(57644));
+                    DesignParameters.FluxTerm4 = EmbeddedDataReader.ReadDouble(57588) * Math.Pow(viscosity * EmbeddedDataReader.ReadDouble(57596) / density * EmbeddedDataReader.ReadDouble(57604), EmbeddedDataReader.ReadDouble(57612)) * Math.Pow(velocity, EmbeddedDataReader.ReadDouble(57620)) * Math.Pow(Holder048.Invoke(tube) - EmbeddedDataReader.ReadDouble(57628) * TubeWallReader.Invoke(tube), EmbeddedDataReader.ReadDouble(57636)) * (factor / EmbeddedDataReader.ReadDouble(57644));
                     result = DesignParameters.FluxTerm4 * EmbeddedDataReader.ReadDouble(57652) / EmbeddedDataReader.ReadDouble(57660) * EmbeddedDataReader.ReadDouble(57668);
                 }
                 else

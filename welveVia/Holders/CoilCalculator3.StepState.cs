@@ -1,3 +1,4 @@
+using System;
 namespace Holders
 {
     internal sealed partial class CoilCalculator3
@@ -753,10 +754,10 @@ namespace Holders
                             column = column + EmbeddedDataReader.ReadInt32(53512);
                         }
                         while ((found ? 1 : 0) == EmbeddedDataReader.ReadInt32(53516));
-                        // Rejects the cell when Holder0242 of the column spacing falls below a
+                        // Rejects the cell when Math.Abs of the column spacing falls below a
                         // stored threshold. The check comes before that spacing is used as a
                         // divisor in the fraction below.
-                        if (Holder0242.Invoke(InstanceHolder0483.Invoke(this.grid08, tableRow, lowerColumn + EmbeddedDataReader.ReadInt32(53520)) - InstanceHolder0483.Invoke(this.grid08, tableRow, lowerColumn)) < EmbeddedDataReader.ReadDouble(53524))
+                        if (Math.Abs(InstanceHolder0483.Invoke(this.grid08, tableRow, lowerColumn + EmbeddedDataReader.ReadInt32(53520)) - InstanceHolder0483.Invoke(this.grid08, tableRow, lowerColumn)) < EmbeddedDataReader.ReadDouble(53524))
                         {
                             t = EmbeddedDataReader.ReadInt32(53532);
                             u = StringTable.ReadInternedString(3597);
@@ -790,7 +791,7 @@ namespace Holders
                         while ((found ? 1 : 0) == EmbeddedDataReader.ReadInt32(53596));
                         // Same spacing guard for the next row, before upperFraction divides by
                         // that spacing.
-                        if (Holder0242.Invoke(InstanceHolder0483.Invoke(this.grid08, tableRow + EmbeddedDataReader.ReadInt32(53600), upperColumn + EmbeddedDataReader.ReadInt32(53604)) - InstanceHolder0483.Invoke(this.grid08, tableRow + EmbeddedDataReader.ReadInt32(53608), upperColumn)) < EmbeddedDataReader.ReadDouble(53612))
+                        if (Math.Abs(InstanceHolder0483.Invoke(this.grid08, tableRow + EmbeddedDataReader.ReadInt32(53600), upperColumn + EmbeddedDataReader.ReadInt32(53604)) - InstanceHolder0483.Invoke(this.grid08, tableRow + EmbeddedDataReader.ReadInt32(53608), upperColumn)) < EmbeddedDataReader.ReadDouble(53612))
                         {
                             t = EmbeddedDataReader.ReadInt32(53620);
                             u = StringTable.ReadInternedString(3597);

@@ -1,3 +1,4 @@
+using System;
 namespace Holders
 {
     internal sealed partial class CoilCalculator3
@@ -9,7 +10,7 @@ namespace Holders
         internal void ComputeThermalOutputs(double massFlow, double quality, double diameter, double tubeLength, double liquidDensity, double vaporDensity, double liquidViscosity, double vaporViscosity, double surfaceTension, ref double pressureDrop, ref double charge, ref double velocity)
         {
             double massFlux = massFlow / (EmbeddedDataReader.ReadDouble(56004)
-                * Holder0743.Power(diameter, EmbeddedDataReader.ReadDouble(56012))
+                * Math.Pow(diameter, EmbeddedDataReader.ReadDouble(56012))
                 / EmbeddedDataReader.ReadDouble(56020));
 
             // This is an exact comparison, so a quality that differs from the stored value only by
@@ -34,7 +35,7 @@ namespace Holders
                 vaporFriction = EmbeddedDataReader.ReadDouble(56052) / vaporReynolds;
             else
                 vaporFriction = EmbeddedDataReader.ReadDouble(56060)
-                    * Holder0743.Power(vaporReynolds, EmbeddedDataReader.ReadDouble(56068));
+                    * Math.Pow(vaporReynolds, EmbeddedDataReader.ReadDouble(56068));
 
             double liquidFriction;
 
@@ -44,39 +45,38 @@ namespace Holders
                     / liquidReynolds;
             else
                 liquidFriction = EmbeddedDataReader.ReadDouble(56092)
-                    * Holder0743.Power(liquidReynolds, EmbeddedDataReader.ReadDouble(56100));
+                    * Math.Pow(liquidReynolds, EmbeddedDataReader.ReadDouble(56100));
 
             double liquidGradient = EmbeddedDataReader.ReadDouble(56108) * liquidFriction
-                        * Holder0743.Power(massFlux, EmbeddedDataReader.ReadDouble(56116)) / (diameter * liquidDensity);
+                        * Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(56116)) / (diameter * liquidDensity);
 
             double driftTerm = EmbeddedDataReader.ReadDouble(56124)
                          *
-                         Holder0743.Power(surfaceTension * EmbeddedDataReader.ReadDouble(56132) * (liquidDensity - vaporDensity) / Holder0743.Power(liquidDensity, EmbeddedDataReader.ReadDouble(56140)), EmbeddedDataReader.ReadDouble(56148))
+                         Math.Pow(surfaceTension * EmbeddedDataReader.ReadDouble(56132) * (liquidDensity - vaporDensity) / Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(56140)), EmbeddedDataReader.ReadDouble(56148))
                          * (EmbeddedDataReader.ReadDouble(56156) - quality);
             double distribution = EmbeddedDataReader.ReadDouble(56164) + EmbeddedDataReader.ReadDouble(56172) * (EmbeddedDataReader.ReadDouble(56180) - quality)
-                        * Holder0743.Power(EmbeddedDataReader.ReadDouble(56188) * diameter * Holder0743.Power(liquidDensity, EmbeddedDataReader.ReadDouble(56196)) / Holder0743.Power(massFlux, EmbeddedDataReader.ReadDouble(56204)), EmbeddedDataReader.ReadDouble(56212));
+                        * Math.Pow(EmbeddedDataReader.ReadDouble(56188) * diameter * Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(56196)) / Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(56204)), EmbeddedDataReader.ReadDouble(56212));
 
             // This mixture density feeds the Weber and Froude numbers and the final velocity.
             double homogeneousDensity = EmbeddedDataReader.ReadDouble(56228)
                         / ((EmbeddedDataReader.ReadDouble(56236) - quality) / liquidDensity + quality / vaporDensity);
 
-            double weber = Holder0743.Power(massFlux, EmbeddedDataReader.ReadDouble(56244)) * diameter / (homogeneousDensity * surfaceTension);
+            double weber = Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(56244)) * diameter / (homogeneousDensity * surfaceTension);
 
-            double froude = Holder0743.Power(massFlux, EmbeddedDataReader.ReadDouble(56252)) / (EmbeddedDataReader.ReadDouble(56260) * diameter
-                                                                                                                 * Holder0743.Power(homogeneousDensity, EmbeddedDataReader.ReadDouble(56268)));
+            double froude = Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(56252)) / (EmbeddedDataReader.ReadDouble(56260) * diameter
+                                                                                                                 * Math.Pow(homogeneousDensity, EmbeddedDataReader.ReadDouble(56268)));
 
-            double propertyFactor = Holder0743.Power(liquidDensity / vaporDensity, EmbeddedDataReader.ReadDouble(56276))
-                        * Holder0743.Power(vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(56284))
-                        * Holder0743.Power(EmbeddedDataReader.ReadDouble(56292) - vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(56300));
-            double qualityFactor = Holder0743.Power(quality, EmbeddedDataReader.ReadDouble(56308))
-                        * Holder0743.Power(EmbeddedDataReader.ReadDouble(56316) - quality, EmbeddedDataReader.ReadDouble(56324));
-            double liquidOnlyFactor = Holder0743.Power(EmbeddedDataReader.ReadDouble(56332) - quality, EmbeddedDataReader.ReadDouble(56340)) + Holder0743.Power(quality, EmbeddedDataReader.ReadDouble(56348)) * (liquidDensity * vaporFriction)
+            double propertyFactor = Math.Pow(liquidDensity / vaporDensity, EmbeddedDataReader.ReadDouble(56276))
+                        * Math.Pow(vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(56284))
+                        * Math.Pow(EmbeddedDataReader.ReadDouble(56292) - vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(56300));
+            double qualityFactor = Math.Pow(quality, EmbeddedDataReader.ReadDouble(56308))
+                        * Math.Pow(EmbeddedDataReader.ReadDouble(56316) - quality, EmbeddedDataReader.ReadDouble(56324));
+            double liquidOnlyFactor = Math.Pow(EmbeddedDataReader.ReadDouble(56332) - quality, EmbeddedDataReader.ReadDouble(56340)) + Math.Pow(quality, EmbeddedDataReader.ReadDouble(56348)) * (liquidDensity * vaporFriction)
                         / (vaporDensity * liquidFriction);
-            double twoPhaseMultiplier = Holder0743.Power(liquidOnlyFactor + EmbeddedDataReader.ReadDouble(56356) * qualityFactor * propertyFactor / (Holder0743.Power(froude, EmbeddedDataReader.ReadDouble(56364))
-                                                                                                  * Holder0743.Power(weber, EmbeddedDataReader.ReadDouble(56372))), EmbeddedDataReader.ReadDouble(56380));
-            double frictionGradient = liquidGradient * Holder0743.Power(twoPhaseMultiplier, EmbeddedDataReader.ReadDouble(56388));
-            double flowCriterion = quality * massFlux / Holder0743.Power(EmbeddedDataReader.ReadDouble(56396) * diameter * vaporDensity * (liquidDensity - vaporDensity),
-                EmbeddedDataReader.ReadDouble(56404));
+            double twoPhaseMultiplier = Math.Pow(liquidOnlyFactor + EmbeddedDataReader.ReadDouble(56356) * qualityFactor * propertyFactor / (Math.Pow(froude, EmbeddedDataReader.ReadDouble(56364))
+                                                                                                  * Math.Pow(weber, EmbeddedDataReader.ReadDouble(56372))), EmbeddedDataReader.ReadDouble(56380));
+            double frictionGradient = liquidGradient * Math.Pow(twoPhaseMultiplier, EmbeddedDataReader.ReadDouble(56388));
+            double flowCriterion = quality * massFlux / Math.Pow(EmbeddedDataReader.ReadDouble(56396) * diameter * vaporDensity * (liquidDensity - vaporDensity), EmbeddedDataReader.ReadDouble(56404));
             // The test result becomes 1 or 0 and is compared with a stored integer, so that stored
             // value decides which side of the threshold takes this branch. A NaN criterion fails
             // the >= test and gives 1.
@@ -86,22 +86,21 @@ namespace Holders
             {
                 homogeneousDensity = EmbeddedDataReader.ReadDouble(56424) / ((EmbeddedDataReader.ReadDouble(56432) - quality) / liquidDensity + quality / vaporDensity);
 
-                weber = Holder0743.Power(massFlux, EmbeddedDataReader.ReadDouble(56440)) * diameter / (homogeneousDensity * surfaceTension);
+                weber = Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(56440)) * diameter / (homogeneousDensity * surfaceTension);
 
-                froude = Holder0743.Power(massFlux, EmbeddedDataReader.ReadDouble(56448)) / (EmbeddedDataReader.ReadDouble(56456) * diameter
-                                                                                                                     * Holder0743.Power(homogeneousDensity, EmbeddedDataReader.ReadDouble(56464)));
+                froude = Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(56448)) / (EmbeddedDataReader.ReadDouble(56456) * diameter
+                                                                                                                     * Math.Pow(homogeneousDensity, EmbeddedDataReader.ReadDouble(56464)));
 
-                propertyFactor = Holder0743.Power(liquidDensity / vaporDensity, EmbeddedDataReader.ReadDouble(56472))
-                     * Holder0743.Power(vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(56480))
-                     * Holder0743.Power(EmbeddedDataReader.ReadDouble(56488) - vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(56496));
-                qualityFactor = Holder0743.Power(quality, EmbeddedDataReader.ReadDouble(56504));
-                liquidOnlyFactor = Holder0743.Power(EmbeddedDataReader.ReadDouble(56512) - quality, EmbeddedDataReader.ReadDouble(56520)) + Holder0743.Power(quality, EmbeddedDataReader.ReadDouble(56528)) * (liquidDensity * vaporFriction)
+                propertyFactor = Math.Pow(liquidDensity / vaporDensity, EmbeddedDataReader.ReadDouble(56472))
+                     * Math.Pow(vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(56480))
+                     * Math.Pow(EmbeddedDataReader.ReadDouble(56488) - vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(56496));
+                qualityFactor = Math.Pow(quality, EmbeddedDataReader.ReadDouble(56504));
+                liquidOnlyFactor = Math.Pow(EmbeddedDataReader.ReadDouble(56512) - quality, EmbeddedDataReader.ReadDouble(56520)) + Math.Pow(quality, EmbeddedDataReader.ReadDouble(56528)) * (liquidDensity * vaporFriction)
                      / (vaporDensity * liquidFriction);
                 // In this branch the Froude number drops out of the denominator, and qualityFactor
                 // carries only one power of quality.
-                twoPhaseMultiplier = Holder0743.Power(liquidOnlyFactor + EmbeddedDataReader.ReadDouble(56536) * qualityFactor * propertyFactor / Holder0743.Power(weber,
-                         EmbeddedDataReader.ReadDouble(56544)), EmbeddedDataReader.ReadDouble(56552));
-                frictionGradient = liquidGradient * Holder0743.Power(twoPhaseMultiplier, EmbeddedDataReader.ReadDouble(56560));
+                twoPhaseMultiplier = Math.Pow(liquidOnlyFactor + EmbeddedDataReader.ReadDouble(56536) * qualityFactor * propertyFactor / Math.Pow(weber, EmbeddedDataReader.ReadDouble(56544)), EmbeddedDataReader.ReadDouble(56552));
+                frictionGradient = liquidGradient * Math.Pow(twoPhaseMultiplier, EmbeddedDataReader.ReadDouble(56560));
             }
 
             // The frictional drop scales linearly with tubeLength and with each of the three
@@ -109,12 +108,11 @@ namespace Holders
             double frictionalDrop = tubeLength * frictionGradient * DesignParameters.FrictionScale * DesignParameters.LengthFactor * DesignParameters.PressureScale;
             driftTerm = EmbeddedDataReader.ReadDouble(56568)
                   *
-                  Holder0743.Power(surfaceTension * EmbeddedDataReader.ReadDouble(56576) * (liquidDensity - vaporDensity) / Holder0743.Power(liquidDensity, EmbeddedDataReader.ReadDouble(56584)), EmbeddedDataReader.ReadDouble(56592))
+                  Math.Pow(surfaceTension * EmbeddedDataReader.ReadDouble(56576) * (liquidDensity - vaporDensity) / Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(56584)), EmbeddedDataReader.ReadDouble(56592))
                   * (EmbeddedDataReader.ReadDouble(56600) - quality);
 
             distribution = EmbeddedDataReader.ReadDouble(56608) + EmbeddedDataReader.ReadDouble(56616) * (EmbeddedDataReader.ReadDouble(56624) - quality)
-                 * Holder0743.Power(EmbeddedDataReader.ReadDouble(56632) * diameter * Holder0743.Power(liquidDensity, EmbeddedDataReader.ReadDouble(56640)) / Holder0743.Power(massFlux,
-                          EmbeddedDataReader.ReadDouble(56648)), EmbeddedDataReader.ReadDouble(56656));
+                 * Math.Pow(EmbeddedDataReader.ReadDouble(56632) * diameter * Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(56640)) / Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(56648)), EmbeddedDataReader.ReadDouble(56656));
             // Inlet and outlet void fractions use the same quality and mass flux. They differ only
             // through the stored coefficients read for each. Zero massFlux makes the last
             // denominator term infinite in double arithmetic, and the fraction goes to zero.
@@ -122,11 +120,10 @@ namespace Holders
 
             driftTerm = EmbeddedDataReader.ReadDouble(56672)
                   *
-                  Holder0743.Power(surfaceTension * EmbeddedDataReader.ReadDouble(56680) * (liquidDensity - vaporDensity) / Holder0743.Power(liquidDensity, EmbeddedDataReader.ReadDouble(56688)), EmbeddedDataReader.ReadDouble(56696))
+                  Math.Pow(surfaceTension * EmbeddedDataReader.ReadDouble(56680) * (liquidDensity - vaporDensity) / Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(56688)), EmbeddedDataReader.ReadDouble(56696))
                   * (EmbeddedDataReader.ReadDouble(56704) - quality);
             distribution = EmbeddedDataReader.ReadDouble(56712) + EmbeddedDataReader.ReadDouble(56720) * (EmbeddedDataReader.ReadDouble(56728) - quality)
-                 * Holder0743.Power(EmbeddedDataReader.ReadDouble(56736) * diameter * Holder0743.Power(liquidDensity, EmbeddedDataReader.ReadDouble(56744)) / Holder0743.Power(massFlux,
-                          EmbeddedDataReader.ReadDouble(56752)), EmbeddedDataReader.ReadDouble(56760));
+                 * Math.Pow(EmbeddedDataReader.ReadDouble(56736) * diameter * Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(56744)) / Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(56752)), EmbeddedDataReader.ReadDouble(56760));
             double outletVoidFraction = quality * liquidDensity / (distribution * (quality * liquidDensity + (EmbeddedDataReader.ReadDouble(56768) - quality) * vaporDensity) + vaporDensity * liquidDensity * driftTerm / massFlux);
 
             double outletVaporTerm = EmbeddedDataReader.ReadDouble(56776);
@@ -138,8 +135,7 @@ namespace Holders
             // otherwise the term takes a stored value.
             if (outletVoidFraction > EmbeddedDataReader.ReadDouble(56808))
             {
-                outletVaporTerm = Holder0743.Power(quality,
-                    EmbeddedDataReader.ReadDouble(56816)) / (vaporDensity * outletVoidFraction);
+                outletVaporTerm = Math.Pow(quality, EmbeddedDataReader.ReadDouble(56816)) / (vaporDensity * outletVoidFraction);
             }
             else
             {
@@ -147,8 +143,7 @@ namespace Holders
             }
             if (outletVoidFraction < EmbeddedDataReader.ReadDouble(56832))
             {
-                outletLiquidTerm = Holder0743.Power(EmbeddedDataReader.ReadDouble(56840) - quality,
-                    EmbeddedDataReader.ReadDouble(56848)) / (liquidDensity * (EmbeddedDataReader.ReadDouble(56856)
+                outletLiquidTerm = Math.Pow(EmbeddedDataReader.ReadDouble(56840) - quality, EmbeddedDataReader.ReadDouble(56848)) / (liquidDensity * (EmbeddedDataReader.ReadDouble(56856)
                         - outletVoidFraction));
             }
             else
@@ -158,8 +153,7 @@ namespace Holders
             // Inlet terms are negated, so the sum below is the outlet terms minus the inlet terms.
             if (inletVoidFraction > EmbeddedDataReader.ReadDouble(56872))
             {
-                inletVaporTerm = -(Holder0743.Power(quality,
-                    EmbeddedDataReader.ReadDouble(56880)) / (vaporDensity
+                inletVaporTerm = -(Math.Pow(quality, EmbeddedDataReader.ReadDouble(56880)) / (vaporDensity
                                                                                                     * inletVoidFraction));
             }
             else
@@ -168,8 +162,7 @@ namespace Holders
             }
             if (inletVoidFraction < EmbeddedDataReader.ReadDouble(56896))
             {
-                inletLiquidTerm = -(Holder0743.Power(EmbeddedDataReader.ReadDouble(56904) - quality,
-                    EmbeddedDataReader.ReadDouble(56912)) / (liquidDensity * (EmbeddedDataReader.ReadDouble(56920)
+                inletLiquidTerm = -(Math.Pow(EmbeddedDataReader.ReadDouble(56904) - quality, EmbeddedDataReader.ReadDouble(56912)) / (liquidDensity * (EmbeddedDataReader.ReadDouble(56920)
                         - inletVoidFraction)));
             }
             else
@@ -178,8 +171,7 @@ namespace Holders
             }
 
             double accelerationDrop =
-                Holder0242.Evaluate(Holder0743.Power(massFlux,
-                    EmbeddedDataReader.ReadDouble(56936)) * (outletVaporTerm + outletLiquidTerm + inletVaporTerm + inletLiquidTerm));
+                Math.Abs(Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(56936)) * (outletVaporTerm + outletLiquidTerm + inletVaporTerm + inletLiquidTerm));
             // The total drop is the sum of the frictional and acceleration parts, computed
             // independently.
             pressureDrop = frictionalDrop + accelerationDrop;
@@ -188,8 +180,7 @@ namespace Holders
             // changing diameter alone leaves the volume term unchanged.
             charge = (meanVoidFraction * vaporDensity + (EmbeddedDataReader.ReadDouble(56952) - meanVoidFraction) * liquidDensity)
                     * (EmbeddedDataReader.ReadDouble(56960)
-                        * Holder0743.Power(DesignParameters.TubeCount,
-                            EmbeddedDataReader.ReadDouble(56968)) / EmbeddedDataReader.ReadDouble(56976)) * tubeLength
+                        * Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(56968)) / EmbeddedDataReader.ReadDouble(56976)) * tubeLength
                 * DesignParameters.UnitScale;
             // This uses homogeneousDensity as last assigned, so when the branch above runs,
             // velocity uses the recomputed density.
@@ -203,11 +194,11 @@ namespace Holders
         internal void ComputeSpeedAndPressure(double massFlow, double totalLength, double extra, double passFactor, out double pressureDrop, out double mass)
         {
             double circuitLength = totalLength / (EmbeddedDataReader.ReadDouble(56984) * DesignParameters.TubeCount) * passFactor;
-            double flowArea = EmbeddedDataReader.ReadDouble(56992) * Holder0743.Power(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(57000)) / EmbeddedDataReader.ReadDouble(57008);
+            double flowArea = EmbeddedDataReader.ReadDouble(56992) * Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(57000)) / EmbeddedDataReader.ReadDouble(57008);
             double reynolds = massFlow / (flowArea * DesignParameters.Viscosity);
             // This is the default friction form. The two checks below can replace it at low and
             // high Reynolds numbers.
-            double friction = EmbeddedDataReader.ReadDouble(57016) / Holder0743.Power(reynolds, EmbeddedDataReader.ReadDouble(57024));
+            double friction = EmbeddedDataReader.ReadDouble(57016) / Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(57024));
             if (reynolds < EmbeddedDataReader.ReadDouble(57032))
             {
                 friction = EmbeddedDataReader.ReadDouble(57040) / reynolds;
@@ -216,7 +207,7 @@ namespace Holders
             // overlap, the power-law form set here wins.
             if (reynolds > EmbeddedDataReader.ReadDouble(57048))
             {
-                friction = EmbeddedDataReader.ReadDouble(57056) * Holder0743.Power(reynolds, EmbeddedDataReader.ReadDouble(57064));
+                friction = EmbeddedDataReader.ReadDouble(57056) * Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(57064));
             }
             // The multiplier applies only when FrictionMode matches the stored mode. It is applied
             // after the Reynolds-based form is chosen, so it scales whichever form was picked.
@@ -228,13 +219,12 @@ namespace Holders
             // For example, massFlow 0.05, flowArea 0.0001 and Density 1000 give a speed of 0.5.
             double speed = massFlow / (flowArea * DesignParameters.Density);
 
-            pressureDrop = DesignParameters.PressureDropFactor * friction * Holder0743.Power(speed, EmbeddedDataReader.ReadDouble(57076))
+            pressureDrop = DesignParameters.PressureDropFactor * friction * Math.Pow(speed, EmbeddedDataReader.ReadDouble(57076))
                 * DesignParameters.Density / EmbeddedDataReader.ReadDouble(57084) * circuitLength / DesignParameters.TubeCount * DesignParameters.PressureUnitFactor * DesignParameters.PressureCorrection;
             // The held mass is Density times the same TubeCount-based flow area times
             // circuitLength.
             mass = DesignParameters.Density
-                * (EmbeddedDataReader.ReadDouble(57092) * Holder0743.Power(DesignParameters.TubeCount,
-                       EmbeddedDataReader.ReadDouble(57100)) / EmbeddedDataReader.ReadDouble(57108)) * circuitLength;
+                * (EmbeddedDataReader.ReadDouble(57092) * Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(57100)) / EmbeddedDataReader.ReadDouble(57108)) * circuitLength;
 
         }
     }

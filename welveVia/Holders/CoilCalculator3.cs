@@ -26,159 +26,159 @@ namespace Holders
             byte[] data;
             // The comparisons run in order and the first match picks the data source; each source
             // is copied into an array before it is read.
-            if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3194)))
+            if (refrigerantName == StringTable.ReadInternedString(3194))
             {
                 data = System.Linq.Enumerable.ToArray(BasaltLagoon.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3199)))
+            else if (refrigerantName == StringTable.ReadInternedString(3199))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder1028.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3204)))
+            else if (refrigerantName == StringTable.ReadInternedString(3204))
             {
                 data = System.Linq.Enumerable.ToArray(Holder0572.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3211)))
+            else if (refrigerantName == StringTable.ReadInternedString(3211))
             {
                 data = System.Linq.Enumerable.ToArray(SharedHolder124.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3220)))
+            else if (refrigerantName == StringTable.ReadInternedString(3220))
             {
                 data = System.Linq.Enumerable.ToArray(SelfHolder0282.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3229)))
+            else if (refrigerantName == StringTable.ReadInternedString(3229))
             {
                 data = System.Linq.Enumerable.ToArray(SingletonHolder0834.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3238)))
+            else if (refrigerantName == StringTable.ReadInternedString(3238))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder222.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3247)))
+            else if (refrigerantName == StringTable.ReadInternedString(3247))
             {
                 data = System.Linq.Enumerable.ToArray(HarborMesa.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3256)))
+            else if (refrigerantName == StringTable.ReadInternedString(3256))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder1032.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3265)))
+            else if (refrigerantName == StringTable.ReadInternedString(3265))
             {
                 data = System.Linq.Enumerable.ToArray(SharedInstanceHolder097.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3274)))
+            else if (refrigerantName == StringTable.ReadInternedString(3274))
             {
                 data = System.Linq.Enumerable.ToArray(ResourceHolder10.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3283)))
+            else if (refrigerantName == StringTable.ReadInternedString(3283))
             {
                 data = System.Linq.Enumerable.ToArray(BirchHolder.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3292)))
+            else if (refrigerantName == StringTable.ReadInternedString(3292))
             {
                 data = System.Linq.Enumerable.ToArray(Holder0233.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3301)))
+            else if (refrigerantName == StringTable.ReadInternedString(3301))
             {
                 data = System.Linq.Enumerable.ToArray(ArborHolder.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3310)))
+            else if (refrigerantName == StringTable.ReadInternedString(3310))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder29.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3319)))
+            else if (refrigerantName == StringTable.ReadInternedString(3319))
             {
                 data = System.Linq.Enumerable.ToArray(SelfHolder1442.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3328)))
+            else if (refrigerantName == StringTable.ReadInternedString(3328))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder0102.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3337)))
+            else if (refrigerantName == StringTable.ReadInternedString(3337))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder0896.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3346)))
+            else if (refrigerantName == StringTable.ReadInternedString(3346))
             {
                 data = System.Linq.Enumerable.ToArray(SingletonHolder0212.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3353)))
+            else if (refrigerantName == StringTable.ReadInternedString(3353))
             {
                 data = System.Linq.Enumerable.ToArray(SelfHolder49.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3362)))
+            else if (refrigerantName == StringTable.ReadInternedString(3362))
             {
                 data = System.Linq.Enumerable.ToArray(PrairieHolder.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3371)))
+            else if (refrigerantName == StringTable.ReadInternedString(3371))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder1377.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3380)))
+            else if (refrigerantName == StringTable.ReadInternedString(3380))
             {
                 data = System.Linq.Enumerable.ToArray(Holder017.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(2255)))
+            else if (refrigerantName == StringTable.ReadInternedString(2255))
             {
                 data = System.Linq.Enumerable.ToArray(FlintPier.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3071)))
+            else if (refrigerantName == StringTable.ReadInternedString(3071))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder0616.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3387)))
+            else if (refrigerantName == StringTable.ReadInternedString(3387))
             {
                 data = System.Linq.Enumerable.ToArray(SingletonHolder117.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3400)))
+            else if (refrigerantName == StringTable.ReadInternedString(3400))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder1264.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3413)))
+            else if (refrigerantName == StringTable.ReadInternedString(3413))
             {
                 data = System.Linq.Enumerable.ToArray(ResourceHolder27.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3422)))
+            else if (refrigerantName == StringTable.ReadInternedString(3422))
             {
                 data = System.Linq.Enumerable.ToArray(SingletonHolder1072.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3431)))
+            else if (refrigerantName == StringTable.ReadInternedString(3431))
             {
                 data = System.Linq.Enumerable.ToArray(ResourceHolder29.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3440)))
+            else if (refrigerantName == StringTable.ReadInternedString(3440))
             {
                 data = System.Linq.Enumerable.ToArray(SingletonHolder1184.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3449)))
+            else if (refrigerantName == StringTable.ReadInternedString(3449))
             {
                 data = System.Linq.Enumerable.ToArray(SierraHolder.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3458)))
+            else if (refrigerantName == StringTable.ReadInternedString(3458))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder0486.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3467)))
+            else if (refrigerantName == StringTable.ReadInternedString(3467))
             {
                 data = System.Linq.Enumerable.ToArray(AnchorHolder.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3486)))
+            else if (refrigerantName == StringTable.ReadInternedString(3486))
             {
                 data = System.Linq.Enumerable.ToArray(SelfHolder128.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3495)))
+            else if (refrigerantName == StringTable.ReadInternedString(3495))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder86.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3502)))
+            else if (refrigerantName == StringTable.ReadInternedString(3502))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder1123.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3509)))
+            else if (refrigerantName == StringTable.ReadInternedString(3509))
             {
                 data = System.Linq.Enumerable.ToArray(Sentinel060.Invoke());
             }
-            else if (ServiceHolder011.Invoke(refrigerantName, StringTable.ReadInternedString(3520)))
+            else if (refrigerantName == StringTable.ReadInternedString(3520))
             {
                 data = System.Linq.Enumerable.ToArray(InstanceHolder0225.Invoke());
             }
@@ -192,17 +192,17 @@ namespace Holders
             System.IO.MemoryStream stream;
             System.IO.StreamReader reader;
             string line;
-            stream = SingletonHolder0043.Invoke(data);
-            reader = InstanceHolder0463.Invoke(stream);
-            line = InstanceHolder87.Call(reader);
+            stream = new MemoryStream(data);
+            reader = new StreamReader(stream);
+            line = reader.ReadLine();
             // Every line and field passes through the same replacement of one interned string by
             // another before parsing. Keep this pair identical everywhere, or values will parse
             // differently between sections.
-            line = SingletonHolder1292.Call(line, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172));
+            line = line.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172));
             // valueA and valueB come from two slices of the header line and overwrite the defaults
             // assigned above.
-            bool parsedA = SingletonHolder082.Invoke(SingletonHolder1292.Call(Holder027.Call(line, EmbeddedDataReader.ReadInt32(50996), EmbeddedDataReader.ReadInt32(51000)), StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51004), ServiceHolder121.Invoke(), ref valueA);
-            bool parsedB = SingletonHolder082.Invoke(SingletonHolder1292.Call(SelfHolder1322.Call(line, EmbeddedDataReader.ReadInt32(51008)), StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51012), ServiceHolder121.Invoke(), ref valueB);
+            bool parsedA = double.TryParse(line.Substring(EmbeddedDataReader.ReadInt32(50996), EmbeddedDataReader.ReadInt32(51000)).Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51004), CultureInfo.InvariantCulture, out valueA);
+            bool parsedB = double.TryParse(line.Substring(EmbeddedDataReader.ReadInt32(51008)).Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51012), CultureInfo.InvariantCulture, out valueB);
             // The header values are copied to fields so they stay available after the out
             // parameters leave this method.
             initialValueA = valueA;
@@ -212,82 +212,82 @@ namespace Holders
             int row = EmbeddedDataReader.ReadInt32(51016);
             do
             {
-                line = InstanceHolder87.Call(reader);
-                line = SingletonHolder1292.Call(line, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172));
+                line = reader.ReadLine();
+                line = line.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172));
                 row += EmbeddedDataReader.ReadInt32(51020);
                 bool stop;
                 // This walks the line in fixed-width steps. column chooses the target table, and a
                 // column matching none of the branches is read but ignored. The loop bound follows
                 // the line length, so a short line fills only its leading columns and leaves the
                 // later tables unchanged for that row.
-                for (int position = EmbeddedDataReader.ReadInt32(51024), column = EmbeddedDataReader.ReadInt32(51028); position < SingletonMarker114.Call(line) + EmbeddedDataReader.ReadInt32(51176); position += EmbeddedDataReader.ReadInt32(51168), column += EmbeddedDataReader.ReadInt32(51172))
+                for (int position = EmbeddedDataReader.ReadInt32(51024), column = EmbeddedDataReader.ReadInt32(51028); position < line.Length + EmbeddedDataReader.ReadInt32(51176); position += EmbeddedDataReader.ReadInt32(51168), column += EmbeddedDataReader.ReadInt32(51172))
                 {
                     // The field is cut from an offset back from position, so position marks the
                     // end of the column rather than its start.
-                    string field = Holder027.Call(line, position - EmbeddedDataReader.ReadInt32(51032), EmbeddedDataReader.ReadInt32(51036));
+                    string field = line.Substring(position - EmbeddedDataReader.ReadInt32(51032), EmbeddedDataReader.ReadInt32(51036));
                     if (column == EmbeddedDataReader.ReadInt32(51040))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51044), ServiceHolder121.Invoke(), ref table01[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51044), CultureInfo.InvariantCulture, out table01[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51048))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51052), ServiceHolder121.Invoke(), ref table02[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51052), CultureInfo.InvariantCulture, out table02[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51056))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51060), ServiceHolder121.Invoke(), ref table03[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51060), CultureInfo.InvariantCulture, out table03[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51064))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51068), ServiceHolder121.Invoke(), ref table04[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51068), CultureInfo.InvariantCulture, out table04[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51072))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51076), ServiceHolder121.Invoke(), ref table05[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51076), CultureInfo.InvariantCulture, out table05[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51080))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51084), ServiceHolder121.Invoke(), ref table06[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51084), CultureInfo.InvariantCulture, out table06[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51088))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51092), ServiceHolder121.Invoke(), ref table07[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51092), CultureInfo.InvariantCulture, out table07[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51096))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51100), ServiceHolder121.Invoke(), ref table08[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51100), CultureInfo.InvariantCulture, out table08[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51104))
                     {
-                        SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51108), ServiceHolder121.Invoke(), ref table09[row]);
+                        double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51108), CultureInfo.InvariantCulture, out table09[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51112))
                     {
-                        SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51116), ServiceHolder121.Invoke(), ref table10[row]);
+                        double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51116), CultureInfo.InvariantCulture, out table10[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51120))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51124), ServiceHolder121.Invoke(), ref table11[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51124), CultureInfo.InvariantCulture, out table11[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51128))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51132), ServiceHolder121.Invoke(), ref table12[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51132), CultureInfo.InvariantCulture, out table12[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51136))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51140), ServiceHolder121.Invoke(), ref table13[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51140), CultureInfo.InvariantCulture, out table13[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51144))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51148), ServiceHolder121.Invoke(), ref table14[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51148), CultureInfo.InvariantCulture, out table14[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51152))
                     {
-                        SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51156), ServiceHolder121.Invoke(), ref table15[row]);
+                        double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51156), CultureInfo.InvariantCulture, out table15[row]);
                     }
                     else if (column == EmbeddedDataReader.ReadInt32(51160))
                     {
-                        bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(field, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51164), ServiceHolder121.Invoke(), ref table16[row]);
+                        bool parsed = double.TryParse(field.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51164), CultureInfo.InvariantCulture, out table16[row]);
                     }
                 }
                 // stop is reset for each line; only the else branch below can set it from the
@@ -312,40 +312,40 @@ namespace Holders
                     {
                         // The grid line itself is not passed through the replacement; only each
                         // cut field is, just before it is parsed.
-                        line = InstanceHolder87.Call(reader);
+                        line = reader.ReadLine();
                         gridRow += EmbeddedDataReader.ReadInt32(51200);
-                        for (int gridPosition = EmbeddedDataReader.ReadInt32(51204), gridColumn = EmbeddedDataReader.ReadInt32(51208); gridPosition < SingletonMarker114.Call(line) + EmbeddedDataReader.ReadInt32(51284); gridPosition += EmbeddedDataReader.ReadInt32(51276), gridColumn += EmbeddedDataReader.ReadInt32(51280))
+                        for (int gridPosition = EmbeddedDataReader.ReadInt32(51204), gridColumn = EmbeddedDataReader.ReadInt32(51208); gridPosition < line.Length + EmbeddedDataReader.ReadInt32(51284); gridPosition += EmbeddedDataReader.ReadInt32(51276), gridColumn += EmbeddedDataReader.ReadInt32(51280))
                         {
-                            string gridField = Holder027.Call(line, gridPosition - EmbeddedDataReader.ReadInt32(51212), EmbeddedDataReader.ReadInt32(51216));
+                            string gridField = line.Substring(gridPosition - EmbeddedDataReader.ReadInt32(51212), EmbeddedDataReader.ReadInt32(51216));
                             if (gridColumn == EmbeddedDataReader.ReadInt32(51220))
                             {
                                 // Grids are indexed [row, gridRow], so each block lines up with
                                 // the table row that opened it.
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(gridField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51224), ServiceHolder121.Invoke(), ref grid01[row, gridRow]);
+                                bool parsed = double.TryParse(gridField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51224), CultureInfo.InvariantCulture, out grid01[row, gridRow]);
                             }
                             else if (gridColumn == EmbeddedDataReader.ReadInt32(51228))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(gridField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51232), ServiceHolder121.Invoke(), ref grid02[row, gridRow]);
+                                bool parsed = double.TryParse(gridField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51232), CultureInfo.InvariantCulture, out grid02[row, gridRow]);
                             }
                             else if (gridColumn == EmbeddedDataReader.ReadInt32(51236))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(gridField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51240), ServiceHolder121.Invoke(), ref grid03[row, gridRow]);
+                                bool parsed = double.TryParse(gridField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51240), CultureInfo.InvariantCulture, out grid03[row, gridRow]);
                             }
                             else if (gridColumn == EmbeddedDataReader.ReadInt32(51244))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(gridField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51248), ServiceHolder121.Invoke(), ref grid04[row, gridRow]);
+                                bool parsed = double.TryParse(gridField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51248), CultureInfo.InvariantCulture, out grid04[row, gridRow]);
                             }
                             else if (gridColumn == EmbeddedDataReader.ReadInt32(51252))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(gridField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51256), ServiceHolder121.Invoke(), ref grid05[row, gridRow]);
+                                bool parsed = double.TryParse(gridField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51256), CultureInfo.InvariantCulture, out grid05[row, gridRow]);
                             }
                             else if (gridColumn == EmbeddedDataReader.ReadInt32(51260))
                             {
-                                SingletonHolder082.Invoke(SingletonHolder1292.Call(gridField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51264), ServiceHolder121.Invoke(), ref grid06[row, gridRow]);
+                                double.TryParse(gridField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51264), CultureInfo.InvariantCulture, out grid06[row, gridRow]);
                             }
                             else if (gridColumn == EmbeddedDataReader.ReadInt32(51268))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(gridField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51272), ServiceHolder121.Invoke(), ref grid07[row, gridRow]);
+                                bool parsed = double.TryParse(gridField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51272), CultureInfo.InvariantCulture, out grid07[row, gridRow]);
                             }
                         }
                         // The grid block ends early when the value InstanceHolder0483 returns for
@@ -354,7 +354,7 @@ namespace Holders
                         if (InstanceHolder0483.Invoke(grid01, row, gridRow) < EmbeddedDataReader.ReadDouble(51288))
                             break;
                     }
-                    while ((InstanceHolder0614.Call(reader) ? 1 : 0) == EmbeddedDataReader.ReadInt32(51296));
+                    while ((reader.EndOfStream ? 1 : 0) == EmbeddedDataReader.ReadInt32(51296));
                 }
                 else
                 {
@@ -367,19 +367,19 @@ namespace Holders
                 if (stop)
                     break;
             }
-            while ((InstanceHolder0614.Call(reader) ? 1 : 0) == EmbeddedDataReader.ReadInt32(51304));
+            while ((reader.EndOfStream ? 1 : 0) == EmbeddedDataReader.ReadInt32(51304));
             // The limits section begins wherever the first section stopped reading, not at a fixed
             // line. Any change to how the first section ends moves where this section starts, and
             // row is reset here so table17 and grid08..grid14 are indexed from their own start.
             row = EmbeddedDataReader.ReadInt32(51308);
             do
             {
-                line = InstanceHolder87.Call(reader);
-                line = SingletonHolder1292.Call(line, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172));
+                line = reader.ReadLine();
+                line = line.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172));
                 row += EmbeddedDataReader.ReadInt32(51312);
                 // Unlike the first section, the whole line is parsed as a single value into
                 // table17 instead of being cut into fixed-width fields.
-                bool parsedLimit = SingletonHolder082.Invoke(line, (NumberStyles)EmbeddedDataReader.ReadInt32(51316), ServiceHolder121.Invoke(), ref table17[row]);
+                bool parsedLimit = double.TryParse(line, (NumberStyles)EmbeddedDataReader.ReadInt32(51316), CultureInfo.InvariantCulture, out table17[row]);
                 bool stopLimits = EmbeddedDataReader.ReadInt32(51320) != 0;
                 // The NaN rule above also applies here, since the same negated comparison is used
                 // on table17[row].
@@ -390,38 +390,38 @@ namespace Holders
                     int limitRow = EmbeddedDataReader.ReadInt32(51336);
                     do
                     {
-                        line = InstanceHolder87.Call(reader);
+                        line = reader.ReadLine();
                         limitRow += EmbeddedDataReader.ReadInt32(51340);
-                        for (int limitPosition = EmbeddedDataReader.ReadInt32(51344), limitColumn = EmbeddedDataReader.ReadInt32(51348); limitPosition < SingletonMarker114.Call(line) + EmbeddedDataReader.ReadInt32(51424); limitPosition += EmbeddedDataReader.ReadInt32(51416), limitColumn += EmbeddedDataReader.ReadInt32(51420))
+                        for (int limitPosition = EmbeddedDataReader.ReadInt32(51344), limitColumn = EmbeddedDataReader.ReadInt32(51348); limitPosition < line.Length + EmbeddedDataReader.ReadInt32(51424); limitPosition += EmbeddedDataReader.ReadInt32(51416), limitColumn += EmbeddedDataReader.ReadInt32(51420))
                         {
-                            string limitField = Holder027.Call(line, limitPosition - EmbeddedDataReader.ReadInt32(51352), EmbeddedDataReader.ReadInt32(51356));
+                            string limitField = line.Substring(limitPosition - EmbeddedDataReader.ReadInt32(51352), EmbeddedDataReader.ReadInt32(51356));
                             if (limitColumn == EmbeddedDataReader.ReadInt32(51360))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(limitField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51364), ServiceHolder121.Invoke(), ref grid08[row, limitRow]);
+                                bool parsed = double.TryParse(limitField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51364), CultureInfo.InvariantCulture, out grid08[row, limitRow]);
                             }
                             else if (limitColumn == EmbeddedDataReader.ReadInt32(51368))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(limitField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51372), ServiceHolder121.Invoke(), ref grid09[row, limitRow]);
+                                bool parsed = double.TryParse(limitField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51372), CultureInfo.InvariantCulture, out grid09[row, limitRow]);
                             }
                             else if (limitColumn == EmbeddedDataReader.ReadInt32(51376))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(limitField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51380), ServiceHolder121.Invoke(), ref grid10[row, limitRow]);
+                                bool parsed = double.TryParse(limitField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51380), CultureInfo.InvariantCulture, out grid10[row, limitRow]);
                             }
                             else if (limitColumn == EmbeddedDataReader.ReadInt32(51384))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(limitField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51388), ServiceHolder121.Invoke(), ref grid11[row, limitRow]);
+                                bool parsed = double.TryParse(limitField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51388), CultureInfo.InvariantCulture, out grid11[row, limitRow]);
                             }
                             else if (limitColumn == EmbeddedDataReader.ReadInt32(51392))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(limitField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51396), ServiceHolder121.Invoke(), ref grid12[row, limitRow]);
+                                bool parsed = double.TryParse(limitField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51396), CultureInfo.InvariantCulture, out grid12[row, limitRow]);
                             }
                             else if (limitColumn == EmbeddedDataReader.ReadInt32(51400))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(limitField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51404), ServiceHolder121.Invoke(), ref grid13[row, limitRow]);
+                                bool parsed = double.TryParse(limitField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51404), CultureInfo.InvariantCulture, out grid13[row, limitRow]);
                             }
                             else if (limitColumn == EmbeddedDataReader.ReadInt32(51408))
                             {
-                                bool parsed = SingletonHolder082.Invoke(SingletonHolder1292.Call(limitField, StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51412), ServiceHolder121.Invoke(), ref grid14[row, limitRow]);
+                                bool parsed = double.TryParse(limitField.Replace(StringTable.ReadInternedString(1175), StringTable.ReadInternedString(1172)), (NumberStyles)EmbeddedDataReader.ReadInt32(51412), CultureInfo.InvariantCulture, out grid14[row, limitRow]);
                             }
                         }
                         // This mirrors the check on grid01, applied to grid08 for the limits
@@ -429,7 +429,7 @@ namespace Holders
                         if (InstanceHolder0483.Invoke(grid08, row, limitRow) < EmbeddedDataReader.ReadDouble(51428))
                             break;
                     }
-                    while ((InstanceHolder0614.Call(reader) ? 1 : 0) == EmbeddedDataReader.ReadInt32(51436));
+                    while ((reader.EndOfStream ? 1 : 0) == EmbeddedDataReader.ReadInt32(51436));
                 }
                 else
                 {
@@ -439,7 +439,7 @@ namespace Holders
                 if (stopLimits)
                     break;
             }
-            while ((InstanceHolder0614.Call(reader) ? 1 : 0) == EmbeddedDataReader.ReadInt32(51444));
+            while ((reader.EndOfStream ? 1 : 0) == EmbeddedDataReader.ReadInt32(51444));
         }
     }
 }

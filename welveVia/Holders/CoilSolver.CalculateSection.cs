@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System;
+using System.IO;
 namespace Holders
 {
     internal sealed partial class CoilSolver
@@ -34,7 +36,7 @@ namespace Holders
             // parsedLimit is passed by ref into AdvanceStep and TraceTrajectory, so its value can
             // change from segment to segment.
             DesignParameters.Equations.ParseRecord(DesignParameters.FluidCode, out parsedLimit, out parsedSecondary, out errorMessage);
-            if (Sentinel134.Invoke(errorMessage, ""))
+            if (errorMessage != "")
                 return;
             DesignParameters.TubeCount = DesignParameters.TubeCountInput/EmbeddedDataReader.ReadDouble(43340);
             // AdjustedTubeValue widens the tube input by a multiple of WallThickness before the
@@ -45,7 +47,7 @@ namespace Holders
             DesignParameters.FinThickness = DesignParameters.FinThicknessInput/EmbeddedDataReader.ReadDouble(43380);
             DesignParameters.FinSpacing = DesignParameters.FinSpacingInput/EmbeddedDataReader.ReadDouble(43388);
             // Built from the converted RowPitch and TubePitch, so it must follow their conversion.
-            DesignParameters.EquivalentDiameter = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(43396)*DesignParameters.RowPitch*DesignParameters.TubePitch/EmbeddedDataReader.ReadDouble(43404), EmbeddedDataReader.ReadDouble(43412));
+            DesignParameters.EquivalentDiameter = Math.Pow(EmbeddedDataReader.ReadDouble(43396)*DesignParameters.RowPitch*DesignParameters.TubePitch/EmbeddedDataReader.ReadDouble(43404), EmbeddedDataReader.ReadDouble(43412));
             ThermalCalculator calculator;
             double inletPressure,
             humidity,
@@ -139,12 +141,12 @@ namespace Holders
             if (DesignParameters.FinType == EmbeddedDataReader.ReadInt32(43420))
             {
                 double finAngle = DesignParameters.FinAngle/EmbeddedDataReader.ReadDouble(43424);
-                double projectedPitch = InstanceHolder0943.Invoke(finAngle)*DesignParameters.FinPitch;
-                double slantedPitch = DesignParameters.FinPitch/SelfHolder132.Invoke(finAngle);
+                double projectedPitch = Math.Cos(finAngle)*DesignParameters.FinPitch;
+                double slantedPitch = DesignParameters.FinPitch/Math.Cos(finAngle);
                 double denominator = EmbeddedDataReader.ReadDouble(43432)*DesignParameters.TubeCount;
                 // The denominator scales with TubeCount, which must be non-zero here.
-                double numerator = EmbeddedDataReader.ReadDouble(43440)*DesignParameters.TubeCount+(EmbeddedDataReader.ReadDouble(43448)*DesignParameters.FinDepth*projectedPitch+EmbeddedDataReader.ReadDouble(43456)*DesignParameters.FinDepth*slantedPitch)/SelfHolder132.Invoke(DesignParameters.WaveAngle);
-                DesignParameters.AreaRatio = Holder0743.Invoke(numerator/denominator, EmbeddedDataReader.ReadDouble(43464));
+                double numerator = EmbeddedDataReader.ReadDouble(43440)*DesignParameters.TubeCount+(EmbeddedDataReader.ReadDouble(43448)*DesignParameters.FinDepth*projectedPitch+EmbeddedDataReader.ReadDouble(43456)*DesignParameters.FinDepth*slantedPitch)/Math.Cos(DesignParameters.WaveAngle);
+                DesignParameters.AreaRatio = Math.Pow(numerator/denominator, EmbeddedDataReader.ReadDouble(43464));
             }
             calculator = new ThermalCalculator();
             inletPressure = DesignParameters.InletPressure;
@@ -173,8 +175,8 @@ namespace Holders
             }
             else
             {
-                DesignParameters.Efficiency = (EmbeddedDataReader.ReadDouble(43548)*(DesignParameters.RowPitch*DesignParameters.TubePitch-EmbeddedDataReader.ReadDouble(43556)*Holder0743.Invoke(DesignParameters.AdjustedTubeValue, EmbeddedDataReader.ReadDouble(43564)))+(DesignParameters.FinSpacing-DesignParameters.FinThickness)*DesignParameters.AdjustedTubeValue*EmbeddedDataReader.ReadDouble(43572))/(DesignParameters.FinSpacing*DesignParameters.TubeCount*EmbeddedDataReader.ReadDouble(43580));
-                DesignParameters.FinFactor = EmbeddedDataReader.ReadDouble(43588)*(DesignParameters.RowPitch*DesignParameters.TubePitch-EmbeddedDataReader.ReadDouble(43596)*Holder0743.Invoke(DesignParameters.AdjustedTubeValue, EmbeddedDataReader.ReadDouble(43604)))/(DesignParameters.FinSpacing*DesignParameters.TubeCount*EmbeddedDataReader.ReadDouble(43612));
+                DesignParameters.Efficiency = (EmbeddedDataReader.ReadDouble(43548)*(DesignParameters.RowPitch*DesignParameters.TubePitch-EmbeddedDataReader.ReadDouble(43556)*Math.Pow(DesignParameters.AdjustedTubeValue, EmbeddedDataReader.ReadDouble(43564)))+(DesignParameters.FinSpacing-DesignParameters.FinThickness)*DesignParameters.AdjustedTubeValue*EmbeddedDataReader.ReadDouble(43572))/(DesignParameters.FinSpacing*DesignParameters.TubeCount*EmbeddedDataReader.ReadDouble(43580));
+                DesignParameters.FinFactor = EmbeddedDataReader.ReadDouble(43588)*(DesignParameters.RowPitch*DesignParameters.TubePitch-EmbeddedDataReader.ReadDouble(43596)*Math.Pow(DesignParameters.AdjustedTubeValue, EmbeddedDataReader.ReadDouble(43604)))/(DesignParameters.FinSpacing*DesignParameters.TubeCount*EmbeddedDataReader.ReadDouble(43612));
                 // Product of the free fraction between fins and the free fraction between tubes.
                 // Example: FinSpacing 2, FinThickness 0.2, TubePitch 25 and AdjustedTubeValue 10
                 // give 0.9 × 0.6 = 0.54.
@@ -211,7 +213,7 @@ namespace Holders
                 propertyInput = EmbeddedDataReader.ReadDouble(43756);
                 propertyMode = EmbeddedDataReader.ReadInt32(43764);
                 DesignParameters.Equations.CalculateProperties(propertyMode, ref propertyInput, ref propertyValue, ref propertyA, ref propertyB, out errorCode, out errorMessage);
-                if (Sentinel134.Invoke(errorMessage, ""))
+                if (errorMessage != "")
                     return;
                 // Property calls work on temperatures with AbsoluteOffset removed, so it is added
                 // back together with Coefficient22, the value later stored as GlideValue.
@@ -229,7 +231,7 @@ namespace Holders
             propertyA = EmbeddedDataReader.ReadDouble(43780);
             propertyB = EmbeddedDataReader.ReadDouble(43788);
             DesignParameters.Equations.CalculateProperties(propertyMode, ref propertyInput, ref propertyValue, ref propertyA, ref propertyB, out errorCode, out errorMessage);
-            if (Sentinel134.Invoke(errorMessage, ""))
+            if (errorMessage != "")
                 return;
             // basePressure stays fixed for the whole solve; each pass measures stepPressure and
             // the outlet property state from it.
@@ -255,8 +257,8 @@ namespace Holders
                 flowIteration = EmbeddedDataReader.ReadInt32(43888);
             }
             fixedTransfer = EmbeddedDataReader.ReadInt32(43892) != 0;
-            heatFlowErrors = SingletonHolder0723.Invoke();
-            lengthHistory = SingletonHolder0723.Invoke();
+            heatFlowErrors = new List<double>();
+            lengthHistory = new List<double>();
             // Outer loop: runs once unless the air-flow balance or the heat-flow target asks for
             // another pass with continue. Every other path ends in the break at its bottom, in an
             // earlier break, or in a return.
@@ -326,7 +328,7 @@ namespace Holders
                 }
                 // A property error from either branch above skips the whole solve and falls to the
                 // final break, leaving errorMessage for the caller.
-                if (!Sentinel134.Invoke(errorMessage, ""))
+                if (!(errorMessage != ""))
                 {
                     if (circuitType < EmbeddedDataReader.ReadDouble(44084))
                     {
@@ -352,7 +354,7 @@ namespace Holders
                         DesignParameters.ExitPropertyC = DesignParameters.Equations.Coefficient03;
                         DesignParameters.ExitPropertyRatio = DesignParameters.Equations.Coefficient02*DesignParameters.Equations.Coefficient04/DesignParameters.Equations.Coefficient03;
                     }
-                    if (Sentinel134.Invoke(errorMessage, ""))
+                    if (errorMessage != "")
                     {
                         break;
                     }
@@ -360,7 +362,7 @@ namespace Holders
                     // The preset exit enthalpy is considered only for the fluid code matching this
                     // interned name, with FirstTemperature away from the table value. In every
                     // other case the table flag decides.
-                    if (ServiceHolder011.Invoke(DesignParameters.FluidCode, StringTable.ReadInternedString(3071))&&DesignParameters.FirstTemperature != EmbeddedDataReader.ReadDouble(44116))
+                    if ((DesignParameters.FluidCode == StringTable.ReadInternedString(3071))&&DesignParameters.FirstTemperature != EmbeddedDataReader.ReadDouble(44116))
                         usePreset = (DesignParameters.SaturationTemperature == EmbeddedDataReader.ReadDouble(44124)?1:0) == EmbeddedDataReader.ReadInt32(44132)?1:0;
                     else
                         usePreset = EmbeddedDataReader.ReadInt32(44136);
@@ -372,7 +374,7 @@ namespace Holders
                         propertyInput = targetTemperature-DesignParameters.AbsoluteOffset;
                         propertyValue = EmbeddedDataReader.ReadDouble(44144);
                         DesignParameters.Equations.CalculateProperties(propertyMode, ref propertyInput, ref propertyValue, ref propertyA, ref propertyB, out errorCode, out errorMessage);
-                        if (Sentinel134.Invoke(errorMessage, ""))
+                        if (errorMessage != "")
                         {
                             break;
                         }
@@ -384,7 +386,7 @@ namespace Holders
                             double offsetTemperature = targetTemperature-temperatureOffset-DesignParameters.AbsoluteOffset;
                             propertyMode = EmbeddedDataReader.ReadInt32(44160);
                             DesignParameters.Equations.CalculateProperties(propertyMode, ref offsetTemperature, ref propertyValue, ref propertyA, ref propertyB, out errorCode, out errorMessage);
-                            if (Sentinel134.Invoke(errorMessage, ""))
+                            if (errorMessage != "")
                             {
                                 break;
                             }
@@ -399,9 +401,9 @@ namespace Holders
                     iteration = EmbeddedDataReader.ReadInt32(44192);
                     failureCount = EmbeddedDataReader.ReadDouble(44196);
                     // limitTerm is the series term at currentTemperature minus Coefficient22,
-                    // combined by InstanceHolder0712 with a ratioTerm-based value. upperLoad is
+                    // combined by Math.Min with a ratioTerm-based value. upperLoad is
                     // the load that would move inletSeries down to it.
-                    limitTerm = InstanceHolder0712.Invoke(calculator.ComputeSeriesTerm(currentTemperature-DesignParameters.Equations.Coefficient22, DesignParameters.ReferencePressure), ((EmbeddedDataReader.ReadDouble(44204)+EmbeddedDataReader.ReadDouble(44212)*ratioTerm)*currentTemperature+ratioTerm*EmbeddedDataReader.ReadDouble(44220))*EmbeddedDataReader.ReadDouble(44228));
+                    limitTerm = Math.Min(calculator.ComputeSeriesTerm(currentTemperature-DesignParameters.Equations.Coefficient22, DesignParameters.ReferencePressure), ((EmbeddedDataReader.ReadDouble(44204)+EmbeddedDataReader.ReadDouble(44212)*ratioTerm)*currentTemperature+ratioTerm*EmbeddedDataReader.ReadDouble(44220))*EmbeddedDataReader.ReadDouble(44228));
                     upperLoad = flowFactor*(inletSeries-limitTerm)/(entryEnthalpy-exitEnthalpy);
                     // The bracket from lowerLoad to upperLoad is narrowed by every completed pass
                     // and every failed step, and it bounds the secant updates.
@@ -414,8 +416,8 @@ namespace Holders
                     localValue = EmbeddedDataReader.ReadDouble(44284);
                     log = new MessageLog();
                     logPath = StringTable.ReadInternedString(3078);
-                    if (InstanceHolder1217.Invoke(logPath))
-                        Holder0083.Invoke(logPath);
+                    if (File.Exists(logPath))
+                        File.Delete(logPath);
                     // Twenty header entries, one for each of the twenty values every segment row
                     // writes. Keep both in the same order when adding or removing a column.
                     log.AddMessage(StringTable.ReadInternedString(1969));
@@ -467,16 +469,16 @@ namespace Holders
                         DesignParameters.FrictionLoss = EmbeddedDataReader.ReadDouble(44404);
                         DesignParameters.TemperatureDrop = EmbeddedDataReader.ReadDouble(44412);
                         stepLoss = EmbeddedDataReader.ReadDouble(44420);
-                        stepAreas = SingletonHolder0723.Invoke();
-                        cumulativeAreas = SingletonHolder0723.Invoke();
-                        cumulativeLengths = SingletonHolder0723.Invoke();
+                        stepAreas = new List<double>();
+                        cumulativeAreas = new List<double>();
+                        cumulativeLengths = new List<double>();
                         // With circuitType above the threshold, AdvanceStep sizes the entry step
                         // and may update pressureStep, stepValue and parsedLimit. Otherwise only
                         // CurrentQuality is set, and the step values stay at their reset values.
                         if (circuitType > EmbeddedDataReader.ReadDouble(44428))
                         {
                             AdvanceStep(currentTemperature, secondTemperature, ref basePressure, ref pressureStep, inletPressure, inletRatio, ref currentPressure, ref currentRatio, heatLoad, flowFactor, ref stepWetArea, ref stepDryArea, ref stepLength, ref stepSensible, DesignParameters.ReferencePressure, DesignParameters.MassFlow, DesignParameters.FinSpacingInput/EmbeddedDataReader.ReadDouble(44436), DesignParameters.OuterDiameter/EmbeddedDataReader.ReadDouble(44444), DesignParameters.FinMaterial, DesignParameters.SurfaceType, DesignParameters.CollarHeight/EmbeddedDataReader.ReadDouble(44452), DesignParameters.SurfaceFactor/EmbeddedDataReader.ReadDouble(44460), stepLimit, ref localValue, areaRatio, ref parsedLimit, ref stepValue, ref stepLoss, finArea, out errorCode, out errorMessage, out DesignParameters.CurrentQuality);
-                            if (Sentinel134.Invoke(errorMessage, ""))
+                            if (errorMessage != "")
                                 return;
                         }
                         else
@@ -497,11 +499,11 @@ namespace Holders
                         coveredArea += stepDryArea+stepWetArea;
                         dryArea += stepDryArea;
                         wetArea += stepWetArea;
-                        SelfHolder1282.AppendItem(stepAreas, firstStepArea);
-                        SelfHolder1282.AppendItem(cumulativeAreas, coveredArea);
+                        stepAreas.Add(firstStepArea);
+                        cumulativeAreas.Add(coveredArea);
                         // Stored after conversion through UnitScale and a divisor, and compared
                         // directly with LengthLimit later.
-                        SelfHolder1282.AppendItem(cumulativeLengths, totalLength*DesignParameters.UnitScale/EmbeddedDataReader.ReadDouble(44548));
+                        cumulativeLengths.Add(totalLength*DesignParameters.UnitScale/EmbeddedDataReader.ReadDouble(44548));
                         DesignParameters.PressureLoss += stepLoss;
                         // FirstPassLoss captures the entry-step loss before any segment loss is
                         // added; FrictionLoss collects only the segment part.
@@ -512,7 +514,7 @@ namespace Holders
                         // is taken after it.
                         propertyValue = basePressure+pressureStep;
                         DesignParameters.Equations.CalculateProperties(propertyMode, ref propertyInput, ref propertyValue, ref propertyA, ref propertyB, out errorCode, out errorMessage);
-                        if (Sentinel134.Invoke(errorMessage, ""))
+                        if (errorMessage != "")
                             return;
                         DesignParameters.OutletTemperature = propertyInput+DesignParameters.AbsoluteOffset+DesignParameters.Equations.Coefficient22;
                         DesignParameters.EntryPressure = propertyValue;
@@ -545,7 +547,7 @@ namespace Holders
                             // air state, step areas and length, outletTemperature,
                             // pressureIncrement and segmentLoss.
                             TraceTrajectory(segment, segmentEnthalpy, nextEnthalpy, currentTemperature, stepPressure, previousPressure, previousRatio, ref currentPressure, ref currentRatio, heatLoad, flowFactor, ref stepWetArea, ref stepDryArea, ref stepLength, ref stepSensible, DesignParameters.ReferencePressure, DesignParameters.MassFlow, DesignParameters.FinSpacingInput/EmbeddedDataReader.ReadDouble(44608), DesignParameters.OuterDiameter/EmbeddedDataReader.ReadDouble(44616), DesignParameters.FinMaterial, DesignParameters.SurfaceType, DesignParameters.CollarHeight/EmbeddedDataReader.ReadDouble(44624), DesignParameters.SurfaceFactor/EmbeddedDataReader.ReadDouble(44632), areaRatio, ref DesignParameters.CurrentQuality, ref localValue, ref parsedLimit, ref outletTemperature, ref pressureIncrement, ref segmentLoss, finArea, out errorCode, out errorMessage);
-                            if (Sentinel134.Invoke(errorMessage, ""))
+                            if (errorMessage != "")
                                 return;
                             // These keep localValue at the two ends of the march; a restarted pass
                             // overwrites them.
@@ -565,50 +567,50 @@ namespace Holders
                             DesignParameters.PressureLoss += segmentLoss;
                             DesignParameters.FrictionLoss += segmentLoss;
                             DesignParameters.TemperatureDrop += pressureIncrement;
-                            SelfHolder1282.AppendItem(stepAreas, stepDryArea+stepWetArea);
-                            SelfHolder1282.AppendItem(cumulativeAreas, coveredArea);
-                            SelfHolder1282.AppendItem(cumulativeLengths, totalLength*DesignParameters.UnitScale/EmbeddedDataReader.ReadDouble(44644));
+                            stepAreas.Add(stepDryArea+stepWetArea);
+                            cumulativeAreas.Add(coveredArea);
+                            cumulativeLengths.Add(totalLength*DesignParameters.UnitScale/EmbeddedDataReader.ReadDouble(44644));
                             // A fresh MessageLog for each segment row, written to the same logPath
                             // as the header.
                             log = new MessageLog();
-                            log.AddMessage(InstanceHolder1234.Invoke(ref iteration));
-                            log.AddMessage(InstanceHolder1234.Invoke(ref segment));
-                            double roundedValue = VolcanoHolder.Invoke(nextEnthalpy, EmbeddedDataReader.ReadInt32(44692));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(segmentEnthalpy, EmbeddedDataReader.ReadInt32(44696));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(outletTemperature, EmbeddedDataReader.ReadInt32(44700));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(currentTemperature, EmbeddedDataReader.ReadInt32(44704));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(previousPressure, EmbeddedDataReader.ReadInt32(44708));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(previousRatio, EmbeddedDataReader.ReadInt32(44712));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(currentPressure, EmbeddedDataReader.ReadInt32(44716));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(currentRatio, EmbeddedDataReader.ReadInt32(44720));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(heatLoad, EmbeddedDataReader.ReadInt32(44724));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(flowFactor, EmbeddedDataReader.ReadInt32(44728));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(coveredArea+stepDryArea+stepWetArea, EmbeddedDataReader.ReadInt32(44732));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(totalLength, EmbeddedDataReader.ReadInt32(44736));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(stepWetArea, EmbeddedDataReader.ReadInt32(44740));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(stepDryArea, EmbeddedDataReader.ReadInt32(44744));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(wetArea+stepWetArea, EmbeddedDataReader.ReadInt32(44748));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(dryArea+stepDryArea, EmbeddedDataReader.ReadInt32(44752));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(DesignParameters.CurrentQuality, EmbeddedDataReader.ReadInt32(44756));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
-                            roundedValue = VolcanoHolder.Invoke(localValue, EmbeddedDataReader.ReadInt32(44760));
-                            log.AddMessage(SingletonHolder0684.Invoke(ref roundedValue));
+                            log.AddMessage(iteration.ToString());
+                            log.AddMessage(segment.ToString());
+                            double roundedValue = Math.Round(nextEnthalpy, EmbeddedDataReader.ReadInt32(44692));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(segmentEnthalpy, EmbeddedDataReader.ReadInt32(44696));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(outletTemperature, EmbeddedDataReader.ReadInt32(44700));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(currentTemperature, EmbeddedDataReader.ReadInt32(44704));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(previousPressure, EmbeddedDataReader.ReadInt32(44708));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(previousRatio, EmbeddedDataReader.ReadInt32(44712));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(currentPressure, EmbeddedDataReader.ReadInt32(44716));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(currentRatio, EmbeddedDataReader.ReadInt32(44720));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(heatLoad, EmbeddedDataReader.ReadInt32(44724));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(flowFactor, EmbeddedDataReader.ReadInt32(44728));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(coveredArea+stepDryArea+stepWetArea, EmbeddedDataReader.ReadInt32(44732));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(totalLength, EmbeddedDataReader.ReadInt32(44736));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(stepWetArea, EmbeddedDataReader.ReadInt32(44740));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(stepDryArea, EmbeddedDataReader.ReadInt32(44744));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(wetArea+stepWetArea, EmbeddedDataReader.ReadInt32(44748));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(dryArea+stepDryArea, EmbeddedDataReader.ReadInt32(44752));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(DesignParameters.CurrentQuality, EmbeddedDataReader.ReadInt32(44756));
+                            log.AddMessage(roundedValue.ToString());
+                            roundedValue = Math.Round(localValue, EmbeddedDataReader.ReadInt32(44760));
+                            log.AddMessage(roundedValue.ToString());
                             log.Configure(logPath, EmbeddedDataReader.ReadInt32(44764) != 0);
                             // A failed step. The code treats this load as too high, so it becomes
                             // the new upper bound and the lower bound is reset. heatLoad is then
@@ -631,7 +633,7 @@ namespace Holders
                                     abandonPass = true;
                                     break;
                                 }
-                                heatLoad *= MaxMerger.Invoke(EmbeddedDataReader.ReadDouble(44800), Holder0743.Invoke((Sentinel043.Invoke(segment)-EmbeddedDataReader.ReadSingle(44808))/DesignParameters.SegmentCount, EmbeddedDataReader.ReadDouble(44812)));
+                                heatLoad *= Math.Max(EmbeddedDataReader.ReadDouble(44800), Math.Pow((Convert.ToDouble(segment)-EmbeddedDataReader.ReadSingle(44808))/DesignParameters.SegmentCount, EmbeddedDataReader.ReadDouble(44812)));
                                 useAlternateMode = EmbeddedDataReader.ReadInt32(44820) != 0;
                                 // Undoes the increment made at the top of the pass, so only
                                 // completed passes count and the first-iteration test still picks
@@ -674,9 +676,9 @@ namespace Holders
                         {
                             upperLoad = heatLoad;
                         }
-                        // Converged when Holder0242 of the deviation is within the table
+                        // Converged when Math.Abs of the deviation is within the table
                         // tolerance.
-                        if ((!(Holder0242.Invoke(areaDeviation) <= EmbeddedDataReader.ReadDouble(44876))?1:0) == EmbeddedDataReader.ReadInt32(44884))
+                        if ((!(Math.Abs(areaDeviation) <= EmbeddedDataReader.ReadDouble(44876))?1:0) == EmbeddedDataReader.ReadInt32(44884))
                         {
                             break;
                         }
@@ -698,7 +700,7 @@ namespace Holders
                         {
                             // Stops when the relative change between the last two loads is below
                             // the tolerance; currentLoad must be non-zero.
-                            if (Holder0242.Invoke((currentLoad-previousLoad)/currentLoad) < EmbeddedDataReader.ReadDouble(44924))
+                            if (Math.Abs((currentLoad-previousLoad)/currentLoad) < EmbeddedDataReader.ReadDouble(44924))
                             {
                                 break;
                             }
@@ -748,7 +750,7 @@ namespace Holders
                         {
                             // Fan curve from FanCoefficient0 to FanCoefficient4, evaluated at
                             // airFlow/FlowScale.
-                            fanPressure = DesignParameters.FanCoefficient0+DesignParameters.FanCoefficient1*(airFlow/DesignParameters.FlowScale)+DesignParameters.FanCoefficient2*Holder0743.Invoke(airFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45016))+DesignParameters.FanCoefficient3*Holder0743.Invoke(airFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45024))+DesignParameters.FanCoefficient4*Holder0743.Invoke(airFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45032));
+                            fanPressure = DesignParameters.FanCoefficient0+DesignParameters.FanCoefficient1*(airFlow/DesignParameters.FlowScale)+DesignParameters.FanCoefficient2*Math.Pow(airFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45016))+DesignParameters.FanCoefficient3*Math.Pow(airFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45024))+DesignParameters.FanCoefficient4*Math.Pow(airFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45032));
                             upstreamTerm = calculator.ComputeLinearTerm(inletPressure, inletRatio, DesignParameters.ReferencePressure);
                             downstreamTerm = calculator.ComputeLinearTerm(currentPressure, currentRatio, DesignParameters.ReferencePressure);
                             // Differences below the threshold count as zero. The same guard
@@ -778,7 +780,7 @@ namespace Holders
                             // factor whose direction follows the sign of the error; later steps
                             // use the secant, clamped to the flow limits. The continue reruns the
                             // whole outer pass at the new flow.
-                            if (!(Holder0242.Invoke(pressureError) < DesignParameters.Tolerance))
+                            if (!(Math.Abs(pressureError) < DesignParameters.Tolerance))
                             {
                                 flowIteration += EmbeddedDataReader.ReadInt32(45112);
                                 if (flowIteration == EmbeddedDataReader.ReadInt32(45116))
@@ -819,7 +821,7 @@ namespace Holders
                             // MassFlow still comes from airFlow.
                             double targetFlow = DesignParameters.ComputedHeatFlow/EmbeddedDataReader.ReadDouble(45224);
                             DesignParameters.MassFlow = airFlow/DesignParameters.FinHeight;
-                            fanPressure = DesignParameters.FanCoefficient0+DesignParameters.FanCoefficient1*(targetFlow/DesignParameters.FlowScale)+DesignParameters.FanCoefficient2*Holder0743.Invoke(targetFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45232))+DesignParameters.FanCoefficient3*Holder0743.Invoke(targetFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45240))+DesignParameters.FanCoefficient4*Holder0743.Invoke(targetFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45248));
+                            fanPressure = DesignParameters.FanCoefficient0+DesignParameters.FanCoefficient1*(targetFlow/DesignParameters.FlowScale)+DesignParameters.FanCoefficient2*Math.Pow(targetFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45232))+DesignParameters.FanCoefficient3*Math.Pow(targetFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45240))+DesignParameters.FanCoefficient4*Math.Pow(targetFlow/DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(45248));
                             upstreamTerm = calculator.ComputeLinearTerm(inletPressure, inletRatio, DesignParameters.ReferencePressure);
                             downstreamTerm = calculator.ComputeLinearTerm(currentPressure, currentRatio, DesignParameters.ReferencePressure);
                             if (upstreamTerm-downstreamTerm < EmbeddedDataReader.ReadDouble(45256))
@@ -836,7 +838,7 @@ namespace Holders
                                 errorCode = EmbeddedDataReader.ReadInt32(45324);
                                 break;
                             }
-                            if (!(Holder0242.Invoke(pressureError) < DesignParameters.Tolerance))
+                            if (!(Math.Abs(pressureError) < DesignParameters.Tolerance))
                             {
                                 flowIteration += EmbeddedDataReader.ReadInt32(45328);
                                 if (flowIteration == EmbeddedDataReader.ReadInt32(45332))
@@ -878,11 +880,11 @@ namespace Holders
                     else
                     if ((DesignParameters.TargetHeatFlow == EmbeddedDataReader.ReadDouble(45416)?1:0) == EmbeddedDataReader.ReadInt32(45424))
                     {
-                        SelfHolder1282.AppendItem(heatFlowErrors, Holder0242.Invoke(DesignParameters.ComputedHeatFlow-DesignParameters.TargetHeatFlow));
-                        SelfHolder1282.AppendItem(lengthHistory, totalLength);
+                        heatFlowErrors.Add(Math.Abs(DesignParameters.ComputedHeatFlow-DesignParameters.TargetHeatFlow));
+                        lengthHistory.Add(totalLength);
                         // The allowed error is a table base plus a term proportional to the number
                         // of passes recorded.
-                        if (Holder0242.Invoke(DesignParameters.ComputedHeatFlow-DesignParameters.TargetHeatFlow) > EmbeddedDataReader.ReadDouble(45428)+EmbeddedDataReader.ReadDouble(45436)*lengthHistory.Count/EmbeddedDataReader.ReadDouble(45444))
+                        if (Math.Abs(DesignParameters.ComputedHeatFlow-DesignParameters.TargetHeatFlow) > EmbeddedDataReader.ReadDouble(45428)+EmbeddedDataReader.ReadDouble(45436)*lengthHistory.Count/EmbeddedDataReader.ReadDouble(45444))
                         {
                             // With too little history the pass repeats without the comparison
                             // below.
@@ -891,12 +893,12 @@ namespace Holders
                                 continue;
                             }
                             int stalled;
-                            // Three pairs of recent errors, rounded by VolcanoHolder, must match,
+                            // Three pairs of recent errors, rounded by Math.Round, must match,
                             // and two recent lengths are compared. The pass repeats only when the
                             // resulting flag is non-zero; otherwise results are stored with the
                             // error still above tolerance.
-                            if (VolcanoHolder.Invoke(Holder0863.Apply(heatFlowErrors, heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45460)), EmbeddedDataReader.ReadInt32(45464)) == VolcanoHolder.Invoke(Holder0863.Apply(heatFlowErrors, heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45468)), EmbeddedDataReader.ReadInt32(45472))&&VolcanoHolder.Invoke(Holder0863.Apply(heatFlowErrors, heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45476)), EmbeddedDataReader.ReadInt32(45480)) == VolcanoHolder.Invoke(Holder0863.Apply(heatFlowErrors, heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45484)), EmbeddedDataReader.ReadInt32(45488))&&VolcanoHolder.Invoke(Holder0863.Apply(heatFlowErrors, heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45492)), EmbeddedDataReader.ReadInt32(45496)) == VolcanoHolder.Invoke(Holder0863.Apply(heatFlowErrors, heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45500)), EmbeddedDataReader.ReadInt32(45504)))
-                                stalled = (Holder0863.Apply(lengthHistory, lengthHistory.Count-EmbeddedDataReader.ReadInt32(45508)) < Holder0863.Apply(lengthHistory, lengthHistory.Count-EmbeddedDataReader.ReadInt32(45512))?1:0) == EmbeddedDataReader.ReadInt32(45516)?1:0;
+                            if (Math.Round(heatFlowErrors[heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45460)], EmbeddedDataReader.ReadInt32(45464)) == Math.Round(heatFlowErrors[heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45468)], EmbeddedDataReader.ReadInt32(45472))&&Math.Round(heatFlowErrors[heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45476)], EmbeddedDataReader.ReadInt32(45480)) == Math.Round(heatFlowErrors[heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45484)], EmbeddedDataReader.ReadInt32(45488))&&Math.Round(heatFlowErrors[heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45492)], EmbeddedDataReader.ReadInt32(45496)) == Math.Round(heatFlowErrors[heatFlowErrors.Count-EmbeddedDataReader.ReadInt32(45500)], EmbeddedDataReader.ReadInt32(45504)))
+                                stalled = (lengthHistory[lengthHistory.Count-EmbeddedDataReader.ReadInt32(45508)] < lengthHistory[lengthHistory.Count-EmbeddedDataReader.ReadInt32(45512)]?1:0) == EmbeddedDataReader.ReadInt32(45516)?1:0;
                             else
                                 stalled = EmbeddedDataReader.ReadInt32(45520);
                             if (stalled != 0)
@@ -931,7 +933,7 @@ namespace Holders
                     propertyInput = EmbeddedDataReader.ReadDouble(45576);
                     propertyValue = stepPressure;
                     DesignParameters.Equations.CalculateProperties(propertyMode, ref propertyInput, ref propertyValue, ref propertyA, ref propertyB, out errorCode, out errorMessage);
-                    if (Sentinel134.Invoke(errorMessage, ""))
+                    if (errorMessage != "")
                     {
                         break;
                     }
@@ -961,7 +963,7 @@ namespace Holders
                     // divisor.
                     propertyValue = (DesignParameters.EntryPressure+DesignParameters.ExitPressure)/EmbeddedDataReader.ReadDouble(45612);
                     DesignParameters.Equations.CalculateProperties(propertyMode, ref propertyInput, ref propertyValue, ref propertyA, ref propertyB, out errorCode, out errorMessage);
-                    if (Sentinel134.Invoke(errorMessage, ""))
+                    if (errorMessage != "")
                     {
                         break;
                     }
@@ -977,25 +979,25 @@ namespace Holders
                     {
                         // There is no break, so when several indices pass the test the last one
                         // decides Quality.
-                        for (int index = EmbeddedDataReader.ReadInt32(45652); index < InstanceHolder0246.Apply(cumulativeLengths); index += EmbeddedDataReader.ReadInt32(45712))
+                        for (int index = EmbeddedDataReader.ReadInt32(45652); index < cumulativeLengths.Count; index += EmbeddedDataReader.ReadInt32(45712))
                         {
                             if (index == EmbeddedDataReader.ReadInt32(45656))
                             {
-                                if ((!(Holder0242.Invoke(Holder0863.Apply(cumulativeLengths, index))>=Holder0242.Invoke(DesignParameters.LengthLimit))?1:0) == EmbeddedDataReader.ReadInt32(45660))
+                                if ((!(Math.Abs(cumulativeLengths[index])>=Math.Abs(DesignParameters.LengthLimit))?1:0) == EmbeddedDataReader.ReadInt32(45660))
                                 {
-                                    DesignParameters.Quality = EmbeddedDataReader.ReadDouble(45664)*(grossArea/Holder0863.Apply(cumulativeAreas, index));
+                                    DesignParameters.Quality = EmbeddedDataReader.ReadDouble(45664)*(grossArea/cumulativeAreas[index]);
                                 }
                             }
                             else
                             {
-                                if (!(Holder0242.Invoke(Holder0863.Apply(cumulativeLengths, index))>=Holder0242.Invoke(DesignParameters.LengthLimit)) ? EmbeddedDataReader.ReadInt32(45680) != 0 : (!(Holder0242.Invoke(Holder0863.Apply(cumulativeLengths, index-EmbeddedDataReader.ReadInt32(45672)))<=Holder0242.Invoke(DesignParameters.LengthLimit))?1:0) == EmbeddedDataReader.ReadInt32(45676))
+                                if (!(Math.Abs(cumulativeLengths[index])>=Math.Abs(DesignParameters.LengthLimit)) ? EmbeddedDataReader.ReadInt32(45680) != 0 : (!(Math.Abs(cumulativeLengths[index-EmbeddedDataReader.ReadInt32(45672)])<=Math.Abs(DesignParameters.LengthLimit))?1:0) == EmbeddedDataReader.ReadInt32(45676))
                                 {
                                     // Linear interpolation inside the step that crosses
                                     // LengthLimit. Example: cumulative lengths 2 and 4, previous
                                     // cumulative area 10, step area 6 and LengthLimit 3 give 10 +
                                     // 6 × 1/2 = 13.
-                                    double interpolatedArea = Holder0863.Apply(cumulativeAreas, index-EmbeddedDataReader.ReadInt32(45684))+Holder0863.Apply(stepAreas, index)*(DesignParameters.LengthLimit-Holder0242.Invoke(Holder0863.Apply(cumulativeLengths, index-EmbeddedDataReader.ReadInt32(45688))))/(Holder0242.Invoke(Holder0863.Apply(cumulativeLengths, index))-Holder0242.Invoke(Holder0863.Apply(cumulativeLengths, index-EmbeddedDataReader.ReadInt32(45692))));
-                                    DesignParameters.Quality = Holder0242.Invoke((grossArea/interpolatedArea-EmbeddedDataReader.ReadDouble(45696))*EmbeddedDataReader.ReadDouble(45704));
+                                    double interpolatedArea = cumulativeAreas[index-EmbeddedDataReader.ReadInt32(45684)]+stepAreas[index]*(DesignParameters.LengthLimit-Math.Abs(cumulativeLengths[index-EmbeddedDataReader.ReadInt32(45688)]))/(Math.Abs(cumulativeLengths[index])-Math.Abs(cumulativeLengths[index-EmbeddedDataReader.ReadInt32(45692)]));
+                                    DesignParameters.Quality = Math.Abs((grossArea/interpolatedArea-EmbeddedDataReader.ReadDouble(45696))*EmbeddedDataReader.ReadDouble(45704));
                                 }
                             }
                         }
@@ -1004,7 +1006,7 @@ namespace Holders
                     {
                         // Built from the same netArea/grossArea ratio that netArea was derived
                         // from Quality with.
-                        DesignParameters.Quality = Holder0242.Invoke((EmbeddedDataReader.ReadDouble(45716)-netArea/grossArea)*EmbeddedDataReader.ReadDouble(45724));
+                        DesignParameters.Quality = Math.Abs((EmbeddedDataReader.ReadDouble(45716)-netArea/grossArea)*EmbeddedDataReader.ReadDouble(45724));
                     }
                     // Decided by a table flag when sensibleHeat is at or below the threshold, and
                     // otherwise by InletPressure against PressureLimit. When it holds, outlet
@@ -1053,10 +1055,10 @@ namespace Holders
                     DesignParameters.TotalHeat = heatLoad*DesignParameters.UnitScale;
                     DesignParameters.HeatPerDensity = DesignParameters.TotalHeat/DesignParameters.FluidDensity;
                     DesignParameters.HeatPerUnit = DesignParameters.TotalHeat/DesignParameters.UnitScale;
-                    // Final reporting form: Holder0242 is applied before the divisor.
-                    DesignParameters.SectionLength = Holder0242.Invoke(DesignParameters.SectionLength)/EmbeddedDataReader.ReadDouble(45936);
-                    DesignParameters.EnthalpyDelta = Holder0242.Invoke(DesignParameters.EnthalpyDelta)/EmbeddedDataReader.ReadDouble(45944);
-                    DesignParameters.PressureDrop = Holder0242.Invoke(DesignParameters.PressureDrop)/EmbeddedDataReader.ReadDouble(45952);
+                    // Final reporting form: Math.Abs is applied before the divisor.
+                    DesignParameters.SectionLength = Math.Abs(DesignParameters.SectionLength)/EmbeddedDataReader.ReadDouble(45936);
+                    DesignParameters.EnthalpyDelta = Math.Abs(DesignParameters.EnthalpyDelta)/EmbeddedDataReader.ReadDouble(45944);
+                    DesignParameters.PressureDrop = Math.Abs(DesignParameters.PressureDrop)/EmbeddedDataReader.ReadDouble(45952);
                     DesignParameters.IterationCount = iteration;
                     DesignParameters.ExitQuality = exitQuality;
                     // For this CircuitType, ThermalProperty is replaced by OutletProperty before

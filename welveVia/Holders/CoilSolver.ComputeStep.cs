@@ -1,3 +1,4 @@
+using System;
 namespace Holders {
     internal sealed partial class CoilSolver {
         /// <summary>
@@ -18,7 +19,7 @@ namespace Holders {
             capacity = (DesignParameters.UpperLevel - DesignParameters.LowerLevel) * fluidFlow;
             double dewPoint = calculator.ComputeOutputFraction(airInlet, airInletHumidity, pressure);
             double inletEnthalpy = calculator.ComputeSeriesTerm(airInletHumidity, pressure);
-            double inletRatio = InstanceHolder0712.Invoke(DesignParameters.BaseValue, calculator.ComputeLinearTerm(airInlet, airInletHumidity, pressure));
+            double inletRatio = Math.Min(DesignParameters.BaseValue, calculator.ComputeLinearTerm(airInlet, airInletHumidity, pressure));
             // Energy balance on the air: 60 of duty at airFlow 2 lowers the enthalpy by 30.
             double outletEnthalpy = inletEnthalpy - capacity / airFlow;
             // First estimate only; the wet loop replaces it.
@@ -38,7 +39,7 @@ namespace Holders {
             }
             // The divisor adds up the series resistances, so any larger term gives a smaller
             // overall coefficient.
-            double overallCoefficient = EmbeddedDataReader.ReadDouble(41168) / (EmbeddedDataReader.ReadDouble(41176) / innerCoefficient + DesignParameters.FoulingResistance + HalfArgumentMath.Invoke(DesignParameters.TubeDiameter / DesignParameters.TubeCount) / (EmbeddedDataReader.ReadDouble(41184) * DesignParameters.TubeConductivity * (coilLength / DesignParameters.UnitScale)) + HalfArgumentMath.Invoke((DesignParameters.TubeDiameter + DesignParameters.WallAllowance) / DesignParameters.TubeDiameter) / (EmbeddedDataReader.ReadDouble(41192) * DesignParameters.CoatingConductivity * (coilLength / DesignParameters.UnitScale)) + DesignParameters.ContactResistance / DesignParameters.Efficiency + EmbeddedDataReader.ReadDouble(41200) / (DesignParameters.Efficiency * airSideCoefficient * surfaceEfficiency));
+            double overallCoefficient = EmbeddedDataReader.ReadDouble(41168) / (EmbeddedDataReader.ReadDouble(41176) / innerCoefficient + DesignParameters.FoulingResistance + Math.Log(DesignParameters.TubeDiameter / DesignParameters.TubeCount) / (EmbeddedDataReader.ReadDouble(41184) * DesignParameters.TubeConductivity * (coilLength / DesignParameters.UnitScale)) + Math.Log((DesignParameters.TubeDiameter + DesignParameters.WallAllowance) / DesignParameters.TubeDiameter) / (EmbeddedDataReader.ReadDouble(41192) * DesignParameters.CoatingConductivity * (coilLength / DesignParameters.UnitScale)) + DesignParameters.ContactResistance / DesignParameters.Efficiency + EmbeddedDataReader.ReadDouble(41200) / (DesignParameters.Efficiency * airSideCoefficient * surfaceEfficiency));
             // Places the surface between air and fluid by the resistance share, e.g. air 30, fluid
             // 10, share 0.4 gives 30 - 20 * 0.4 = 22.
             double surfaceAtInlet = airInlet - (airInlet - fluidInlet) * overallCoefficient / airSideCoefficient / DesignParameters.Efficiency;
@@ -55,11 +56,11 @@ namespace Holders {
                     double deltaOutlet = airOutlet - fluidOutlet;
                     double meanDifference = (deltaInlet + deltaOutlet) / EmbeddedDataReader.ReadDouble(41220);
                     if ((!(deltaInlet / deltaOutlet <= EmbeddedDataReader.ReadDouble(41228)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(41236)) failed = true; else {
-                        if (Holder0242.Invoke(deltaInlet / deltaOutlet - EmbeddedDataReader.ReadDouble(41240)) > EmbeddedDataReader.ReadDouble(41248)) meanDifference = (deltaInlet - deltaOutlet) / HalfArgumentMath.Invoke(deltaInlet / deltaOutlet);
+                        if (Math.Abs(deltaInlet / deltaOutlet - EmbeddedDataReader.ReadDouble(41240)) > EmbeddedDataReader.ReadDouble(41248)) meanDifference = (deltaInlet - deltaOutlet) / Math.Log(deltaInlet / deltaOutlet);
                         // Area is duty over mean difference over coefficient, e.g. 10000 / 10 / 50
                         // = 20.
                         double area = capacity / meanDifference / overallCoefficient;
-                        dryArea = MaxMerger.Invoke(area, EmbeddedDataReader.ReadDouble(41256));
+                        dryArea = Math.Max(area, EmbeddedDataReader.ReadDouble(41256));
                         airOutletDewPoint = calculator.SolveIterativeRoot(outletEnthalpy, pressure);
                     }
                 } else {
@@ -73,10 +74,10 @@ namespace Holders {
                     double deltaOutlet = airAtDewPoint - fluidAtDewPoint;
                     double meanDifference = (deltaInlet + deltaOutlet) / EmbeddedDataReader.ReadDouble(41412);
                     if ((!(deltaInlet / deltaOutlet <= EmbeddedDataReader.ReadDouble(41420)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(41428)) failed = true; else {
-                        if (Holder0242.Invoke(deltaInlet / deltaOutlet - EmbeddedDataReader.ReadDouble(41432)) > EmbeddedDataReader.ReadDouble(41440)) meanDifference = (deltaInlet - deltaOutlet) / HalfArgumentMath.Invoke(deltaInlet / deltaOutlet);
+                        if (Math.Abs(deltaInlet / deltaOutlet - EmbeddedDataReader.ReadDouble(41432)) > EmbeddedDataReader.ReadDouble(41440)) meanDifference = (deltaInlet - deltaOutlet) / Math.Log(deltaInlet / deltaOutlet);
                         dryCapacity = (fluidOutlet - fluidAtDewPoint) * fluidFlow * DesignParameters.Equations.SpecificHeat;
                         double area = dryCapacity / meanDifference / overallCoefficient;
-                        dryArea = MaxMerger.Invoke(area, EmbeddedDataReader.ReadDouble(41448));
+                        dryArea = Math.Max(area, EmbeddedDataReader.ReadDouble(41448));
                         double enthalpyAtDewPoint = inletEnthalpy - (fluidOutlet - fluidAtDewPoint) * DesignParameters.Equations.SpecificHeat * fluidFlow / airFlow;
                         // The wet part starts at the crossing point. The reassigned fluidInlet
                         // also reaches the pressure-drop call at the end.
@@ -121,7 +122,7 @@ namespace Holders {
                     // value, or the caller's value on the first pass.
                     if ((!(surfaceTemperature <= EmbeddedDataReader.ReadDouble(41340)) ? 1 : 0) != EmbeddedDataReader.ReadInt32(41348)) break;
                     condensate = airFlow * (inletRatio - outletRatio) * EmbeddedDataReader.ReadDouble(41352);
-                    if (Holder0242.Invoke((condensate - previousCondensate) / condensate) < EmbeddedDataReader.ReadDouble(41360)) break;
+                    if (Math.Abs((condensate - previousCondensate) / condensate) < EmbeddedDataReader.ReadDouble(41360)) break;
                     previousCondensate = condensate;
                 }
                 if (!failed) {
@@ -131,12 +132,12 @@ namespace Holders {
                     double outletDifference = outletEnthalpy - fluidOutletEnthalpy;
                     double meanEnthalpyDifference = (inletDifference + outletDifference) / EmbeddedDataReader.ReadDouble(41368);
                     if ((!(inletDifference / outletDifference <= EmbeddedDataReader.ReadDouble(41376)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(41384)) failed = true; else {
-                        if (Holder0242.Invoke(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(41388)) > EmbeddedDataReader.ReadDouble(41396)) meanEnthalpyDifference = (inletDifference - outletDifference) / HalfArgumentMath.Invoke(inletDifference / outletDifference);
+                        if (Math.Abs(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(41388)) > EmbeddedDataReader.ReadDouble(41396)) meanEnthalpyDifference = (inletDifference - outletDifference) / Math.Log(inletDifference / outletDifference);
                         // The wet duty comes from the fluid side. The dry share is added only
                         // after the wet area is sized from the wet duty alone.
                         capacity = (fluidOutlet - fluidInlet) * DesignParameters.Equations.SpecificHeat * fluidFlow;
                         double area = capacity / meanEnthalpyDifference / wetCoefficient;
-                        wetArea = MaxMerger.Invoke(area, EmbeddedDataReader.ReadDouble(41404));
+                        wetArea = Math.Max(area, EmbeddedDataReader.ReadDouble(41404));
                         capacity = capacity + dryCapacity;
                     }
                 }

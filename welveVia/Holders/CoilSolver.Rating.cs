@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System;
 
 namespace Holders {
     internal sealed partial class CoilSolver {
@@ -34,7 +35,7 @@ namespace Holders {
             DesignParameters.TubePitch = DesignParameters.TubePitchInput / EmbeddedDataReader.ReadDouble(46136);
             DesignParameters.FinThickness = DesignParameters.FinThicknessInput / EmbeddedDataReader.ReadDouble(46144);
             DesignParameters.FinSpacing = DesignParameters.FinSpacingInput / EmbeddedDataReader.ReadDouble(46152);
-            DesignParameters.FinRadius = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(46160) * DesignParameters.RowPitch * DesignParameters.TubePitch / EmbeddedDataReader.ReadDouble(46168), EmbeddedDataReader.ReadDouble(46176));
+            DesignParameters.FinRadius = Math.Pow(EmbeddedDataReader.ReadDouble(46160) * DesignParameters.RowPitch * DesignParameters.TubePitch / EmbeddedDataReader.ReadDouble(46168), EmbeddedDataReader.ReadDouble(46176));
             ThermalCalculator calculator;
             double inletPressure, secondaryInput, circuitType, fluidInletTemperature, superheat, partialValue, ratioValue, rootSeed, inletRoot, inverseRatio, netArea, grossArea, availableArea, areaPerUnit, flowFactor, finFactor, areaPerScale, effectiveArea, areaRatio, baseTemperature, shiftedTemperature, propertyPressure, propertyTemperature;
             int propertyMode;
@@ -59,11 +60,11 @@ namespace Holders {
             // Applies to wave fins only; other shapes keep the earlier WaveFactor.
             if (DesignParameters.FinShape == EmbeddedDataReader.ReadInt32(46184)) {
                 double angle = DesignParameters.FinAngle / EmbeddedDataReader.ReadDouble(46188);
-                double projectedA = InstanceHolder0943.Invoke(angle) * DesignParameters.FinPitch;
-                double projectedB = DesignParameters.FinPitch / SelfHolder132.Invoke(angle);
+                double projectedA = Math.Cos(angle) * DesignParameters.FinPitch;
+                double projectedB = DesignParameters.FinPitch / Math.Cos(angle);
                 double baseWidth = EmbeddedDataReader.ReadDouble(46196) * DesignParameters.TubeCount;
-                double totalWidth = EmbeddedDataReader.ReadDouble(46204) * DesignParameters.TubeCount + (EmbeddedDataReader.ReadDouble(46212) * DesignParameters.WaveHeight * projectedA + EmbeddedDataReader.ReadDouble(46220) * DesignParameters.WaveHeight * projectedB) / SelfHolder132.Invoke(DesignParameters.WaveAngle);
-                DesignParameters.WaveFactor = Holder0743.Invoke(totalWidth / baseWidth, EmbeddedDataReader.ReadDouble(46228));
+                double totalWidth = EmbeddedDataReader.ReadDouble(46204) * DesignParameters.TubeCount + (EmbeddedDataReader.ReadDouble(46212) * DesignParameters.WaveHeight * projectedA + EmbeddedDataReader.ReadDouble(46220) * DesignParameters.WaveHeight * projectedB) / Math.Cos(DesignParameters.WaveAngle);
+                DesignParameters.WaveFactor = Math.Pow(totalWidth / baseWidth, EmbeddedDataReader.ReadDouble(46228));
             }
             calculator = new ThermalCalculator();
             inletPressure = DesignParameters.InletPressure;
@@ -84,8 +85,8 @@ namespace Holders {
                 DesignParameters.Efficiency = DesignParameters.OuterDiameter / DesignParameters.TubeCount;
                 DesignParameters.FinAreaRatio = EmbeddedDataReader.ReadDouble(46304);
             } else {
-                DesignParameters.Efficiency = (EmbeddedDataReader.ReadDouble(46312) * (DesignParameters.RowPitch * DesignParameters.TubePitch - EmbeddedDataReader.ReadDouble(46320) * Holder0743.Invoke(DesignParameters.OuterDiameter, EmbeddedDataReader.ReadDouble(46328))) + (DesignParameters.FinSpacing - DesignParameters.FinThickness) * DesignParameters.OuterDiameter * EmbeddedDataReader.ReadDouble(46336)) / (DesignParameters.FinSpacing * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(46344));
-                DesignParameters.FinAreaRatio = EmbeddedDataReader.ReadDouble(46352) * (DesignParameters.RowPitch * DesignParameters.TubePitch - EmbeddedDataReader.ReadDouble(46360) * Holder0743.Invoke(DesignParameters.OuterDiameter, EmbeddedDataReader.ReadDouble(46368))) / (DesignParameters.FinSpacing * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(46376));
+                DesignParameters.Efficiency = (EmbeddedDataReader.ReadDouble(46312) * (DesignParameters.RowPitch * DesignParameters.TubePitch - EmbeddedDataReader.ReadDouble(46320) * Math.Pow(DesignParameters.OuterDiameter, EmbeddedDataReader.ReadDouble(46328))) + (DesignParameters.FinSpacing - DesignParameters.FinThickness) * DesignParameters.OuterDiameter * EmbeddedDataReader.ReadDouble(46336)) / (DesignParameters.FinSpacing * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(46344));
+                DesignParameters.FinAreaRatio = EmbeddedDataReader.ReadDouble(46352) * (DesignParameters.RowPitch * DesignParameters.TubePitch - EmbeddedDataReader.ReadDouble(46360) * Math.Pow(DesignParameters.OuterDiameter, EmbeddedDataReader.ReadDouble(46368))) / (DesignParameters.FinSpacing * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(46376));
                 DesignParameters.FreeAreaRatio = (DesignParameters.FinSpacing - DesignParameters.FinThickness) / DesignParameters.FinSpacing * (DesignParameters.TubePitch - DesignParameters.OuterDiameter) / DesignParameters.TubePitch;
             }
             netArea = DesignParameters.FaceArea / DesignParameters.TubePitch * DesignParameters.CoilLength - DesignParameters.TubesPerRow * DesignParameters.FinHeight / EmbeddedDataReader.ReadDouble(46384);
@@ -167,7 +168,7 @@ namespace Holders {
                     // The fan curve is FanCoefficient0 plus four coefficients, each applied to
                     // flowGuess / FlowScale. The same sum is repeated in the coupling code below
                     // and must change with it.
-                    curveValue = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (flowGuess / DesignParameters.FlowScale) + DesignParameters.FanCoefficient2 * Holder0743.Invoke(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(46656)) + DesignParameters.FanCoefficient3 * Holder0743.Invoke(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(46664)) + DesignParameters.FanCoefficient4 * Holder0743.Invoke(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(46672));
+                    curveValue = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (flowGuess / DesignParameters.FlowScale) + DesignParameters.FanCoefficient2 * Math.Pow(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(46656)) + DesignParameters.FanCoefficient3 * Math.Pow(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(46664)) + DesignParameters.FanCoefficient4 * Math.Pow(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(46672));
                     calculator.ComputePressureLoss(EmbeddedDataReader.ReadDouble(46680), DesignParameters.InletPressure, DesignParameters.AirInletHumidity, DesignParameters.ReferencePressure, DesignParameters.MassFlow, DesignParameters.FinSpacingInput / EmbeddedDataReader.ReadDouble(46688), DesignParameters.FinHeight / EmbeddedDataReader.ReadDouble(46696), DesignParameters.FinMaterial, DesignParameters.FinType, DesignParameters.FinCollar, DesignParameters.TubeDiameterInput / EmbeddedDataReader.ReadDouble(46704), DesignParameters.TubeWallInput / EmbeddedDataReader.ReadDouble(46712), EmbeddedDataReader.ReadDouble(46720), EmbeddedDataReader.ReadDouble(46728), out systemValue);
                     flowError = systemValue - curveValue;
                     // At or below the minimum flow bound with the system above the curve, Solve
@@ -178,7 +179,7 @@ namespace Holders {
                         resultCode = EmbeddedDataReader.ReadInt32(46748);
                         return;
                     }
-                    if (Holder0242.Invoke(flowError) < DesignParameters.FlowTolerance) {
+                    if (Math.Abs(flowError) < DesignParameters.FlowTolerance) {
                         break;
                     }
                     if (flowIterations == EmbeddedDataReader.ReadInt32(46752)) {
@@ -197,8 +198,8 @@ namespace Holders {
                 flowIterations = EmbeddedDataReader.ReadInt32(46780);
             }
             useHeatTransfer = EmbeddedDataReader.ReadInt32(46784) != 0;
-            flowErrors = SingletonHolder0723.Invoke();
-            flowSums = SingletonHolder0723.Invoke();
+            flowErrors = new List<double>();
+            flowSums = new List<double>();
             while (true) {
                 // Selects how air flow is set on each pass. It comes from flowGuess, or from
                 // HeatTransfer once the second fan mode has set useHeatTransfer, or from HeatFlow
@@ -249,11 +250,11 @@ namespace Holders {
                 // is recomputed on every outer pass.
                 adjustedTarget = fluidInletTemperature - superheat - DesignParameters.TemperatureOffset;
                 inletEnthalpy = EmbeddedDataReader.ReadDouble(46976);
-                // For fluids ServiceHolder011 matches, inletEnthalpy is a fixed value. Otherwise
+                // For fluids whose code matches the stored one, inletEnthalpy is a fixed value. Otherwise
                 // it is the enthalpy at fluidInletTemperature, or at fluidInletTemperature -
                 // superheat when superheat is above its bound. The second property call reuses the
                 // propertyPressure returned by the first, so their order matters.
-                if (ServiceHolder011.Invoke(DesignParameters.FluidCode, StringTable.ReadInternedString(3071))) inletEnthalpy = DesignParameters.FixedInletEnthalpy; else {
+                if (DesignParameters.FluidCode == StringTable.ReadInternedString(3071)) inletEnthalpy = DesignParameters.FixedInletEnthalpy; else {
                     propertyMode = EmbeddedDataReader.ReadInt32(46984);
                     propertyTemperature = fluidInletTemperature - DesignParameters.TemperatureOffset;
                     propertyPressure = EmbeddedDataReader.ReadDouble(46988);
@@ -344,9 +345,9 @@ namespace Holders {
                         DesignParameters.TubePressureLoss = EmbeddedDataReader.ReadDouble(47344);
                         DesignParameters.BendPressureLoss = EmbeddedDataReader.ReadDouble(47352);
                         stepLoss = EmbeddedDataReader.ReadDouble(47360);
-                        segmentAreas = SingletonHolder0723.Invoke();
-                        cumulativeAreas = SingletonHolder0723.Invoke();
-                        cumulativeDuties = SingletonHolder0723.Invoke();
+                        segmentAreas = new List<double>();
+                        cumulativeAreas = new List<double>();
+                        cumulativeDuties = new List<double>();
                         // CalculationMethod selects which calculator call sets CurrentQuality before
                         // the rows. That value is then passed by ref into every row.
                         if (DesignParameters.CalculationMethod == EmbeddedDataReader.ReadInt32(47368)) calculator.ComputeDetailedState(inletPressure, inletRoot, DesignParameters.ReferencePressure, DesignParameters.MassFlow, DesignParameters.FinSpacingInput / EmbeddedDataReader.ReadDouble(47372), DesignParameters.FinHeight / EmbeddedDataReader.ReadDouble(47380), DesignParameters.FinMaterial, DesignParameters.FinType, DesignParameters.FinCollar, DesignParameters.TubeDiameterInput / EmbeddedDataReader.ReadDouble(47388), DesignParameters.TubeWallInput, out DesignParameters.CurrentQuality); else if (DesignParameters.CalculationMethod == EmbeddedDataReader.ReadInt32(47396)) calculator.ComputeTransitionA(inletPressure, inletRoot, DesignParameters.ReferencePressure, DesignParameters.MassFlow, DesignParameters.FinSpacingInput / EmbeddedDataReader.ReadDouble(47400), DesignParameters.FinHeight / EmbeddedDataReader.ReadDouble(47408), DesignParameters.FinMaterial, DesignParameters.FinType, DesignParameters.FinCollar, DesignParameters.TubeDiameterInput / EmbeddedDataReader.ReadDouble(47416), DesignParameters.TubeWallInput, out DesignParameters.CurrentQuality); else calculator.ComputeTransitionB(inletPressure, inletRoot, DesignParameters.ReferencePressure, DesignParameters.MassFlow, DesignParameters.FinSpacingInput / EmbeddedDataReader.ReadDouble(47424), DesignParameters.FinHeight / EmbeddedDataReader.ReadDouble(47432), DesignParameters.FinMaterial, DesignParameters.FinType, DesignParameters.FinCollar, DesignParameters.TubeDiameterInput / EmbeddedDataReader.ReadDouble(47440), DesignParameters.TubeWallInput, out DesignParameters.CurrentQuality);
@@ -377,7 +378,7 @@ namespace Holders {
                             // Solve can end here on the row solver's message. resultCode is then
                             // whatever the row solver set, and DesignParameters holds partial
                             // totals.
-                            if (Sentinel134.Invoke(message, "")) return;
+                            if (message != "") return;
                             if (row == EmbeddedDataReader.ReadInt32(47628)) {
                                 DesignParameters.FirstRowValue = stepValue;
                             }
@@ -394,11 +395,11 @@ namespace Holders {
                             DesignParameters.TotalPressureLoss += rowLoss;
                             DesignParameters.TubePressureLoss += rowLoss;
                             DesignParameters.BendPressureLoss += segmentLoss;
-                            SelfHolder1282.AppendItem(segmentAreas, segmentDryArea + segmentWetArea);
-                            SelfHolder1282.AppendItem(cumulativeAreas, totalArea);
+                            segmentAreas.Add(segmentDryArea + segmentWetArea);
+                            cumulativeAreas.Add(totalArea);
                             // Duties are kept in UnitScale terms because these are the values
                             // compared with TargetDuty when Quality is rebuilt.
-                            SelfHolder1282.AppendItem(cumulativeDuties, totalDuty * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(47632));
+                            cumulativeDuties.Add(totalDuty * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(47632));
                             // inletTerm is rewritten on every row from the air state entering that
                             // row. After the rows it belongs to the air entering the last row. The
                             // final duty split recomputes it from the coil inlet state.
@@ -512,9 +513,9 @@ namespace Holders {
                         if ((!(areaDeviation < EmbeddedDataReader.ReadDouble(47868)) ? EmbeddedDataReader.ReadInt32(47876) : (upperRate > massRate ? 1 : 0)) != 0) {
                             upperRate = massRate;
                         }
-                        // The allowed deviation comes from ValueTable, called with an argument
+                        // The allowed deviation comes from Math.Max, called with an argument
                         // that falls as outerIterations rises.
-                        if ((!(Holder0242.Invoke(areaDeviation) <= ValueTable.Invoke(EmbeddedDataReader.ReadInt32(47880), EmbeddedDataReader.ReadInt32(47884) - outerIterations)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(47888)) {
+                        if ((!(Math.Abs(areaDeviation) <= Math.Max(EmbeddedDataReader.ReadInt32(47880), EmbeddedDataReader.ReadInt32(47884) - outerIterations)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(47888)) {
                             break;
                         }
                         if (innerIterations == EmbeddedDataReader.ReadInt32(47892)) {
@@ -535,7 +536,7 @@ namespace Holders {
                                 massRate *= EmbeddedDataReader.ReadDouble(47964);
                             }
                         } else {
-                            if (Holder0242.Invoke((lastRate - previousRate) / lastRate) < EmbeddedDataReader.ReadDouble(47972)) {
+                            if (Math.Abs((lastRate - previousRate) / lastRate) < EmbeddedDataReader.ReadDouble(47972)) {
                                 // When two successive rates differ by less than the relative
                                 // tolerance, leaveSearch is set. That also ends the pressure
                                 // search without the pressure check, and the totals of the last
@@ -572,10 +573,10 @@ namespace Holders {
                     while (true) {
                         pressureMismatch = outletPressure - DesignParameters.EvaporatingPressure;
                         pressureTolerance = EmbeddedDataReader.ReadInt32(48016) + outerIterations * EmbeddedDataReader.ReadInt32(48020);
-                        if ((Holder0242.Invoke(pressureMismatch) <= pressureTolerance ? EmbeddedDataReader.ReadInt32(48036) : ((DesignParameters.FixedOutletPressure == EmbeddedDataReader.ReadDouble(48024) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48032) ? 1 : 0)) == 0) {
+                        if ((Math.Abs(pressureMismatch) <= pressureTolerance ? EmbeddedDataReader.ReadInt32(48036) : ((DesignParameters.FixedOutletPressure == EmbeddedDataReader.ReadDouble(48024) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48032) ? 1 : 0)) == 0) {
                             break;
                         }
-                        if ((!(Holder0242.Invoke(areaDeviation) <= EmbeddedDataReader.ReadDouble(48040)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48048)) {
+                        if ((!(Math.Abs(areaDeviation) <= EmbeddedDataReader.ReadDouble(48040)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48048)) {
                             leaveSearch = true;
                             break;
                         }
@@ -595,7 +596,7 @@ namespace Holders {
                         bestEnthalpy = DesignParameters.OutletEnthalpyGuess;
                         DesignParameters.OutletPressureGuess -= pressureMismatch / EmbeddedDataReader.ReadDouble(48056);
                     } else if (outerIterations < EmbeddedDataReader.ReadInt32(48064)) {
-                        if (Holder0242.Invoke(pressureMismatch) < Holder0242.Invoke(bestMismatch)) {
+                        if (Math.Abs(pressureMismatch) < Math.Abs(bestMismatch)) {
                             bestPressure = pressureGuess;
                             bestMismatch = pressureMismatch;
                             bestRate = massRate;
@@ -658,7 +659,7 @@ namespace Holders {
                             resultCode = EmbeddedDataReader.ReadInt32(48252);
                             return;
                         }
-                        if (Holder0242.Invoke(flowError) < DesignParameters.FlowTolerance) {
+                        if (Math.Abs(flowError) < DesignParameters.FlowTolerance) {
                             break;
                         }
                         flowIterations += EmbeddedDataReader.ReadInt32(48256);
@@ -678,20 +679,20 @@ namespace Holders {
                         prevPrevFlow = prevFlow;
                         prevFlow = flowGuess;
                         prevFlowError = flowError;
-                        curveValue = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (flowGuess / DesignParameters.FlowScale) + DesignParameters.FanCoefficient2 * Holder0743.Invoke(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48320)) + DesignParameters.FanCoefficient3 * Holder0743.Invoke(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48328)) + DesignParameters.FanCoefficient4 * Holder0743.Invoke(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48336));
+                        curveValue = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (flowGuess / DesignParameters.FlowScale) + DesignParameters.FanCoefficient2 * Math.Pow(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48320)) + DesignParameters.FanCoefficient3 * Math.Pow(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48328)) + DesignParameters.FanCoefficient4 * Math.Pow(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48336));
                         DesignParameters.RunFlag = EmbeddedDataReader.ReadDouble(48344);
                         continue;
                     }
                     if (DesignParameters.ExchangeMode == EmbeddedDataReader.ReadDouble(48352)) {
                         flowGuess = DesignParameters.ComputedHeatFlow / EmbeddedDataReader.ReadDouble(48360);
-                        curveValue = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (flowGuess / DesignParameters.FlowScale) + DesignParameters.FanCoefficient2 * Holder0743.Invoke(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48368)) + DesignParameters.FanCoefficient3 * Holder0743.Invoke(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48376)) + DesignParameters.FanCoefficient4 * Holder0743.Invoke(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48384));
+                        curveValue = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (flowGuess / DesignParameters.FlowScale) + DesignParameters.FanCoefficient2 * Math.Pow(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48368)) + DesignParameters.FanCoefficient3 * Math.Pow(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48376)) + DesignParameters.FanCoefficient4 * Math.Pow(flowGuess / DesignParameters.FlowScale, EmbeddedDataReader.ReadDouble(48384));
                         flowError = systemValue - curveValue;
                         if ((!(flowGuess / DesignParameters.FlowScale <= DesignParameters.MinAirFlow / EmbeddedDataReader.ReadDouble(48392)) ? EmbeddedDataReader.ReadInt32(48400) : (systemValue > curveValue ? 1 : 0)) != 0) {
                             message = StringTable.ReadInternedString(1891);
                             resultCode = EmbeddedDataReader.ReadInt32(48404);
                             return;
                         }
-                        if (Holder0242.Invoke(flowError) < DesignParameters.FlowTolerance) {
+                        if (Math.Abs(flowError) < DesignParameters.FlowTolerance) {
                             break;
                         }
                         flowIterations += EmbeddedDataReader.ReadInt32(48408);
@@ -719,19 +720,19 @@ namespace Holders {
                         continue;
                     }
                 } else if ((DesignParameters.RequiredHeatFlow == EmbeddedDataReader.ReadDouble(48484) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48492)) {
-                    SelfHolder1282.AppendItem(flowErrors, Holder0242.Invoke(DesignParameters.ComputedHeatFlow - DesignParameters.RequiredHeatFlow));
-                    SelfHolder1282.AppendItem(flowSums, totalDuty);
+                    flowErrors.Add(Math.Abs(DesignParameters.ComputedHeatFlow - DesignParameters.RequiredHeatFlow));
+                    flowSums.Add(totalDuty);
                     // The pass repeats while the heat-flow error exceeds a tolerance that changes
                     // linearly with the number of recorded passes.
-                    if (Holder0242.Invoke(DesignParameters.ComputedHeatFlow - DesignParameters.RequiredHeatFlow) > EmbeddedDataReader.ReadDouble(48496) + EmbeddedDataReader.ReadDouble(48504) * flowSums.Count / EmbeddedDataReader.ReadDouble(48512)) {
+                    if (Math.Abs(DesignParameters.ComputedHeatFlow - DesignParameters.RequiredHeatFlow) > EmbeddedDataReader.ReadDouble(48496) + EmbeddedDataReader.ReadDouble(48504) * flowSums.Count / EmbeddedDataReader.ReadDouble(48512)) {
                         if ((flowErrors.Count > EmbeddedDataReader.ReadInt32(48520) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48524)) {
                             continue;
                         }
                         int repeating;
-                        // Compares three pairs of recorded errors through VolcanoHolder. When all
+                        // Compares three pairs of recorded errors through Math.Round. When all
                         // three pairs agree, whether to repeat depends on how two recorded duties
                         // compare; otherwise an embedded default decides.
-                        if (VolcanoHolder.Invoke(Holder0863.Get(flowErrors, flowErrors.Count - EmbeddedDataReader.ReadInt32(48528)), EmbeddedDataReader.ReadInt32(48532)) == VolcanoHolder.Invoke(Holder0863.Get(flowErrors, flowErrors.Count - EmbeddedDataReader.ReadInt32(48536)), EmbeddedDataReader.ReadInt32(48540)) && VolcanoHolder.Invoke(Holder0863.Get(flowErrors, flowErrors.Count - EmbeddedDataReader.ReadInt32(48544)), EmbeddedDataReader.ReadInt32(48548)) == VolcanoHolder.Invoke(Holder0863.Get(flowErrors, flowErrors.Count - EmbeddedDataReader.ReadInt32(48552)), EmbeddedDataReader.ReadInt32(48556)) && VolcanoHolder.Invoke(Holder0863.Get(flowErrors, flowErrors.Count - EmbeddedDataReader.ReadInt32(48560)), EmbeddedDataReader.ReadInt32(48564)) == VolcanoHolder.Invoke(Holder0863.Get(flowErrors, flowErrors.Count - EmbeddedDataReader.ReadInt32(48568)), EmbeddedDataReader.ReadInt32(48572))) repeating = ((Holder0863.Get(flowSums, flowSums.Count - EmbeddedDataReader.ReadInt32(48576)) < Holder0863.Get(flowSums, flowSums.Count - EmbeddedDataReader.ReadInt32(48580)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48584)) ? 1 : 0; else repeating = EmbeddedDataReader.ReadInt32(48588);
+                        if (Math.Round(flowErrors[flowErrors.Count - EmbeddedDataReader.ReadInt32(48528)], EmbeddedDataReader.ReadInt32(48532)) == Math.Round(flowErrors[flowErrors.Count - EmbeddedDataReader.ReadInt32(48536)], EmbeddedDataReader.ReadInt32(48540)) && Math.Round(flowErrors[flowErrors.Count - EmbeddedDataReader.ReadInt32(48544)], EmbeddedDataReader.ReadInt32(48548)) == Math.Round(flowErrors[flowErrors.Count - EmbeddedDataReader.ReadInt32(48552)], EmbeddedDataReader.ReadInt32(48556)) && Math.Round(flowErrors[flowErrors.Count - EmbeddedDataReader.ReadInt32(48560)], EmbeddedDataReader.ReadInt32(48564)) == Math.Round(flowErrors[flowErrors.Count - EmbeddedDataReader.ReadInt32(48568)], EmbeddedDataReader.ReadInt32(48572))) repeating = ((flowSums[flowSums.Count - EmbeddedDataReader.ReadInt32(48576)] < flowSums[flowSums.Count - EmbeddedDataReader.ReadInt32(48580)] ? 1 : 0) == EmbeddedDataReader.ReadInt32(48584)) ? 1 : 0; else repeating = EmbeddedDataReader.ReadInt32(48588);
                         if (repeating != 0) {
                             continue;
                         }
@@ -792,25 +793,25 @@ namespace Holders {
                 // interpolates the area within that row. The loop does not stop at the first hit,
                 // so a later matching row overwrites Quality. With no match, Quality keeps the
                 // embedded default set above.
-                for (int index = EmbeddedDataReader.ReadInt32(48720); index < InstanceHolder0246.Get(cumulativeDuties); index += EmbeddedDataReader.ReadInt32(48780)) {
+                for (int index = EmbeddedDataReader.ReadInt32(48720); index < cumulativeDuties.Count; index += EmbeddedDataReader.ReadInt32(48780)) {
                     if (index == EmbeddedDataReader.ReadInt32(48724)) {
-                        if ((!(Holder0242.Invoke(Holder0863.Get(cumulativeDuties, index)) >= Holder0242.Invoke(DesignParameters.TargetDuty)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48728)) {
-                            DesignParameters.Quality = EmbeddedDataReader.ReadDouble(48732) * (areaPerUnit / Holder0863.Get(cumulativeAreas, index));
+                        if ((!(Math.Abs(cumulativeDuties[index]) >= Math.Abs(DesignParameters.TargetDuty)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48728)) {
+                            DesignParameters.Quality = EmbeddedDataReader.ReadDouble(48732) * (areaPerUnit / cumulativeAreas[index]);
                         }
                     } else {
-                        if ((!(Holder0242.Invoke(Holder0863.Get(cumulativeDuties, index)) >= Holder0242.Invoke(DesignParameters.TargetDuty)) ? EmbeddedDataReader.ReadInt32(48748) : ((!(Holder0242.Invoke(Holder0863.Get(cumulativeDuties, index - EmbeddedDataReader.ReadInt32(48740))) <= Holder0242.Invoke(DesignParameters.TargetDuty)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48744) ? 1 : 0)) != 0) {
+                        if ((!(Math.Abs(cumulativeDuties[index]) >= Math.Abs(DesignParameters.TargetDuty)) ? EmbeddedDataReader.ReadInt32(48748) : ((!(Math.Abs(cumulativeDuties[index - EmbeddedDataReader.ReadInt32(48740)]) <= Math.Abs(DesignParameters.TargetDuty)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(48744) ? 1 : 0)) != 0) {
                             // Example: cumulative duties 4 then 7, TargetDuty 5, cumulative area 2
                             // before the row and row area 3 give 2 + 3 * 1/3 = 3. Equal cumulative
                             // duties in adjacent rows divide by zero.
-                            double interpolatedArea = Holder0863.Get(cumulativeAreas, index - EmbeddedDataReader.ReadInt32(48752)) + Holder0863.Get(segmentAreas, index) * (DesignParameters.TargetDuty - Holder0242.Invoke(Holder0863.Get(cumulativeDuties, index - EmbeddedDataReader.ReadInt32(48756)))) / (Holder0242.Invoke(Holder0863.Get(cumulativeDuties, index)) - Holder0242.Invoke(Holder0863.Get(cumulativeDuties, index - EmbeddedDataReader.ReadInt32(48760))));
-                            DesignParameters.Quality = Holder0242.Invoke((areaPerUnit / interpolatedArea - EmbeddedDataReader.ReadDouble(48764)) * EmbeddedDataReader.ReadDouble(48772));
+                            double interpolatedArea = cumulativeAreas[index - EmbeddedDataReader.ReadInt32(48752)] + segmentAreas[index] * (DesignParameters.TargetDuty - Math.Abs(cumulativeDuties[index - EmbeddedDataReader.ReadInt32(48756)])) / (Math.Abs(cumulativeDuties[index]) - Math.Abs(cumulativeDuties[index - EmbeddedDataReader.ReadInt32(48760)]));
+                            DesignParameters.Quality = Math.Abs((areaPerUnit / interpolatedArea - EmbeddedDataReader.ReadDouble(48764)) * EmbeddedDataReader.ReadDouble(48772));
                         }
                     }
                 }
             } else {
                 // Without a target duty, Quality comes from the share of areaPerUnit held as
                 // availableArea.
-                DesignParameters.Quality = Holder0242.Invoke((EmbeddedDataReader.ReadDouble(48784) - availableArea / areaPerUnit) * EmbeddedDataReader.ReadDouble(48792));
+                DesignParameters.Quality = Math.Abs((EmbeddedDataReader.ReadDouble(48784) - availableArea / areaPerUnit) * EmbeddedDataReader.ReadDouble(48792));
             }
             systemValue = EmbeddedDataReader.ReadDouble(48800);
             // Depending on partialDuty, and on InletPressure against DewPoint, the coil is
@@ -845,9 +846,9 @@ namespace Holders {
             DesignParameters.TotalHeat = massRate * DesignParameters.UnitScale;
             DesignParameters.VolumeFlow = DesignParameters.TotalHeat / DesignParameters.FluidDensity;
             DesignParameters.MassFlowPerUnit = DesignParameters.TotalHeat / DesignParameters.UnitScale;
-            DesignParameters.SectionLength = Holder0242.Invoke(DesignParameters.SectionLength) / EmbeddedDataReader.ReadDouble(49004);
-            DesignParameters.EnthalpyDelta = Holder0242.Invoke(DesignParameters.EnthalpyDelta) / EmbeddedDataReader.ReadDouble(49012);
-            DesignParameters.PressureDrop = Holder0242.Invoke(DesignParameters.PressureDrop) / EmbeddedDataReader.ReadDouble(49020);
+            DesignParameters.SectionLength = Math.Abs(DesignParameters.SectionLength) / EmbeddedDataReader.ReadDouble(49004);
+            DesignParameters.EnthalpyDelta = Math.Abs(DesignParameters.EnthalpyDelta) / EmbeddedDataReader.ReadDouble(49012);
+            DesignParameters.PressureDrop = Math.Abs(DesignParameters.PressureDrop) / EmbeddedDataReader.ReadDouble(49020);
             // innerIterations restarts at each pressure guess, so this counts only the passes of
             // the last guess.
             DesignParameters.IterationCount = innerIterations;

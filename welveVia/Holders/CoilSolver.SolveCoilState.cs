@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using System;
 namespace Holders{
 	internal sealed partial class CoilSolver {
 		/// <summary>
@@ -63,7 +64,7 @@ namespace Holders{
 				wetArea = EmbeddedDataReader.ReadDouble(42168);
 				double sectionLoad = EmbeddedDataReader.ReadDouble(42176);
 				airTempOut = airTempIn - fluidFlow * (inletEnthalpy - stepOutletEnthalpy) / (airFlow * EmbeddedDataReader.ReadDouble(42184) * EmbeddedDataReader.ReadDouble(42192));
-				airTempOut = MaxMerger.Invoke(airTempOut,inletFluidTemp + EmbeddedDataReader.ReadDouble(42200));
+				airTempOut = Math.Max(airTempOut, inletFluidTemp + EmbeddedDataReader.ReadDouble(42200));
 				double meanAirTemp = (airTempIn + airTempOut) / EmbeddedDataReader.ReadDouble(42208);
 				double meanEnthalpy = (inletEnthalpy + stepOutletEnthalpy) / EmbeddedDataReader.ReadDouble(42216);
 				double meanFluidTemp = (inletFluidTemp + stepOutletTemp) / EmbeddedDataReader.ReadDouble(42224);
@@ -79,7 +80,7 @@ namespace Holders{
 				 - DesignParameters.Equations.LiquidEnthalpy);
 				if (meanQuality > EmbeddedDataReader.ReadDouble(42244)) meanQuality = EmbeddedDataReader.ReadDouble(42252);
 				double dewPointTemp = calculator.ComputeOutputFraction(airTempIn,airWetBulbIn,barometricPressure);
-				double humidityIn = InstanceHolder0712.Invoke(DesignParameters.HumidityLimit,calculator.ComputeLinearTerm(airTempIn,airWetBulbIn,barometricPressure));
+				double humidityIn = Math.Min(DesignParameters.HumidityLimit, calculator.ComputeLinearTerm(airTempIn,airWetBulbIn,barometricPressure));
 				double inverseRatio = calculator.ComputeInverseRatio(airTempIn,airWetBulbIn,barometricPressure);
 				double derivativeFactor = calculator.ComputeDerivativeFactor(airTempIn,airWetBulbIn,barometricPressure);
 				double linearScale = calculator.ComputeLinearScale(airTempIn,airWetBulbIn,barometricPressure);
@@ -90,7 +91,7 @@ namespace Holders{
 				ComputeDryCoefficient(circuitType,fluidFlow,meanFluidTemp,meanQuality,meanAirTemp,barometricPressure,ref dryCoefficient,ref zoneCoefficient,surfaceArea,ref zoneFactor,dryZoneInput,out errorCode,out errorMessage);
 				// Returns without setting StepStatus when the dry-zone solver reports this
 				// specific message.
-				if (ServiceHolder011.Invoke(errorMessage,StringTable.ReadInternedString(1839))) return;
+				if (errorMessage == StringTable.ReadInternedString(1839)) return;
 				// These are estimates of the surface temperature at each air end, from the dry
 				// coefficient, the area and the efficiency. They decide below which parts of the
 				// coil are dry and which are wet.
@@ -141,12 +142,12 @@ namespace Holders{
 					}
 					// The ratio-based mean replaces the arithmetic mean only when the ratio is far
 					// enough from the reference value.
-					if (Holder0242.Invoke(tempDiffIn / tempDiffOut - EmbeddedDataReader.ReadDouble(42552)) > EmbeddedDataReader.ReadDouble(42560)) {
-						dryMeanDifference = (tempDiffIn - tempDiffOut) / HalfArgumentMath.Invoke(tempDiffIn / tempDiffOut);
+					if (Math.Abs(tempDiffIn / tempDiffOut - EmbeddedDataReader.ReadDouble(42552)) > EmbeddedDataReader.ReadDouble(42560)) {
+						dryMeanDifference = (tempDiffIn - tempDiffOut) / Math.Log(tempDiffIn / tempDiffOut);
 					}
 					sectionLoad = (splitEnthalpy - stepOutletEnthalpy) * fluidFlow;
 					requiredArea = sectionLoad / dryMeanDifference / dryCoefficient;
-					dryArea = MaxMerger.Invoke(requiredArea,EmbeddedDataReader.ReadDouble(42568));
+					dryArea = Math.Max(requiredArea, EmbeddedDataReader.ReadDouble(42568));
 					double splitAirEnthalpy = stepAirEnthalpyIn - sectionLoad / airFlow;
 					// Overwriting these makes the wet pass below treat the split point as its
 					// refrigerant outlet and the split air state as its air inlet. Each outer pass
@@ -164,11 +165,11 @@ namespace Holders{
 					if ((!(tempDiffIn / tempDiffOut <= EmbeddedDataReader.ReadDouble(42292)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(42300)) {
 						break;
 					}
-					if (Holder0242.Invoke(tempDiffIn / tempDiffOut - EmbeddedDataReader.ReadDouble(42304)) > EmbeddedDataReader.ReadDouble(42312)) {
-						dryMeanDifference = (tempDiffIn - tempDiffOut) / HalfArgumentMath.Invoke(tempDiffIn / tempDiffOut);
+					if (Math.Abs(tempDiffIn / tempDiffOut - EmbeddedDataReader.ReadDouble(42304)) > EmbeddedDataReader.ReadDouble(42312)) {
+						dryMeanDifference = (tempDiffIn - tempDiffOut) / Math.Log(tempDiffIn / tempDiffOut);
 					}
 					requiredArea = heatLoad / dryMeanDifference / dryCoefficient;
-					dryArea = MaxMerger.Invoke(requiredArea,EmbeddedDataReader.ReadDouble(42320));
+					dryArea = Math.Max(requiredArea, EmbeddedDataReader.ReadDouble(42320));
 					stepAirEnthalpyOut = airEnthalpyOut;
 					airWetBulbOut = calculator.SolveIterativeRoot(stepAirEnthalpyOut,barometricPressure);
 					dewPointIn = calculator.ComputeOutputFraction(airTempIn,airWetBulbIn,barometricPressure);
@@ -220,7 +221,7 @@ namespace Holders{
 						latentLoad = airFlow * (humidityIn - airHumidity) * EmbeddedDataReader.ReadDouble(42404);
 						// Iterates on the latent load until its relative change drops under the
 						// tolerance.
-						if (Holder0242.Invoke((latentLoad - latentLoadGuess) / latentLoad) < EmbeddedDataReader.ReadDouble(42412)) {
+						if (Math.Abs((latentLoad - latentLoadGuess) / latentLoad) < EmbeddedDataReader.ReadDouble(42412)) {
 							break;
 						}
 						latentLoadGuess = latentLoad;
@@ -236,12 +237,12 @@ namespace Holders{
 					if ((!(enthalpyDiffIn / enthalpyDiffOut <= EmbeddedDataReader.ReadDouble(42428)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(42436)) {
 						break;
 					}
-					if (Holder0242.Invoke(enthalpyDiffIn / enthalpyDiffOut - EmbeddedDataReader.ReadDouble(42440)) > EmbeddedDataReader.ReadDouble(42448)) {
-						wetMeanDifference = (enthalpyDiffIn - enthalpyDiffOut) / HalfArgumentMath.Invoke(enthalpyDiffIn / enthalpyDiffOut);
+					if (Math.Abs(enthalpyDiffIn / enthalpyDiffOut - EmbeddedDataReader.ReadDouble(42440)) > EmbeddedDataReader.ReadDouble(42448)) {
+						wetMeanDifference = (enthalpyDiffIn - enthalpyDiffOut) / Math.Log(enthalpyDiffIn / enthalpyDiffOut);
 					}
 					heatLoad = (inletEnthalpy - outletEnthalpy) * fluidFlow;
 					requiredArea = heatLoad / wetMeanDifference / wetCoefficient;
-					wetArea = MaxMerger.Invoke(requiredArea,EmbeddedDataReader.ReadDouble(42456));
+					wetArea = Math.Max(requiredArea, EmbeddedDataReader.ReadDouble(42456));
 					// Adds the dry-section load to the wet-zone load. sectionLoad keeps its
 					// initial value unless the mixed case ran.
 					heatLoad = heatLoad + sectionLoad;
@@ -274,7 +275,7 @@ namespace Holders{
 				// There is no cap on passes: only convergence, a return or a break ends the outer
 				// loop. Once retryCount passes its limit, the next outlet pressure is the average
 				// of the previous and new values, and the counter is reset to damp oscillation.
-				if (Holder0242.Invoke(inletFluidTemp - newInletFluidTemp) > EmbeddedDataReader.ReadDouble(42484)) {
+				if (Math.Abs(inletFluidTemp - newInletFluidTemp) > EmbeddedDataReader.ReadDouble(42484)) {
 					if (retryCount > EmbeddedDataReader.ReadInt32(42492)) {
 						outletPressure = (previousOutletPressure + newOutletPressure) / EmbeddedDataReader.ReadDouble(42496);
 						retryCount = EmbeddedDataReader.ReadInt32(42504);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System;
 
 namespace Holders
 {
@@ -34,7 +35,7 @@ namespace Holders
                 DesignParameters.Equations.ComputeState(phase, ref saturationTemperature, ref statePressure, ref stateValue1, ref stateValue2, out errorCode, out errorMessage);
                 // Leaves the loop when the check on errorMessage holds. errorCode and errorMessage
                 // then keep what ComputeState wrote.
-                if (Sentinel134.Invoke(errorMessage, ""))
+                if (errorMessage != "")
                     break;
 
                 // This is the position of the outlet enthalpy within the span from MinimumEnthalpy
@@ -50,7 +51,7 @@ namespace Holders
                 statePressure = pressure;
                 DesignParameters.Equations.ComputeState(phase, ref saturationTemperature, ref statePressure, ref stateValue1, ref stateValue2, out errorCode, out errorMessage);
                 // Nothing follows the loop, so returning here has the same effect as break.
-                if (Sentinel134.Invoke(errorMessage, "")) return;
+                if (errorMessage != "") return;
                 double inletRatio = (inletEnthalpy - DesignParameters.Equations.MinimumEnthalpy) /
                                     (DesignParameters.Equations.MaximumEnthalpy - DesignParameters.Equations.MinimumEnthalpy);
                 // The areas and partialDuty are reset on every pass. wetArea and heatDuty below
@@ -87,7 +88,7 @@ namespace Holders
                 // dewPoint is compared with the surface temperatures below to decide which end of
                 // the surface is wet.
                 double dewPoint = thermal.ComputeOutputFraction(airInletTemperature, airInletHumidity, ambientPressure);
-                double airInletEnergy = InstanceHolder0712.Invoke(DesignParameters.BaseEnthalpy, thermal.ComputeLinearTerm(airInletTemperature, airInletHumidity, ambientPressure));
+                double airInletEnergy = Math.Min(DesignParameters.BaseEnthalpy, thermal.ComputeLinearTerm(airInletTemperature, airInletHumidity, ambientPressure));
                 double airInletEnthalpy = thermal.ComputeSeriesTerm(airInletHumidity, ambientPressure);
                 double inverseRatio = thermal.ComputeInverseRatio(airInletTemperature, airInletHumidity, ambientPressure);
                 double derivativeFactor = thermal.ComputeDerivativeFactor(airInletTemperature, airInletHumidity, ambientPressure);
@@ -103,7 +104,7 @@ namespace Holders
                     break;
                 }
                 ComputeDryCoefficient(circuit, massFlow, meanTemperature, quality, meanAirTemperature, ambientPressure, ref dryCoefficient, ref auxiliaryCoefficient, airSideCoefficient, ref secondaryCoefficient, correction, out errorCode, out errorMessage);
-                if (Sentinel134.Invoke(errorMessage, ""))
+                if (errorMessage != "")
                 {
                     break;
                 }
@@ -147,7 +148,7 @@ namespace Holders
                     deltaOut = airOutletTemperature - outletTemperature;
                     // The arithmetic mean stands unless the end ratio differs from a stored
                     // reference by more than a tolerance. In that case the form using
-                    // HalfArgumentMath replaces it.
+                    // Math.Log replaces it.
                     meanDifference = (deltaIn + deltaOut) / EmbeddedDataReader.ReadDouble(41664);
                     // This rejects an end-difference ratio beyond a stored limit. A zero or
                     // sign-changing deltaOut makes the ratio infinite or negative.
@@ -156,12 +157,12 @@ namespace Holders
                         DesignParameters.StepStatus = EmbeddedDataReader.ReadDouble(42052);
                         break;
                     }
-                    if (Holder0242.Invoke(deltaIn / deltaOut - EmbeddedDataReader.ReadDouble(41684)) > EmbeddedDataReader.ReadDouble(41692))
-                        meanDifference = (deltaIn - deltaOut) / HalfArgumentMath.Invoke(deltaIn / deltaOut);
+                    if (Math.Abs(deltaIn / deltaOut - EmbeddedDataReader.ReadDouble(41684)) > EmbeddedDataReader.ReadDouble(41692))
+                        meanDifference = (deltaIn - deltaOut) / Math.Log(deltaIn / deltaOut);
                     // Area is duty over mean difference over coefficient. With 1000, 10 and 50 it
                     // is 2.
                     requiredArea = heatDuty / meanDifference / dryCoefficient;
-                    dryArea = MaxMerger.Invoke(requiredArea, EmbeddedDataReader.ReadDouble(41700));
+                    dryArea = Math.Max(requiredArea, EmbeddedDataReader.ReadDouble(41700));
                     airOutletEnthalpy = segmentAirEnthalpy - heatDuty / airMassFlow;
                     airOutletHumidity = thermal.SolveIterativeRoot(airOutletEnthalpy, ambientPressure);
                     inletFraction = thermal.ComputeOutputFraction(airInletTemperature, airInletHumidity, ambientPressure);
@@ -202,13 +203,13 @@ namespace Holders
                             DesignParameters.StepStatus = EmbeddedDataReader.ReadDouble(42052);
                             break;
                         }
-                        if (Holder0242.Invoke(deltaIn / deltaOut - EmbeddedDataReader.ReadDouble(42028)) > EmbeddedDataReader.ReadDouble(42036))
-                            meanDifference = (deltaIn - deltaOut) / HalfArgumentMath.Invoke(deltaIn / deltaOut);
+                        if (Math.Abs(deltaIn / deltaOut - EmbeddedDataReader.ReadDouble(42028)) > EmbeddedDataReader.ReadDouble(42036))
+                            meanDifference = (deltaIn - deltaOut) / Math.Log(deltaIn / deltaOut);
                         // This holds the dry part's duty. It is added to the wet duty further
                         // down.
                         partialDuty = (segmentEnthalpy - splitEnthalpy) * massFlow;
                         requiredArea = partialDuty / meanDifference / dryCoefficient;
-                        dryArea = MaxMerger.Invoke(requiredArea, EmbeddedDataReader.ReadDouble(42044));
+                        dryArea = Math.Max(requiredArea, EmbeddedDataReader.ReadDouble(42044));
                         // This must be computed before segmentEnthalpy is moved to the split
                         // point, because it uses the old value.
                         double splitAirEnthalpy = segmentAirEnthalpy - (segmentEnthalpy - splitEnthalpy) * massFlow / airMassFlow;
@@ -221,7 +222,7 @@ namespace Holders
                     // relative tolerance, stops at the surface temperature bound, or repeats a
                     // cycle.
                     double previousAirDuty = EmbeddedDataReader.ReadDouble(41708);
-                    List<double> dutyHistory = SingletonHolder0723.Invoke();
+                    List<double> dutyHistory = new List<double>();
                     bool surfaceSaturated = false;
                     while (true)
                     {
@@ -264,27 +265,27 @@ namespace Holders
                         airSideDuty = airMassFlow * (airInletEnergy - airOutletEnergy) * EmbeddedDataReader.ReadDouble(41800);
                         // If airSideDuty is zero, the relative change is Infinity or NaN. A NaN
                         // comparison is false, so that case alone does not count as converged.
-                        if (Holder0242.Invoke((airSideDuty - previousAirDuty) / airSideDuty) < EmbeddedDataReader.ReadDouble(41808))
+                        if (Math.Abs((airSideDuty - previousAirDuty) / airSideDuty) < EmbeddedDataReader.ReadDouble(41808))
                         {
                             break;
                         }
                         // The history fills up to a stored size first. After that, entries move
                         // down by a stored offset and fixed pairs are compared. Exact equality
                         // means the duty is cycling among repeated values rather than settling.
-                        if (InstanceHolder0246.Invoke(dutyHistory) < EmbeddedDataReader.ReadInt32(41816))
+                        if (dutyHistory.Count < EmbeddedDataReader.ReadInt32(41816))
                         {
-                            SelfHolder1282.AppendItem(dutyHistory, airSideDuty);
+                            dutyHistory.Add(airSideDuty);
                         }
                         else
                         {
                             for (int index = EmbeddedDataReader.ReadInt32(41820); index < EmbeddedDataReader.ReadInt32(41832); index += EmbeddedDataReader.ReadInt32(41828))
-                                InstanceHolder1013.Invoke(dutyHistory, index, Holder0863.Invoke(dutyHistory, index + EmbeddedDataReader.ReadInt32(41824)));
+                                dutyHistory[index] = dutyHistory[index + EmbeddedDataReader.ReadInt32(41824)];
                             dutyHistory[dutyHistory.Count - 1] = airSideDuty;
                             int repeating;
-                            if (Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41836)) == Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41840)) &&
-                                Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41844)) == Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41848)) &&
-                                Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41852)) == Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41856)))
-                                repeating = Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41860)) == Holder0863.Invoke(dutyHistory, EmbeddedDataReader.ReadInt32(41864)) ? 1 : 0;
+                            if (dutyHistory[EmbeddedDataReader.ReadInt32(41836)] == dutyHistory[EmbeddedDataReader.ReadInt32(41840)] &&
+                                dutyHistory[EmbeddedDataReader.ReadInt32(41844)] == dutyHistory[EmbeddedDataReader.ReadInt32(41848)] &&
+                                dutyHistory[EmbeddedDataReader.ReadInt32(41852)] == dutyHistory[EmbeddedDataReader.ReadInt32(41856)])
+                                repeating = dutyHistory[EmbeddedDataReader.ReadInt32(41860)] == dutyHistory[EmbeddedDataReader.ReadInt32(41864)] ? 1 : 0;
                             else
                                 repeating = EmbeddedDataReader.ReadInt32(41868);
                             if (repeating != 0)
@@ -311,11 +312,11 @@ namespace Holders
                         DesignParameters.StepStatus = EmbeddedDataReader.ReadDouble(42052);
                         break;
                     }
-                    if (Holder0242.Invoke(enthalpyDeltaIn / enthalpyDeltaOut - EmbeddedDataReader.ReadDouble(41892)) > EmbeddedDataReader.ReadDouble(41900))
-                        meanEnthalpyDifference = (enthalpyDeltaIn - enthalpyDeltaOut) / HalfArgumentMath.Invoke(enthalpyDeltaIn / enthalpyDeltaOut);
+                    if (Math.Abs(enthalpyDeltaIn / enthalpyDeltaOut - EmbeddedDataReader.ReadDouble(41892)) > EmbeddedDataReader.ReadDouble(41900))
+                        meanEnthalpyDifference = (enthalpyDeltaIn - enthalpyDeltaOut) / Math.Log(enthalpyDeltaIn / enthalpyDeltaOut);
                     heatDuty = (segmentEnthalpy - outletEnthalpy) * massFlow;
                     requiredArea = heatDuty / meanEnthalpyDifference / wetCoefficient;
-                    wetArea = MaxMerger.Invoke(requiredArea, EmbeddedDataReader.ReadDouble(41908));
+                    wetArea = Math.Max(requiredArea, EmbeddedDataReader.ReadDouble(41908));
                     // In a split segment partialDuty is the dry part. Otherwise it keeps the value
                     // read at the start of the pass.
                     heatDuty = heatDuty + partialDuty;
@@ -328,7 +329,7 @@ namespace Holders
                 double totalArea = dryArea + wetArea;
                 DesignParameters.Equations.ComputeOutflow(circuit, massFlow, outletRatio, inletRatio, totalArea, DesignParameters.Equations.LiquidDensity, DesignParameters.Equations.VaporDensity, DesignParameters.Equations.LiquidViscosity, DesignParameters.Equations.VaporViscosity, pressureDropInput, DesignParameters.Equations.SurfaceTension, out pressureDrop, ref pressureDropState);
                 // When the check on pressureDrop holds, a stored value replaces it.
-                if (SingletonHolder0353.Invoke(pressureDrop)) pressureDrop = EmbeddedDataReader.ReadDouble(41916);
+                if (double.IsNaN(pressureDrop)) pressureDrop = EmbeddedDataReader.ReadDouble(41916);
                 double previousPressure = outletPressure;
                 // PressureDirection decides whether the drop is added to or subtracted from the
                 // inlet pressure.
@@ -350,7 +351,7 @@ namespace Holders
                 // If the outlet temperature moved by more than the tolerance, the pass repeats at
                 // the new pressure. Past the iteration limit, pressure and temperature are instead
                 // averaged with their previous values and the solve ends.
-                if (Holder0242.Invoke(outletTemperature - newOutletTemperature) > EmbeddedDataReader.ReadDouble(41952))
+                if (Math.Abs(outletTemperature - newOutletTemperature) > EmbeddedDataReader.ReadDouble(41952))
                 {
                     if (iteration > EmbeddedDataReader.ReadInt32(41960))
                     {

@@ -1,3 +1,4 @@
+using System;
 namespace Holders {
     internal sealed partial class CoilSolver {
         private bool useAlternateMode;
@@ -61,7 +62,7 @@ namespace Holders {
                 double meanAirTemp = (airInletTemp + airOutletTemp) / EmbeddedDataReader.ReadDouble(40640);
                 double dewPoint = calculator.ComputeOutputFraction(airInletTemp, airInletHumidity, atmosphericPressure);
                 double inletEnthalpy = calculator.ComputeSeriesTerm(airInletHumidity, atmosphericPressure);
-                double inletHumidityRatio = InstanceHolder0712.Invoke(DesignParameters.MinimumHumidity, calculator.ComputeLinearTerm(airInletTemp, airInletHumidity, atmosphericPressure));
+                double inletHumidityRatio = Math.Min(DesignParameters.MinimumHumidity, calculator.ComputeLinearTerm(airInletTemp, airInletHumidity, atmosphericPressure));
                 linearScale = calculator.ComputeLinearScale(airInletTemp, airInletHumidity, atmosphericPressure);
                 if (DesignParameters.SurfaceType == EmbeddedDataReader.ReadInt32(40648)) calculator.ComputeDetailedState(airInletTemp, airInletHumidity, atmosphericPressure, geometry1, geometry2, geometry3, geometry4, DesignParameters.FinType, geometry5, geometry6, geometry7, out airCoefficient); else if (DesignParameters.SurfaceType == EmbeddedDataReader.ReadInt32(40652)) calculator.ComputeTransitionA(airInletTemp, airInletHumidity, atmosphericPressure, geometry1, geometry2, geometry3, geometry4, DesignParameters.FinType, geometry5, geometry6, geometry7, out airCoefficient); else calculator.ComputeTransitionB(airInletTemp, airInletHumidity, atmosphericPressure, geometry1, geometry2, geometry3, geometry4, DesignParameters.FinType, geometry5, geometry6, geometry7, out airCoefficient);
                 // The incoming waterFilmCoefficient is always overwritten here. Only the value
@@ -86,9 +87,9 @@ namespace Holders {
                 // inner fouling, tube wall, coating, outer fouling and the air side weighted by
                 // fin efficiency.
                 double overallCoefficient = EmbeddedDataReader.ReadDouble(40708) / (EmbeddedDataReader.ReadDouble(40716) / waterFilmCoefficient + DesignParameters.InnerFouling +
-                    HalfArgumentMath.Invoke(DesignParameters.OuterRadius / DesignParameters.TubeCount) /
+                    Math.Log(DesignParameters.OuterRadius / DesignParameters.TubeCount) /
                     (EmbeddedDataReader.ReadDouble(40724) * DesignParameters.TubeConductivity * (coilLength / DesignParameters.UnitScale)) +
-                    HalfArgumentMath.Invoke((DesignParameters.OuterRadius + DesignParameters.CoatingThickness) / DesignParameters.OuterRadius) /
+                    Math.Log((DesignParameters.OuterRadius + DesignParameters.CoatingThickness) / DesignParameters.OuterRadius) /
                     (EmbeddedDataReader.ReadDouble(40732) * DesignParameters.CoatingConductivity * (coilLength / DesignParameters.UnitScale)) +
                     DesignParameters.FoulingFactor / DesignParameters.Efficiency + EmbeddedDataReader.ReadDouble(40740) / (DesignParameters.Efficiency * airCoefficient * finEfficiency));
                 heatDuty = (outletTemp - waterTemp) * DesignParameters.Equations.SpecificHeat * waterFlow;
@@ -120,11 +121,11 @@ namespace Holders {
                     }
                     // The arithmetic mean is replaced by the logarithmic form only when the end
                     // differences differ enough.
-                    if (Holder0242.Invoke(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(40780)) > EmbeddedDataReader.ReadDouble(40788)) {
-                        meanDifference = (inletDifference - outletDifference) / HalfArgumentMath.Invoke(inletDifference / outletDifference);
+                    if (Math.Abs(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(40780)) > EmbeddedDataReader.ReadDouble(40788)) {
+                        meanDifference = (inletDifference - outletDifference) / Math.Log(inletDifference / outletDifference);
                     }
                     double requiredArea = heatDuty / meanDifference / overallCoefficient;
-                    dryFraction = MaxMerger.Invoke(requiredArea, EmbeddedDataReader.ReadDouble(40796));
+                    dryFraction = Math.Max(requiredArea, EmbeddedDataReader.ReadDouble(40796));
                     // With no condensation, the air enthalpy drop equals heatDuty per unit air
                     // flow.
                     double outletEnthalpy = airEnthalpy - heatDuty / airFlow;
@@ -150,12 +151,12 @@ namespace Holders {
                         message = MarkStepFailed(airOutletTemp);
                         return;
                     }
-                    if (Holder0242.Invoke(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(41016)) > EmbeddedDataReader.ReadDouble(41024)) {
-                        meanDifference = (inletDifference - outletDifference) / HalfArgumentMath.Invoke(inletDifference / outletDifference);
+                    if (Math.Abs(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(41016)) > EmbeddedDataReader.ReadDouble(41024)) {
+                        meanDifference = (inletDifference - outletDifference) / Math.Log(inletDifference / outletDifference);
                     }
                     dryHeat = (outletTemp - splitWaterTemp) * waterFlow * DesignParameters.Equations.SpecificHeat;
                     double requiredArea = dryHeat / meanDifference / overallCoefficient;
-                    dryFraction = MaxMerger.Invoke(requiredArea, EmbeddedDataReader.ReadDouble(41032));
+                    dryFraction = Math.Max(requiredArea, EmbeddedDataReader.ReadDouble(41032));
                     // From here on, the wet loop treats the split point as its inlet. It uses
                     // splitWaterTemp as the water outlet and the reduced air enthalpy.
                     double splitEnthalpy = airEnthalpy - (outletTemp - splitWaterTemp) * DesignParameters.Equations.SpecificHeat * waterFlow / airFlow;
@@ -186,7 +187,7 @@ namespace Holders {
                         surfaceTemp = EmbeddedDataReader.ReadDouble(40832);
                         wetCoefficient = EmbeddedDataReader.ReadDouble(40840);
                         ComputeWetCoefficient(EmbeddedDataReader.ReadInt32(40848), waterFlow, meanWaterTemp, heatOffset, meanEnthalpy, atmosphericPressure, ref surfaceTemp, ref wetCoefficient, ref airCoefficient, ref surfaceState, ref condensateRate, out status, out message);
-                        if (Sentinel134.Invoke(message, "")) return;
+                        if (message != "") return;
                         airOutletHumidity = calculator.SolveIterativeRoot(outletEnthalpy, atmosphericPressure);
                         double surfaceHumidityRatio = calculator.ComputeLinearTerm(surfaceTemp, surfaceTemp, atmosphericPressure);
                         double surfaceEnthalpy = calculator.ComputeSeriesTerm(surfaceTemp, atmosphericPressure);
@@ -210,7 +211,7 @@ namespace Holders {
                         // The loop stops once the relative change in latent load drops below the
                         // embedded tolerance, or once the surface-temperature test above exits
                         // first.
-                        if (Holder0242.Invoke((latentLoad - previousLatent) / latentLoad) < EmbeddedDataReader.ReadDouble(40904)) {
+                        if (Math.Abs((latentLoad - previousLatent) / latentLoad) < EmbeddedDataReader.ReadDouble(40904)) {
                             break;
                         }
                         previousLatent = latentLoad;
@@ -225,15 +226,15 @@ namespace Holders {
                         message = MarkStepFailed(airOutletTemp);
                         return;
                     }
-                    if (Holder0242.Invoke(inletEnthalpyDifference / outletEnthalpyDifference - EmbeddedDataReader.ReadDouble(40932)) > EmbeddedDataReader.ReadDouble(40940)) {
-                        meanEnthalpyDifference = (inletEnthalpyDifference - outletEnthalpyDifference) / HalfArgumentMath.Invoke(inletEnthalpyDifference / outletEnthalpyDifference);
+                    if (Math.Abs(inletEnthalpyDifference / outletEnthalpyDifference - EmbeddedDataReader.ReadDouble(40932)) > EmbeddedDataReader.ReadDouble(40940)) {
+                        meanEnthalpyDifference = (inletEnthalpyDifference - outletEnthalpyDifference) / Math.Log(inletEnthalpyDifference / outletEnthalpyDifference);
                     }
                     // In the split case outletTemp is the split temperature, so this covers only
                     // the wet part. Adding dryHeat gives the total duty; outside the split case
                     // dryHeat keeps its initial value.
                     heatDuty = (outletTemp - waterTemp) * DesignParameters.Equations.SpecificHeat * waterFlow;
                     double requiredArea = heatDuty / meanEnthalpyDifference / wetCoefficient;
-                    wetFraction = MaxMerger.Invoke(requiredArea, EmbeddedDataReader.ReadDouble(40948));
+                    wetFraction = Math.Max(requiredArea, EmbeddedDataReader.ReadDouble(40948));
                     heatDuty = heatDuty + dryHeat;
                     int sectionMode = EmbeddedDataReader.ReadInt32(40956);
                     double inletFraction = calculator.ComputeOutputFraction(airInletTemp, airInletHumidity, atmosphericPressure);
@@ -242,10 +243,10 @@ namespace Holders {
                     double outletBlend = calculator.ComputeBlendedValue(airOutletTemp, airOutletHumidity, atmosphericPressure);
                     linearScale = calculator.ComputeLinearScale(airOutletTemp, airOutletHumidity, atmosphericPressure);
                 }
-                // Values flagged by SingletonHolder0353 are replaced with embedded defaults before
+                // Values flagged by double.IsNaN are replaced with embedded defaults before
                 // the pressure drop uses them.
-                if (SingletonHolder0353.Invoke(dryFraction)) dryFraction = EmbeddedDataReader.ReadDouble(40960);
-                if (SingletonHolder0353.Invoke(pressureDrop)) pressureDrop = EmbeddedDataReader.ReadDouble(40968);
+                if (double.IsNaN(dryFraction)) dryFraction = EmbeddedDataReader.ReadDouble(40960);
+                if (double.IsNaN(pressureDrop)) pressureDrop = EmbeddedDataReader.ReadDouble(40968);
                 double totalFraction = dryFraction + wetFraction;
                 DesignParameters.Equations.ComputeSpeedAndPressure(waterFlow, totalFraction, waterTemp, tubeLength, out pressureDrop, out waterVelocity);
                 stateMode = EmbeddedDataReader.ReadInt32(40976);
@@ -259,7 +260,7 @@ namespace Holders {
                 double newHead = head;
                 // If the temperature has not settled, the whole pass repeats with the new water
                 // temperature. The air state, coefficients and fractions are all recomputed.
-                if (Holder0242.Invoke(waterTemp - newWaterTemp) > EmbeddedDataReader.ReadDouble(40988)) {
+                if (Math.Abs(waterTemp - newWaterTemp) > EmbeddedDataReader.ReadDouble(40988)) {
                     waterTemp = newWaterTemp;
                     continue;
                 }

@@ -148,44 +148,43 @@ namespace Holders
                 * DesignParameters.Equations.LiquidViscosity
                 / DesignParameters.Equations.LiquidConductivity;
 
-            double martinelli = Holder0743.Invoke(DesignParameters.Equations.LiquidViscosity / DesignParameters.Equations.VaporViscosity, EmbeddedDataReader.ReadDouble(21240))
-                * Holder0743.Invoke(DesignParameters.Equations.VaporDensity / DesignParameters.Equations.LiquidDensity, EmbeddedDataReader.ReadDouble(21248))
-                * Holder0743.Invoke((EmbeddedDataReader.ReadDouble(21256) - quality) / quality, EmbeddedDataReader.ReadDouble(21264));
+            double martinelli = Math.Pow(DesignParameters.Equations.LiquidViscosity / DesignParameters.Equations.VaporViscosity, EmbeddedDataReader.ReadDouble(21240))
+                * Math.Pow(DesignParameters.Equations.VaporDensity / DesignParameters.Equations.LiquidDensity, EmbeddedDataReader.ReadDouble(21248))
+                * Math.Pow((EmbeddedDataReader.ReadDouble(21256) - quality) / quality, EmbeddedDataReader.ReadDouble(21264));
 
-            double vaporFroude = quality * massFlux / Holder0743.Invoke(geometryFactor * DesignParameters.TubeCount
+            double vaporFroude = quality * massFlux / Math.Pow(geometryFactor * DesignParameters.TubeCount
                 * DesignParameters.Equations.VaporDensity
                 * (DesignParameters.Equations.LiquidDensity - DesignParameters.Equations.VaporDensity), EmbeddedDataReader.ReadDouble(21272));
 
             // fluidConstant is looked up by FluidCode and is used only in froudeLimit.
             double fluidConstant = welveVia.XML_T_FREON_REFRIG.GetInstance().GetFreonValue(DesignParameters.FluidCode);
-            double froudeLimit = Holder0743.Invoke(
-                Holder0743.Invoke(EmbeddedDataReader.ReadDouble(21280) / (EmbeddedDataReader.ReadDouble(21288) * Holder0743.Invoke(martinelli, EmbeddedDataReader.ReadDouble(21296)) + EmbeddedDataReader.ReadDouble(21304)), EmbeddedDataReader.ReadDouble(21312))
-                + Holder0743.Invoke(fluidConstant, EmbeddedDataReader.ReadDouble(21320)), EmbeddedDataReader.ReadDouble(21328));
+            double froudeLimit = Math.Pow(Math.Pow(EmbeddedDataReader.ReadDouble(21280) / (EmbeddedDataReader.ReadDouble(21288) * Math.Pow(martinelli, EmbeddedDataReader.ReadDouble(21296)) + EmbeddedDataReader.ReadDouble(21304)), EmbeddedDataReader.ReadDouble(21312))
+                + Math.Pow(fluidConstant, EmbeddedDataReader.ReadDouble(21320)), EmbeddedDataReader.ReadDouble(21328));
 
             double reynolds = massFlux * DesignParameters.TubeCount / DesignParameters.Equations.LiquidViscosity;
 
-            double singlePhase = EmbeddedDataReader.ReadDouble(21336) * Holder0743.Invoke(reynolds, EmbeddedDataReader.ReadDouble(21344)) * Holder0743.Invoke(prandtl, EmbeddedDataReader.ReadDouble(21352))
+            double singlePhase = EmbeddedDataReader.ReadDouble(21336) * Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(21344)) * Math.Pow(prandtl, EmbeddedDataReader.ReadDouble(21352))
                 * DesignParameters.Equations.LiquidConductivity / DesignParameters.TubeCount;
             DesignParameters.TubeSideCoefficient = singlePhase
-                * (EmbeddedDataReader.ReadDouble(21360) + EmbeddedDataReader.ReadDouble(21368) * Holder0743.Invoke(quality, EmbeddedDataReader.ReadDouble(21376))
-                * Holder0743.Invoke(DesignParameters.Equations.LiquidDensity / DesignParameters.Equations.VaporDensity, EmbeddedDataReader.ReadDouble(21384))
-                * Holder0743.Invoke(DesignParameters.Equations.LiquidViscosity / DesignParameters.Equations.VaporViscosity, EmbeddedDataReader.ReadDouble(21392))
-                * Holder0743.Invoke(EmbeddedDataReader.ReadDouble(21400) - DesignParameters.Equations.VaporViscosity / DesignParameters.Equations.LiquidViscosity, EmbeddedDataReader.ReadDouble(21408))
-                * Holder0743.Invoke(prandtl, EmbeddedDataReader.ReadDouble(21416)));
+                * (EmbeddedDataReader.ReadDouble(21360) + EmbeddedDataReader.ReadDouble(21368) * Math.Pow(quality, EmbeddedDataReader.ReadDouble(21376))
+                * Math.Pow(DesignParameters.Equations.LiquidDensity / DesignParameters.Equations.VaporDensity, EmbeddedDataReader.ReadDouble(21384))
+                * Math.Pow(DesignParameters.Equations.LiquidViscosity / DesignParameters.Equations.VaporViscosity, EmbeddedDataReader.ReadDouble(21392))
+                * Math.Pow(EmbeddedDataReader.ReadDouble(21400) - DesignParameters.Equations.VaporViscosity / DesignParameters.Equations.LiquidViscosity, EmbeddedDataReader.ReadDouble(21408))
+                * Math.Pow(prandtl, EmbeddedDataReader.ReadDouble(21416)));
 
             // The stratified blend runs when the comparison of vaporFroude against froudeLimit
             // matches the embedded flag. It reads the TubeSideCoefficient assigned just above, so
             // the two assignments cannot change order.
             if ((!(vaporFroude <= froudeLimit) ? 1 : 0) == EmbeddedDataReader.ReadInt32(21424))
             {
-                double stratified = EmbeddedDataReader.ReadDouble(21428) * Holder0743.Invoke(EmbeddedDataReader.ReadDouble(21436)
-                    + EmbeddedDataReader.ReadDouble(21444) * Holder0743.Invoke((EmbeddedDataReader.ReadDouble(21452) - quality) / quality, EmbeddedDataReader.ReadDouble(21460)), EmbeddedDataReader.ReadDouble(21468));
-                stratified *= Holder0743.Invoke(Holder0743.Invoke(DesignParameters.Equations.LiquidConductivity, EmbeddedDataReader.ReadDouble(21476))
+                double stratified = EmbeddedDataReader.ReadDouble(21428) * Math.Pow(EmbeddedDataReader.ReadDouble(21436)
+                    + EmbeddedDataReader.ReadDouble(21444) * Math.Pow((EmbeddedDataReader.ReadDouble(21452) - quality) / quality, EmbeddedDataReader.ReadDouble(21460)), EmbeddedDataReader.ReadDouble(21468));
+                stratified *= Math.Pow(Math.Pow(DesignParameters.Equations.LiquidConductivity, EmbeddedDataReader.ReadDouble(21476))
                     * DesignParameters.Equations.LiquidDensity * (DesignParameters.Equations.LiquidDensity - DesignParameters.Equations.VaporDensity) * geometryFactor
                     * (DesignParameters.Equations.VaporEnthalpy - DesignParameters.Equations.LiquidEnthalpy)
                     / (DesignParameters.Equations.LiquidViscosity * DesignParameters.TubeCount * heatFlux), EmbeddedDataReader.ReadDouble(21484))
-                    + (EmbeddedDataReader.ReadDouble(21492) - Holder0743.Invoke(quality, EmbeddedDataReader.ReadDouble(21500))) * singlePhase;
-                DesignParameters.TubeSideCoefficient = (DesignParameters.TubeSideCoefficient * Holder0743.Invoke(froudeLimit / vaporFroude, EmbeddedDataReader.ReadDouble(21508)) - stratified)
+                    + (EmbeddedDataReader.ReadDouble(21492) - Math.Pow(quality, EmbeddedDataReader.ReadDouble(21500))) * singlePhase;
+                DesignParameters.TubeSideCoefficient = (DesignParameters.TubeSideCoefficient * Math.Pow(froudeLimit / vaporFroude, EmbeddedDataReader.ReadDouble(21508)) - stratified)
                     * (vaporFroude / froudeLimit) + stratified;
             }
 
@@ -197,7 +196,7 @@ namespace Holders
             {
                 double vaporReynolds = massFlux * quality * DesignParameters.TubeCount / DesignParameters.Equations.VaporViscosity;
                 double vaporPrandtl = DesignParameters.Equations.VaporSpecificHeat * DesignParameters.Equations.VaporViscosity / DesignParameters.Equations.VaporConductivity;
-                double nusselt = EmbeddedDataReader.ReadDouble(21520) * Holder0743.Invoke(vaporReynolds, EmbeddedDataReader.ReadDouble(21528)) * Holder0743.Invoke(vaporPrandtl, EmbeddedDataReader.ReadDouble(21536));
+                double nusselt = EmbeddedDataReader.ReadDouble(21520) * Math.Pow(vaporReynolds, EmbeddedDataReader.ReadDouble(21528)) * Math.Pow(vaporPrandtl, EmbeddedDataReader.ReadDouble(21536));
                 double vaporCoefficient = nusselt * DesignParameters.Equations.VaporConductivity / DesignParameters.TubeCount;
                 double sensibleShare = quality * DesignParameters.Equations.VaporSpecificHeat * DesignParameters.Equations.TemperatureGlide / latentHeat;
                 DesignParameters.TubeSideCoefficient = EmbeddedDataReader.ReadDouble(21544)
@@ -226,16 +225,16 @@ namespace Holders
                 }
 
                 double vaporVelocity = massFlux / DesignParameters.Equations.VaporDensity;
-                double vaporTerm = Holder0743.Invoke(vaporVelocity, EmbeddedDataReader.ReadDouble(21616)) / (geometryFactor * innerDiameter);
+                double vaporTerm = Math.Pow(vaporVelocity, EmbeddedDataReader.ReadDouble(21616)) / (geometryFactor * innerDiameter);
                 double liquidTerm = geometryFactor * DesignParameters.Equations.LiquidDensity * DesignParameters.RibHeight
                     * EmbeddedDataReader.ReadDouble(21624) * innerDiameter
                     / (EmbeddedDataReader.ReadDouble(21632) * DesignParameters.Equations.SurfaceTension * DesignParameters.RibSpacing);
                 double ribTerm = (EmbeddedDataReader.ReadDouble(21640) * DesignParameters.RibHeight * DesignParameters.RibSpacing
-                    * (EmbeddedDataReader.ReadDouble(21648) - InstanceHolder0734.Invoke(DesignParameters.RibAngle / EmbeddedDataReader.ReadDouble(21656)))
-                    / (EmbeddedDataReader.ReadDouble(21664) * innerDiameter * SelfHolder132.Invoke(DesignParameters.RibAngle / EmbeddedDataReader.ReadDouble(21672)))
-                    + EmbeddedDataReader.ReadDouble(21680)) / SelfHolder132.Invoke(DesignParameters.RibCount);
+                    * (EmbeddedDataReader.ReadDouble(21648) - Math.Sin(DesignParameters.RibAngle / EmbeddedDataReader.ReadDouble(21656)))
+                    / (EmbeddedDataReader.ReadDouble(21664) * innerDiameter * Math.Cos(DesignParameters.RibAngle / EmbeddedDataReader.ReadDouble(21672)))
+                    + EmbeddedDataReader.ReadDouble(21680)) / Math.Cos(DesignParameters.RibCount);
 
-                double enhancement = Holder0743.Invoke(ribTerm, exponentA) * Holder0743.Invoke(liquidTerm * vaporTerm, exponentB);
+                double enhancement = Math.Pow(ribTerm, exponentA) * Math.Pow(liquidTerm * vaporTerm, exponentB);
                 // After this floor the enhancement is never below EnhancementFactor.
                 if (enhancement < DesignParameters.EnhancementFactor)
                     enhancement = DesignParameters.EnhancementFactor;
@@ -243,9 +242,9 @@ namespace Holders
                 DesignParameters.TubeSideCoefficient *= enhancement;
             }
 
-            // FluidCode is matched against interned string 2255 through ServiceHolder011. Inside
+            // FluidCode is compared with interned string 2255. Inside
             // this branch quality is clamped again, independently of the earlier clamp.
-            if (ServiceHolder011.Invoke(DesignParameters.FluidCode, StringTable.ReadInternedString(2255)))
+            if (DesignParameters.FluidCode == StringTable.ReadInternedString(2255))
             {
                 if (quality < EmbeddedDataReader.ReadDouble(21688)) quality = EmbeddedDataReader.ReadDouble(21696);
                 if (quality > EmbeddedDataReader.ReadDouble(21704)) quality = EmbeddedDataReader.ReadDouble(21712);
@@ -255,13 +254,13 @@ namespace Holders
                 prandtl = DesignParameters.Equations.LiquidSpecificHeat
                     * DesignParameters.Equations.LiquidViscosity / DesignParameters.Equations.LiquidConductivity;
 
-                double liquidCoefficient = EmbeddedDataReader.ReadDouble(21728) * Holder0743.Invoke(liquidReynolds, EmbeddedDataReader.ReadDouble(21736)) * Holder0743.Invoke(prandtl, EmbeddedDataReader.ReadDouble(21744))
+                double liquidCoefficient = EmbeddedDataReader.ReadDouble(21728) * Math.Pow(liquidReynolds, EmbeddedDataReader.ReadDouble(21736)) * Math.Pow(prandtl, EmbeddedDataReader.ReadDouble(21744))
                     * DesignParameters.Equations.LiquidConductivity / DesignParameters.TubeCount;
                 // When FluidCode matches interned string 2255 this assignment replaces the
                 // coefficient outright. The stratified blend, the LayerMode vapor term and the rib
                 // enhancement above then have no effect; only the final factor product below still
                 // applies.
-                DesignParameters.TubeSideCoefficient = liquidCoefficient * Holder0743.Invoke(EmbeddedDataReader.ReadDouble(21752) + quality
+                DesignParameters.TubeSideCoefficient = liquidCoefficient * Math.Pow(EmbeddedDataReader.ReadDouble(21752) + quality
                     * (DesignParameters.Equations.LiquidDensity / DesignParameters.Equations.VaporDensity - EmbeddedDataReader.ReadDouble(21760)), EmbeddedDataReader.ReadDouble(21768));
             }
 
@@ -294,7 +293,7 @@ namespace Holders
             double prandtl = DesignParameters.Equations.SecondarySpecificHeat * DesignParameters.Equations.SecondaryViscosity / DesignParameters.Equations.SecondaryConductivity;
 
             DesignParameters.AnnulusInnerCoefficient = EmbeddedDataReader.ReadDouble(21812)
-                * Holder0743.Invoke(reynolds, EmbeddedDataReader.ReadDouble(21820)) * Holder0743.Invoke(prandtl, EmbeddedDataReader.ReadDouble(21828))
+                * Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(21820)) * Math.Pow(prandtl, EmbeddedDataReader.ReadDouble(21828))
                 * DesignParameters.Equations.SecondaryConductivity / DesignParameters.TubeCount;
 
             // Enhancement is applied before the common correction factors.
@@ -326,8 +325,8 @@ namespace Holders
             double prandtl = DesignParameters.Equations.LiquidSpecificHeat
                 * DesignParameters.Equations.LiquidViscosity / DesignParameters.Equations.LiquidConductivity;
 
-            DesignParameters.AnnulusOuterCoefficient = EmbeddedDataReader.ReadDouble(21884) * Holder0743.Invoke(reynolds, EmbeddedDataReader.ReadDouble(21892))
-                * Holder0743.Invoke(prandtl, EmbeddedDataReader.ReadDouble(21900))
+            DesignParameters.AnnulusOuterCoefficient = EmbeddedDataReader.ReadDouble(21884) * Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(21892))
+                * Math.Pow(prandtl, EmbeddedDataReader.ReadDouble(21900))
                 * DesignParameters.Equations.LiquidConductivity / DesignParameters.TubeCount;
 
             if (DesignParameters.SurfaceKind == EmbeddedDataReader.ReadInt32(21908))
@@ -369,7 +368,7 @@ namespace Holders
             // Mixture density times the TubeCount expression that ComputeSinglePhaseDrop names
             // area, times scaledLength.
             charge = (voidFraction * DesignParameters.Equations.VaporDensity + (EmbeddedDataReader.ReadDouble(21960) - voidFraction) * DesignParameters.Equations.LiquidDensity)
-                * (EmbeddedDataReader.ReadDouble(21968) * Holder0743.Invoke(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(21976)) / EmbeddedDataReader.ReadDouble(21984)) * scaledLength;
+                * (EmbeddedDataReader.ReadDouble(21968) * Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(21976)) / EmbeddedDataReader.ReadDouble(21984)) * scaledLength;
 
             double accelerationDrop;
             // When inletQuality is not above its threshold, the outcome comes from an embedded
@@ -413,7 +412,7 @@ namespace Holders
             }
             else
             {
-                vaporFriction = EmbeddedDataReader.ReadDouble(22060) * Holder0743.Invoke(vaporReynolds, EmbeddedDataReader.ReadDouble(22068));
+                vaporFriction = EmbeddedDataReader.ReadDouble(22060) * Math.Pow(vaporReynolds, EmbeddedDataReader.ReadDouble(22068));
             }
 
             double liquidFriction;
@@ -423,7 +422,7 @@ namespace Holders
             }
             else
             {
-                liquidFriction = EmbeddedDataReader.ReadDouble(22092) * Holder0743.Invoke(liquidReynolds, EmbeddedDataReader.ReadDouble(22100));
+                liquidFriction = EmbeddedDataReader.ReadDouble(22092) * Math.Pow(liquidReynolds, EmbeddedDataReader.ReadDouble(22100));
             }
 
             double liquidGradient, driftVelocity, distribution, mixtureDensity, weber, froude, propertyTerm, qualityTerm, frictionRatio, squaredMultiplier, vaporFroude;
@@ -431,9 +430,9 @@ namespace Holders
             {
                 double outerDiameter = diameter;
                 double ribDepth = outerDiameter * EmbeddedDataReader.ReadDouble(22112) * (DesignParameters.RibHeight / (outerDiameter - DesignParameters.RibHeight))
-                    / (EmbeddedDataReader.ReadDouble(22120) + SelfHolder132.Invoke(DesignParameters.RibCount));
-                double roughFriction = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22128) - EmbeddedDataReader.ReadDouble(22136)
-                    * KettleHolder.Invoke(EmbeddedDataReader.ReadDouble(22144) * ribDepth / outerDiameter), EmbeddedDataReader.ReadDouble(22152)) / EmbeddedDataReader.ReadDouble(22160);
+                    / (EmbeddedDataReader.ReadDouble(22120) + Math.Cos(DesignParameters.RibCount));
+                double roughFriction = Math.Pow(EmbeddedDataReader.ReadDouble(22128) - EmbeddedDataReader.ReadDouble(22136)
+                    * Math.Log10(EmbeddedDataReader.ReadDouble(22144) * ribDepth / outerDiameter), EmbeddedDataReader.ReadDouble(22152)) / EmbeddedDataReader.ReadDouble(22160);
 
                 // On this surface kind roughFriction is a floor: neither friction factor ends
                 // below it, and the smooth values survive only when they are larger.
@@ -447,29 +446,29 @@ namespace Holders
                 }
             }
 
-            liquidGradient = EmbeddedDataReader.ReadDouble(22168) * liquidFriction * Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(22176)) / (diameter * liquidDensity);
-            driftVelocity = EmbeddedDataReader.ReadDouble(22184) * Holder0743.Invoke(surfaceTension * EmbeddedDataReader.ReadDouble(22192) * (liquidDensity - vaporDensity)
-                / Holder0743.Invoke(liquidDensity, EmbeddedDataReader.ReadDouble(22200)), EmbeddedDataReader.ReadDouble(22208)) * (EmbeddedDataReader.ReadDouble(22216) - quality);
+            liquidGradient = EmbeddedDataReader.ReadDouble(22168) * liquidFriction * Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(22176)) / (diameter * liquidDensity);
+            driftVelocity = EmbeddedDataReader.ReadDouble(22184) * Math.Pow(surfaceTension * EmbeddedDataReader.ReadDouble(22192) * (liquidDensity - vaporDensity)
+                / Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(22200)), EmbeddedDataReader.ReadDouble(22208)) * (EmbeddedDataReader.ReadDouble(22216) - quality);
             distribution = EmbeddedDataReader.ReadDouble(22224) + EmbeddedDataReader.ReadDouble(22232) * (EmbeddedDataReader.ReadDouble(22240) - quality)
-                * Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22248) * diameter * Holder0743.Invoke(liquidDensity, EmbeddedDataReader.ReadDouble(22256))
-                / Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(22264)), EmbeddedDataReader.ReadDouble(22272));
+                * Math.Pow(EmbeddedDataReader.ReadDouble(22248) * diameter * Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(22256))
+                / Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(22264)), EmbeddedDataReader.ReadDouble(22272));
             // Uses the distribution and drift terms just above; all three change together with
             // quality.
             voidFraction = quality * liquidDensity / (distribution * (quality * liquidDensity + (EmbeddedDataReader.ReadDouble(22280) - quality) * vaporDensity)
                 + vaporDensity * liquidDensity * driftVelocity / massFlux);
             mixtureDensity = EmbeddedDataReader.ReadDouble(22288) / ((EmbeddedDataReader.ReadDouble(22296) - quality) / liquidDensity + quality / vaporDensity);
-            weber = Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(22304)) * diameter / (mixtureDensity * surfaceTension);
-            froude = Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(22312)) / (EmbeddedDataReader.ReadDouble(22320) * diameter * Holder0743.Invoke(mixtureDensity, EmbeddedDataReader.ReadDouble(22328)));
-            propertyTerm = Holder0743.Invoke(liquidDensity / vaporDensity, EmbeddedDataReader.ReadDouble(22336)) * Holder0743.Invoke(vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(22344))
-                * Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22352) - vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(22360));
-            qualityTerm = Holder0743.Invoke(quality, EmbeddedDataReader.ReadDouble(22368)) * Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22376) - quality, EmbeddedDataReader.ReadDouble(22384));
-            frictionRatio = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22392) - quality, EmbeddedDataReader.ReadDouble(22400))
-                + Holder0743.Invoke(quality, EmbeddedDataReader.ReadDouble(22408)) * (liquidDensity * vaporFriction) / (vaporDensity * liquidFriction);
-            squaredMultiplier = Holder0743.Invoke(frictionRatio + EmbeddedDataReader.ReadDouble(22416) * qualityTerm * propertyTerm
-                / (Holder0743.Invoke(froude, EmbeddedDataReader.ReadDouble(22424)) * Holder0743.Invoke(weber, EmbeddedDataReader.ReadDouble(22432))), EmbeddedDataReader.ReadDouble(22440));
-            multiplier = liquidGradient * Holder0743.Invoke(squaredMultiplier, EmbeddedDataReader.ReadDouble(22448));
+            weber = Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(22304)) * diameter / (mixtureDensity * surfaceTension);
+            froude = Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(22312)) / (EmbeddedDataReader.ReadDouble(22320) * diameter * Math.Pow(mixtureDensity, EmbeddedDataReader.ReadDouble(22328)));
+            propertyTerm = Math.Pow(liquidDensity / vaporDensity, EmbeddedDataReader.ReadDouble(22336)) * Math.Pow(vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(22344))
+                * Math.Pow(EmbeddedDataReader.ReadDouble(22352) - vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(22360));
+            qualityTerm = Math.Pow(quality, EmbeddedDataReader.ReadDouble(22368)) * Math.Pow(EmbeddedDataReader.ReadDouble(22376) - quality, EmbeddedDataReader.ReadDouble(22384));
+            frictionRatio = Math.Pow(EmbeddedDataReader.ReadDouble(22392) - quality, EmbeddedDataReader.ReadDouble(22400))
+                + Math.Pow(quality, EmbeddedDataReader.ReadDouble(22408)) * (liquidDensity * vaporFriction) / (vaporDensity * liquidFriction);
+            squaredMultiplier = Math.Pow(frictionRatio + EmbeddedDataReader.ReadDouble(22416) * qualityTerm * propertyTerm
+                / (Math.Pow(froude, EmbeddedDataReader.ReadDouble(22424)) * Math.Pow(weber, EmbeddedDataReader.ReadDouble(22432))), EmbeddedDataReader.ReadDouble(22440));
+            multiplier = liquidGradient * Math.Pow(squaredMultiplier, EmbeddedDataReader.ReadDouble(22448));
 
-            vaporFroude = quality * massFlux / Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22456) * diameter * vaporDensity * (liquidDensity - vaporDensity), EmbeddedDataReader.ReadDouble(22464));
+            vaporFroude = quality * massFlux / Math.Pow(EmbeddedDataReader.ReadDouble(22456) * diameter * vaporDensity * (liquidDensity - vaporDensity), EmbeddedDataReader.ReadDouble(22464));
             // When the vapor Froude comparison matches the flag, the density, Weber, Froude,
             // property and quality terms are recomputed with a different quality term and no
             // Froude divisor, and multiplier is overwritten. voidFraction is not recomputed here,
@@ -477,16 +476,16 @@ namespace Holders
             if ((!(vaporFroude >= EmbeddedDataReader.ReadDouble(22472)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(22480))
             {
                 mixtureDensity = EmbeddedDataReader.ReadDouble(22484) / ((EmbeddedDataReader.ReadDouble(22492) - quality) / liquidDensity + quality / vaporDensity);
-                weber = Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(22500)) * diameter / (mixtureDensity * surfaceTension);
-                froude = Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(22508)) / (EmbeddedDataReader.ReadDouble(22516) * diameter * Holder0743.Invoke(mixtureDensity, EmbeddedDataReader.ReadDouble(22524)));
-                propertyTerm = Holder0743.Invoke(liquidDensity / vaporDensity, EmbeddedDataReader.ReadDouble(22532)) * Holder0743.Invoke(vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(22540))
-                    * Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22548) - vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(22556));
-                qualityTerm = Holder0743.Invoke(quality, EmbeddedDataReader.ReadDouble(22564));
-                frictionRatio = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22572) - quality, EmbeddedDataReader.ReadDouble(22580))
-                    + Holder0743.Invoke(quality, EmbeddedDataReader.ReadDouble(22588)) * (liquidDensity * vaporFriction) / (vaporDensity * liquidFriction);
-                squaredMultiplier = Holder0743.Invoke(frictionRatio + EmbeddedDataReader.ReadDouble(22596) * qualityTerm * propertyTerm
-                    / Holder0743.Invoke(weber, EmbeddedDataReader.ReadDouble(22604)), EmbeddedDataReader.ReadDouble(22612));
-                multiplier = liquidGradient * Holder0743.Invoke(squaredMultiplier, EmbeddedDataReader.ReadDouble(22620));
+                weber = Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(22500)) * diameter / (mixtureDensity * surfaceTension);
+                froude = Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(22508)) / (EmbeddedDataReader.ReadDouble(22516) * diameter * Math.Pow(mixtureDensity, EmbeddedDataReader.ReadDouble(22524)));
+                propertyTerm = Math.Pow(liquidDensity / vaporDensity, EmbeddedDataReader.ReadDouble(22532)) * Math.Pow(vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(22540))
+                    * Math.Pow(EmbeddedDataReader.ReadDouble(22548) - vaporViscosity / liquidViscosity, EmbeddedDataReader.ReadDouble(22556));
+                qualityTerm = Math.Pow(quality, EmbeddedDataReader.ReadDouble(22564));
+                frictionRatio = Math.Pow(EmbeddedDataReader.ReadDouble(22572) - quality, EmbeddedDataReader.ReadDouble(22580))
+                    + Math.Pow(quality, EmbeddedDataReader.ReadDouble(22588)) * (liquidDensity * vaporFriction) / (vaporDensity * liquidFriction);
+                squaredMultiplier = Math.Pow(frictionRatio + EmbeddedDataReader.ReadDouble(22596) * qualityTerm * propertyTerm
+                    / Math.Pow(weber, EmbeddedDataReader.ReadDouble(22604)), EmbeddedDataReader.ReadDouble(22612));
+                multiplier = liquidGradient * Math.Pow(squaredMultiplier, EmbeddedDataReader.ReadDouble(22620));
             }
         }
 
@@ -496,19 +495,19 @@ namespace Holders
         /// </summary>
         private double ComputeIntegralTerm(double inletQuality, double outletQuality, double massFlux, double liquidDensity, double vaporDensity, double surfaceTension, double diameter)
         {
-            double drift = EmbeddedDataReader.ReadDouble(22628) * Holder0743.Invoke(surfaceTension * EmbeddedDataReader.ReadDouble(22636) * (liquidDensity - vaporDensity)
-                / Holder0743.Invoke(liquidDensity, EmbeddedDataReader.ReadDouble(22644)), EmbeddedDataReader.ReadDouble(22652)) * (EmbeddedDataReader.ReadDouble(22660) - inletQuality);
+            double drift = EmbeddedDataReader.ReadDouble(22628) * Math.Pow(surfaceTension * EmbeddedDataReader.ReadDouble(22636) * (liquidDensity - vaporDensity)
+                / Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(22644)), EmbeddedDataReader.ReadDouble(22652)) * (EmbeddedDataReader.ReadDouble(22660) - inletQuality);
             double distribution = EmbeddedDataReader.ReadDouble(22668) + EmbeddedDataReader.ReadDouble(22676) * (EmbeddedDataReader.ReadDouble(22684) - inletQuality)
-                * Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22692) * diameter * Holder0743.Invoke(liquidDensity, EmbeddedDataReader.ReadDouble(22700))
-                / Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(22708)), EmbeddedDataReader.ReadDouble(22716));
+                * Math.Pow(EmbeddedDataReader.ReadDouble(22692) * diameter * Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(22700))
+                / Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(22708)), EmbeddedDataReader.ReadDouble(22716));
             double inletVoid = inletQuality * liquidDensity / (distribution * (inletQuality * liquidDensity + (EmbeddedDataReader.ReadDouble(22724) - inletQuality) * vaporDensity)
                 + vaporDensity * liquidDensity * drift / massFlux);
 
-            drift = EmbeddedDataReader.ReadDouble(22732) * Holder0743.Invoke(surfaceTension * EmbeddedDataReader.ReadDouble(22740) * (liquidDensity - vaporDensity)
-                / Holder0743.Invoke(liquidDensity, EmbeddedDataReader.ReadDouble(22748)), EmbeddedDataReader.ReadDouble(22756)) * (EmbeddedDataReader.ReadDouble(22764) - outletQuality);
+            drift = EmbeddedDataReader.ReadDouble(22732) * Math.Pow(surfaceTension * EmbeddedDataReader.ReadDouble(22740) * (liquidDensity - vaporDensity)
+                / Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(22748)), EmbeddedDataReader.ReadDouble(22756)) * (EmbeddedDataReader.ReadDouble(22764) - outletQuality);
             distribution = EmbeddedDataReader.ReadDouble(22772) + EmbeddedDataReader.ReadDouble(22780) * (EmbeddedDataReader.ReadDouble(22788) - outletQuality)
-                * Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22796) * diameter * Holder0743.Invoke(liquidDensity, EmbeddedDataReader.ReadDouble(22804))
-                / Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(22812)), EmbeddedDataReader.ReadDouble(22820));
+                * Math.Pow(EmbeddedDataReader.ReadDouble(22796) * diameter * Math.Pow(liquidDensity, EmbeddedDataReader.ReadDouble(22804))
+                / Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(22812)), EmbeddedDataReader.ReadDouble(22820));
             double outletVoid = outletQuality * liquidDensity / (distribution * (outletQuality * liquidDensity + (EmbeddedDataReader.ReadDouble(22828) - outletQuality) * vaporDensity)
                 + vaporDensity * liquidDensity * drift / massFlux);
 
@@ -524,7 +523,7 @@ namespace Holders
             // flag; otherwise it takes the embedded fallback.
             if ((outletVoid == EmbeddedDataReader.ReadDouble(22900) ? 1 : 0) == EmbeddedDataReader.ReadInt32(22908))
             {
-                outletVapor = Holder0743.Invoke(outletQuality, EmbeddedDataReader.ReadDouble(22912)) / (vaporDensity * outletVoid);
+                outletVapor = Math.Pow(outletQuality, EmbeddedDataReader.ReadDouble(22912)) / (vaporDensity * outletVoid);
             }
             else
             {
@@ -534,7 +533,7 @@ namespace Holders
             double outletLiquid;
             if ((outletVoid == EmbeddedDataReader.ReadDouble(22928) ? 1 : 0) == EmbeddedDataReader.ReadInt32(22936))
             {
-                outletLiquid = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(22940) - outletQuality, EmbeddedDataReader.ReadDouble(22948))
+                outletLiquid = Math.Pow(EmbeddedDataReader.ReadDouble(22940) - outletQuality, EmbeddedDataReader.ReadDouble(22948))
                     / (liquidDensity * (EmbeddedDataReader.ReadDouble(22956) - outletVoid));
             }
             else
@@ -545,7 +544,7 @@ namespace Holders
             double inletVapor;
             if ((inletVoid == EmbeddedDataReader.ReadDouble(22972) ? 1 : 0) == EmbeddedDataReader.ReadInt32(22980))
             {
-                inletVapor = -(Holder0743.Invoke(inletQuality, EmbeddedDataReader.ReadDouble(22984)) / (vaporDensity * inletVoid));
+                inletVapor = -(Math.Pow(inletQuality, EmbeddedDataReader.ReadDouble(22984)) / (vaporDensity * inletVoid));
             }
             else
             {
@@ -555,7 +554,7 @@ namespace Holders
             double inletLiquid;
             if ((inletVoid == EmbeddedDataReader.ReadDouble(23000) ? 1 : 0) == EmbeddedDataReader.ReadInt32(23008))
             {
-                inletLiquid = -(Holder0743.Invoke(EmbeddedDataReader.ReadDouble(23012) - inletQuality, EmbeddedDataReader.ReadDouble(23020))
+                inletLiquid = -(Math.Pow(EmbeddedDataReader.ReadDouble(23012) - inletQuality, EmbeddedDataReader.ReadDouble(23020))
                     / (liquidDensity * (EmbeddedDataReader.ReadDouble(23028) - inletVoid)));
             }
             else
@@ -564,8 +563,8 @@ namespace Holders
             }
 
             // The inlet terms were negated when computed, so this sums the outlet contributions
-            // minus the inlet ones and scales the total by Holder0743 of massFlux.
-            return Holder0743.Invoke(massFlux, EmbeddedDataReader.ReadDouble(23044)) * (outletVapor + outletLiquid + inletVapor + inletLiquid);
+            // minus the inlet ones and scales the total by Math.Pow of massFlux.
+            return Math.Pow(massFlux, EmbeddedDataReader.ReadDouble(23044)) * (outletVapor + outletLiquid + inletVapor + inletLiquid);
         }
 
         /// <summary>
@@ -583,16 +582,16 @@ namespace Holders
             DesignParameters.Equations.EvaluateState(stateMode, ref stateTemperature, ref statePressure, ref stateA, ref stateB, out status, out message);
 
             double scaledLength = length / (EmbeddedDataReader.ReadDouble(23236) * DesignParameters.TubeCount) * DesignParameters.FlowFactor;
-            double area = EmbeddedDataReader.ReadDouble(23244) * Holder0743.Invoke(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(23252)) / EmbeddedDataReader.ReadDouble(23260);
+            double area = EmbeddedDataReader.ReadDouble(23244) * Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(23252)) / EmbeddedDataReader.ReadDouble(23260);
             double reynolds = massFlow / (area * DesignParameters.Equations.LiquidViscosity);
-            double friction = EmbeddedDataReader.ReadDouble(23268) / Holder0743.Invoke(reynolds, EmbeddedDataReader.ReadDouble(23276));
+            double friction = EmbeddedDataReader.ReadDouble(23268) / Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(23276));
             if (reynolds < EmbeddedDataReader.ReadDouble(23284))
             {
                 friction = EmbeddedDataReader.ReadDouble(23292) / reynolds;
             }
             if (reynolds > EmbeddedDataReader.ReadDouble(23300))
             {
-                friction = EmbeddedDataReader.ReadDouble(23308) * Holder0743.Invoke(reynolds, EmbeddedDataReader.ReadDouble(23316));
+                friction = EmbeddedDataReader.ReadDouble(23308) * Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(23316));
             }
             // Example: 0.2 / (0.0001 * 1000) = 2.
             double velocity = massFlow / (area * DesignParameters.Equations.LiquidDensity);
@@ -602,10 +601,10 @@ namespace Holders
                 friction = DesignParameters.EnhancementFactor * friction;
             }
 
-            pressureDrop = DesignParameters.PressureDropFactor * friction * Holder0743.Invoke(velocity, EmbeddedDataReader.ReadDouble(23328))
+            pressureDrop = DesignParameters.PressureDropFactor * friction * Math.Pow(velocity, EmbeddedDataReader.ReadDouble(23328))
                 * DesignParameters.Equations.LiquidDensity / EmbeddedDataReader.ReadDouble(23336) * scaledLength / DesignParameters.TubeCount;
             charge = DesignParameters.Equations.LiquidDensity * (EmbeddedDataReader.ReadDouble(23344)
-                * Holder0743.Invoke(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(23352)) / EmbeddedDataReader.ReadDouble(23360)) * scaledLength;
+                * Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(23352)) / EmbeddedDataReader.ReadDouble(23360)) * scaledLength;
         }
 
         /// <summary>
@@ -618,9 +617,9 @@ namespace Holders
             , double outletCapacity, ref double subcooling, ref double firstSectionHeat, ref double totalHeat, ref double outletHeat, double requiredArea, double availableArea, ref double firstSectionArea, ref double weightedArea, ref double outletArea, double reserveArea
             , ref double cumulativeHeat, ref double outletTemperature, ref double outletPressure, int stepCount, double tolerance, out int status, out string message)
         {
-            List<double> areaSteps = SingletonHolder0723.Invoke();
-            List<double> areas = SingletonHolder0723.Invoke();
-            List<double> heats = SingletonHolder0723.Invoke();
+            List<double> areaSteps = new List<double>();
+            List<double> areas = new List<double>();
+            List<double> heats = new List<double>();
 
             double sectionDrop = EmbeddedDataReader.ReadDouble(26120);
             double quality = EmbeddedDataReader.ReadDouble(26128);
@@ -661,13 +660,13 @@ namespace Holders
                 else DesignParameters.StartTemperature = secondaryOut;
                 cumulativeHeat = firstSectionHeat;
                 double position = firstSectionArea;
-                SelfHolder1282.AppendItem(areaSteps, firstSectionArea);
-                SelfHolder1282.AppendItem(areas, position);
+                areaSteps.Add(firstSectionArea);
+                areas.Add(position);
                 // The three lists are always appended together, so one index refers to the same
                 // piece in each: its area step, the position reached and the scaled cumulative
                 // heat. Every append scales heat the same way because the TargetCapacity search
                 // compares against these values.
-                SelfHolder1282.AppendItem(heats, cumulativeHeat * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(26220));
+                heats.Add(cumulativeHeat * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(26220));
 
                 DesignParameters.TotalCharge += inletCharge;
                 DesignParameters.FirstSectionCharge = DesignParameters.TotalCharge;
@@ -734,7 +733,7 @@ namespace Holders
                     // iteration is abandoned. Returning here leaves TotalCharge, TotalPressureDrop
                     // and the heats covering only the steps finished so far. Subcooling and the
                     // outlet values keep whatever they held on entry.
-                    if (ServiceHolder011.Invoke(message, StringTable.ReadInternedString(1839))) return;
+                    if (message == StringTable.ReadInternedString(1839)) return;
                     if ((!(DesignParameters.StepStatus >= EmbeddedDataReader.ReadDouble(26328)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(26336)) return;
 
                     // When SolveStep leaves phaseFlag at this value, the transition and outlet
@@ -803,9 +802,9 @@ namespace Holders
                         DesignParameters.LastSectionCharge = outletCharge;
                         DesignParameters.LastSectionDrop = sectionDrop;
 
-                        SelfHolder1282.AppendItem(areaSteps, outletArea);
-                        SelfHolder1282.AppendItem(areas, position);
-                        SelfHolder1282.AppendItem(heats, cumulativeHeat * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(26480));
+                        areaSteps.Add(outletArea);
+                        areas.Add(position);
+                        heats.Add(cumulativeHeat * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(26480));
 
                         // Quality starts from an embedded default and keeps it unless a
                         // TargetCapacity branch below overwrites it.
@@ -813,7 +812,7 @@ namespace Holders
 
                         if (DesignParameters.TargetCapacity > EmbeddedDataReader.ReadDouble(26496))
                         {
-                            for (int index = EmbeddedDataReader.ReadInt32(26504); index < InstanceHolder0246.Count(heats); index += EmbeddedDataReader.ReadInt32(26564))
+                            for (int index = EmbeddedDataReader.ReadInt32(26504); index < heats.Count; index += EmbeddedDataReader.ReadInt32(26564))
                             {
                                 // The index equal to this embedded value is tested on its own.
                                 // Every other index also reads an entry an embedded offset back,
@@ -821,34 +820,34 @@ namespace Holders
                                 // lists.
                                 if (index == EmbeddedDataReader.ReadInt32(26508))
                                 {
-                                    if ((!(Holder0242.Invoke(Holder0863.ItemAt(heats, index)) >= Holder0242.Invoke(DesignParameters.TargetCapacity)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(26512))
+                                    if ((!(Math.Abs(heats[index]) >= Math.Abs(DesignParameters.TargetCapacity)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(26512))
                                     {
-                                        DesignParameters.Quality = EmbeddedDataReader.ReadDouble(26516) * (requiredArea / Holder0863.ItemAt(areas, index));
+                                        DesignParameters.Quality = EmbeddedDataReader.ReadDouble(26516) * (requiredArea / areas[index]);
                                     }
                                 }
                                 else
                                 {
-                                    if (!(Holder0242.Invoke(Holder0863.ItemAt(heats, index)) >= Holder0242.Invoke(DesignParameters.TargetCapacity))
+                                    if (!(Math.Abs(heats[index]) >= Math.Abs(DesignParameters.TargetCapacity))
                                         ? EmbeddedDataReader.ReadInt32(26532) != 0
-                                        : (!(Holder0242.Invoke(Holder0863.ItemAt(heats, index - EmbeddedDataReader.ReadInt32(26524))) <= Holder0242.Invoke(DesignParameters.TargetCapacity)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(26528))
+                                        : (!(Math.Abs(heats[index - EmbeddedDataReader.ReadInt32(26524)]) <= Math.Abs(DesignParameters.TargetCapacity)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(26528))
                                     {
                                         // This locates where cumulative heat reaches
                                         // TargetCapacity inside the step. Example: take the
-                                        // Holder0242 results as 90 at the earlier entry and 110
+                                        // Math.Abs results as 90 at the earlier entry and 110
                                         // here, the earlier position as 4, the area step as 1 and
                                         // TargetCapacity as 100. That gives 4 + 1 * (100 - 90) /
                                         // (110 - 90) = 4.5.
-                                        double interpolated = Holder0863.ItemAt(areas, index - EmbeddedDataReader.ReadInt32(26536))
-                                            + Holder0863.ItemAt(areaSteps, index) * (DesignParameters.TargetCapacity
-                                            - Holder0242.Invoke(Holder0863.ItemAt(heats, index - EmbeddedDataReader.ReadInt32(26540))))
-                                            / (Holder0242.Invoke(Holder0863.ItemAt(heats, index)) - Holder0242.Invoke(Holder0863.ItemAt(heats, index - EmbeddedDataReader.ReadInt32(26544))));
+                                        double interpolated = areas[index - EmbeddedDataReader.ReadInt32(26536)]
+                                            + areaSteps[index] * (DesignParameters.TargetCapacity
+                                            - Math.Abs(heats[index - EmbeddedDataReader.ReadInt32(26540)]))
+                                            / (Math.Abs(heats[index]) - Math.Abs(heats[index - EmbeddedDataReader.ReadInt32(26544)]));
 
-                                        DesignParameters.Quality = Holder0242.Invoke((requiredArea / interpolated - EmbeddedDataReader.ReadDouble(26548)) * EmbeddedDataReader.ReadDouble(26556));
+                                        DesignParameters.Quality = Math.Abs((requiredArea / interpolated - EmbeddedDataReader.ReadDouble(26548)) * EmbeddedDataReader.ReadDouble(26556));
                                     }
                                 }
                             }
                         }
-                        else DesignParameters.Quality = Holder0242.Invoke((EmbeddedDataReader.ReadDouble(26568) - availableArea / requiredArea) * EmbeddedDataReader.ReadDouble(26576));
+                        else DesignParameters.Quality = Math.Abs((EmbeddedDataReader.ReadDouble(26568) - availableArea / requiredArea) * EmbeddedDataReader.ReadDouble(26576));
 
                         // This subtracts the outlet section's drop from the pressure at which the
                         // outlet section started.
@@ -866,9 +865,9 @@ namespace Holders
                     DesignParameters.ChargeSectionA += stepCharge;
 
                     DesignParameters.TotalPressureDrop += sectionDrop;
-                    SelfHolder1282.AppendItem(areaSteps, areaStep);
-                    SelfHolder1282.AppendItem(areas, position);
-                    SelfHolder1282.AppendItem(heats, cumulativeHeat * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(26344));
+                    areaSteps.Add(areaStep);
+                    areas.Add(position);
+                    heats.Add(cumulativeHeat * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(26344));
                 }
 
                 // This is reached when the steps run out or the loop breaks without reaching the
@@ -945,8 +944,8 @@ namespace Holders
                 // The overall coefficient is an embedded constant divided by the summed series
                 // terms: annulus film, fouling, wall, coating, contact and fin.
                 overallCoefficient = EmbeddedDataReader.ReadDouble(26688) / (EmbeddedDataReader.ReadDouble(26696) / DesignParameters.AnnulusInnerCoefficient + DesignParameters.FoulingResistance
-                    + DesignParameters.TubeCount * HalfArgumentMath.Invoke(DesignParameters.OuterDiameter / DesignParameters.TubeCount) / (EmbeddedDataReader.ReadDouble(26704) * DesignParameters.WallConductivity)
-                    + DesignParameters.TubeCount * HalfArgumentMath.Invoke((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) / (EmbeddedDataReader.ReadDouble(26712) * DesignParameters.CoatingConductivity)
+                    + DesignParameters.TubeCount * Math.Log(DesignParameters.OuterDiameter / DesignParameters.TubeCount) / (EmbeddedDataReader.ReadDouble(26704) * DesignParameters.WallConductivity)
+                    + DesignParameters.TubeCount * Math.Log((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) / (EmbeddedDataReader.ReadDouble(26712) * DesignParameters.CoatingConductivity)
                     + DesignParameters.ContactResistance / DesignParameters.Efficiency
                     + EmbeddedDataReader.ReadDouble(26720) / (DesignParameters.Efficiency * DesignParameters.CurrentQuality * DesignParameters.FinEfficiency));
 
@@ -969,10 +968,10 @@ namespace Holders
                     return;
                 }
                 // Only a ratio far enough from the reference value replaces the arithmetic mean
-                // with the HalfArgumentMath form; near it the arithmetic mean stands.
-                if (Holder0242.Invoke(differenceA / differenceB - EmbeddedDataReader.ReadDouble(26772)) > EmbeddedDataReader.ReadDouble(26780))
+                // with the Math.Log form; near it the arithmetic mean stands.
+                if (Math.Abs(differenceA / differenceB - EmbeddedDataReader.ReadDouble(26772)) > EmbeddedDataReader.ReadDouble(26780))
                 {
-                    meanDifference = (differenceA - differenceB) / HalfArgumentMath.Invoke(differenceA / differenceB);
+                    meanDifference = (differenceA - differenceB) / Math.Log(differenceA / differenceB);
                 }
                 sectionArea = sectionHeat / meanDifference / overallCoefficient;
                 ComputeSection(refrigerantFlow, sectionArea, meanTemperature, meanPressure, out pressureDrop, out sectionCharge, out status, out message);
@@ -984,7 +983,7 @@ namespace Holders
                 nextSaturation = stateTemperature + DesignParameters.TemperatureOffset + DesignParameters.Equations.TemperatureGlide;
                 // If saturation moved by more than the embedded tolerance, the new pressure
                 // becomes the outlet pressure and the section is sized again.
-                if (!(Holder0242.Invoke(nextSaturation - saturationTemperature) > EmbeddedDataReader.ReadDouble(26800))) break;
+                if (!(Math.Abs(nextSaturation - saturationTemperature) > EmbeddedDataReader.ReadDouble(26800))) break;
                 outletPressure = nextPressure;
             }
 
@@ -1036,10 +1035,10 @@ namespace Holders
             double inletEnthalpy = DesignParameters.Equations.LiquidEnthalpy + quality * (DesignParameters.Equations.VaporEnthalpy - DesignParameters.Equations.LiquidEnthalpy);
             double lastTemperature = inletTemperature;
 
-            double massFlux = refrigerantFlow / (EmbeddedDataReader.ReadDouble(26912) * Holder0743.Invoke(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(26920)) / EmbeddedDataReader.ReadDouble(26928));
+            double massFlux = refrigerantFlow / (EmbeddedDataReader.ReadDouble(26912) * Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(26920)) / EmbeddedDataReader.ReadDouble(26928));
             double previousCoefficient = EmbeddedDataReader.ReadDouble(26936);
 
-            List<double> history = SingletonHolder0723.Invoke();
+            List<double> history = new List<double>();
 
             int repeats = EmbeddedDataReader.ReadInt32(26944);
 
@@ -1059,19 +1058,19 @@ namespace Holders
                 ComputeTubeSideCoefficient(step, meanQuality, massFlux, heatFlux);
 
                 // This is the relative change between successive coefficients, before the embedded
-                // divisor and Holder0242. Example: 110 after 90 gives (110 - 90) / (110 + 90) =
+                // divisor and Math.Abs. Example: 110 after 90 gives (110 - 90) / (110 + 90) =
                 // 0.1.
-                change = Holder0242.Invoke((DesignParameters.TubeSideCoefficient - previousCoefficient) / (DesignParameters.TubeSideCoefficient + previousCoefficient) / EmbeddedDataReader.ReadDouble(26964));
+                change = Math.Abs((DesignParameters.TubeSideCoefficient - previousCoefficient) / (DesignParameters.TubeSideCoefficient + previousCoefficient) / EmbeddedDataReader.ReadDouble(26964));
                 // history keeps each distinct change value. A value already seen is counted in
                 // repeats instead of being stored again, which is what the abort test measures.
-                if (Sentinel012.Contains(history, change)) repeats += EmbeddedDataReader.ReadInt32(26972);
-                else SelfHolder1282.AppendItem(history, change);
+                if (history.Contains(change)) repeats += EmbeddedDataReader.ReadInt32(26972);
+                else history.Add(change);
 
-                // If SingletonMarker083 or SingletonHolder0353 holds for the change, the abort
+                // If double.IsInfinity or double.IsNaN holds for the change, the abort
                 // decision is an embedded flag. Otherwise the step aborts once repeats passes the
                 // embedded limit. Either way the abort leaves interned string 1839 in message for
                 // SolveSections to detect.
-                if (!(!SingletonMarker083.Invoke(change) && !SingletonHolder0353.Invoke(change))
+                if (!(!double.IsInfinity(change) && !double.IsNaN(change))
                     ? EmbeddedDataReader.ReadInt32(26980) != 0
                     : repeats > EmbeddedDataReader.ReadInt32(26976))
                 {
@@ -1089,21 +1088,21 @@ namespace Holders
                 }
 
                 overallCoefficient = EmbeddedDataReader.ReadDouble(26992) / (EmbeddedDataReader.ReadDouble(27000) / DesignParameters.TubeSideCoefficient + DesignParameters.FoulingResistance
-                    + DesignParameters.TubeCount * HalfArgumentMath.Invoke(DesignParameters.OuterDiameter / DesignParameters.TubeCount) / (EmbeddedDataReader.ReadDouble(27008) * DesignParameters.WallConductivity)
-                    + DesignParameters.TubeCount * HalfArgumentMath.Invoke((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) / (EmbeddedDataReader.ReadDouble(27016) * DesignParameters.CoatingConductivity)
+                    + DesignParameters.TubeCount * Math.Log(DesignParameters.OuterDiameter / DesignParameters.TubeCount) / (EmbeddedDataReader.ReadDouble(27008) * DesignParameters.WallConductivity)
+                    + DesignParameters.TubeCount * Math.Log((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) / (EmbeddedDataReader.ReadDouble(27016) * DesignParameters.CoatingConductivity)
                     + DesignParameters.ContactResistance / DesignParameters.Efficiency
                     + EmbeddedDataReader.ReadDouble(27024) / (DesignParameters.Efficiency * DesignParameters.CurrentQuality * DesignParameters.FinEfficiency));
 
                 if (DesignParameters.FlowArrangement == EmbeddedDataReader.ReadDouble(27040)) inletDifference = inletTemperature - secondaryOut;
                 else inletDifference = inletTemperature - secondaryIn;
 
-                outletDifference = inletDifference * SharedHolder008.Invoke(-overallCoefficient * areaStep * (EmbeddedDataReader.ReadDouble(27048) / (secondaryFlow * secondarySpecificHeat) * (temperatureSpan / secondarySpan)
+                outletDifference = inletDifference * Math.Exp(-overallCoefficient * areaStep * (EmbeddedDataReader.ReadDouble(27048) / (secondaryFlow * secondarySpecificHeat) * (temperatureSpan / secondarySpan)
                     - EmbeddedDataReader.ReadDouble(27056) / (secondaryFlow * secondarySpecificHeat)));
 
                 meanDifference = (inletDifference + outletDifference) / EmbeddedDataReader.ReadDouble(27064);
-                if (Holder0242.Invoke(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(27072)) > EmbeddedDataReader.ReadDouble(27080))
+                if (Math.Abs(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(27072)) > EmbeddedDataReader.ReadDouble(27080))
                 {
-                    meanDifference = (inletDifference - outletDifference) / HalfArgumentMath.Invoke(inletDifference / outletDifference);
+                    meanDifference = (inletDifference - outletDifference) / Math.Log(inletDifference / outletDifference);
                 }
                 // A mean difference failing this test sets StepStatus and returns. stepHeat then
                 // keeps its value from the previous pass or from the caller.
@@ -1163,9 +1162,9 @@ namespace Holders
                 // arrangement it breaks, and secondaryOut is written after the loop.
                 if (DesignParameters.FlowArrangement == EmbeddedDataReader.ReadDouble(27184))
                 {
-                    if (Holder0242.Invoke(lastTemperature - outletTemperature) > EmbeddedDataReader.ReadDouble(27192)
+                    if (Math.Abs(lastTemperature - outletTemperature) > EmbeddedDataReader.ReadDouble(27192)
                         ? EmbeddedDataReader.ReadInt32(27208) != 0
-                        : Holder0242.Invoke(secondaryIn - nextSecondaryIn) > EmbeddedDataReader.ReadDouble(27200))
+                        : Math.Abs(secondaryIn - nextSecondaryIn) > EmbeddedDataReader.ReadDouble(27200))
                     {
                         lastTemperature = outletTemperature;
                         secondaryIn = nextSecondaryIn;
@@ -1181,9 +1180,9 @@ namespace Holders
                     return;
                 }
 
-                if (!(Holder0242.Invoke(lastTemperature - outletTemperature) > EmbeddedDataReader.ReadDouble(27236)
+                if (!(Math.Abs(lastTemperature - outletTemperature) > EmbeddedDataReader.ReadDouble(27236)
                     ? EmbeddedDataReader.ReadInt32(27252) != 0
-                    : Holder0242.Invoke(secondaryOut - nextSecondaryOut) > EmbeddedDataReader.ReadDouble(27244)))
+                    : Math.Abs(secondaryOut - nextSecondaryOut) > EmbeddedDataReader.ReadDouble(27244)))
                 {
                     break;
                 }
@@ -1229,7 +1228,7 @@ namespace Holders
             double inletEnthalpy = DesignParameters.Equations.LiquidEnthalpy + quality * (DesignParameters.Equations.VaporEnthalpy - DesignParameters.Equations.LiquidEnthalpy);
             double outletTemperature = inletTemperature;
 
-            double massFlux = refrigerantFlow / (EmbeddedDataReader.ReadDouble(27372) * Holder0743.Invoke(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(27380)) / EmbeddedDataReader.ReadDouble(27388));
+            double massFlux = refrigerantFlow / (EmbeddedDataReader.ReadDouble(27372) * Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(27380)) / EmbeddedDataReader.ReadDouble(27388));
 
             double previousCoefficient = EmbeddedDataReader.ReadDouble(27396);
 
@@ -1254,7 +1253,7 @@ namespace Holders
 
                     ComputeTubeSideCoefficient(EmbeddedDataReader.ReadInt32(27432), meanQuality, massFlux, heatFlux);
 
-                    change = Holder0242.Invoke((DesignParameters.TubeSideCoefficient - previousCoefficient) / (DesignParameters.TubeSideCoefficient + previousCoefficient) / EmbeddedDataReader.ReadDouble(27436));
+                    change = Math.Abs((DesignParameters.TubeSideCoefficient - previousCoefficient) / (DesignParameters.TubeSideCoefficient + previousCoefficient) / EmbeddedDataReader.ReadDouble(27436));
 
                     if (change < EmbeddedDataReader.ReadDouble(27444))
                     {
@@ -1264,8 +1263,8 @@ namespace Holders
                 } while ((!(change >= EmbeddedDataReader.ReadDouble(27452)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(27460));
 
                 double overallCoefficient = EmbeddedDataReader.ReadDouble(27464) / (EmbeddedDataReader.ReadDouble(27472) / DesignParameters.TubeSideCoefficient + DesignParameters.FoulingResistance
-                    + DesignParameters.TubeCount * HalfArgumentMath.Invoke(DesignParameters.OuterDiameter / DesignParameters.TubeCount) / (EmbeddedDataReader.ReadDouble(27480) * DesignParameters.WallConductivity)
-                    + DesignParameters.TubeCount * HalfArgumentMath.Invoke((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) / (EmbeddedDataReader.ReadDouble(27488) * DesignParameters.CoatingConductivity)
+                    + DesignParameters.TubeCount * Math.Log(DesignParameters.OuterDiameter / DesignParameters.TubeCount) / (EmbeddedDataReader.ReadDouble(27480) * DesignParameters.WallConductivity)
+                    + DesignParameters.TubeCount * Math.Log((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) / (EmbeddedDataReader.ReadDouble(27488) * DesignParameters.CoatingConductivity)
                     + DesignParameters.ContactResistance / DesignParameters.Efficiency
                     + EmbeddedDataReader.ReadDouble(27496) / (DesignParameters.Efficiency * DesignParameters.CurrentQuality * DesignParameters.FinEfficiency));
                 double inletDifference;
@@ -1285,9 +1284,9 @@ namespace Holders
                 else outletDifference = outletTemperature - secondaryOut;
 
                 double meanDifference = (inletDifference + outletDifference) / EmbeddedDataReader.ReadDouble(27540);
-                if (Holder0242.Invoke(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(27548)) > EmbeddedDataReader.ReadDouble(27556))
+                if (Math.Abs(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(27548)) > EmbeddedDataReader.ReadDouble(27556))
                 {
-                    meanDifference = (inletDifference - outletDifference) / HalfArgumentMath.Invoke(inletDifference / outletDifference);
+                    meanDifference = (inletDifference - outletDifference) / Math.Log(inletDifference / outletDifference);
                 }
                 if ((!(meanDifference <= EmbeddedDataReader.ReadDouble(27564)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(27572)) break;
 
@@ -1334,9 +1333,9 @@ namespace Holders
 
                 if (DesignParameters.FlowArrangement == EmbeddedDataReader.ReadDouble(27664))
                 {
-                    if (Holder0242.Invoke(outletTemperature - newOutletTemperature) > EmbeddedDataReader.ReadDouble(27672)
+                    if (Math.Abs(outletTemperature - newOutletTemperature) > EmbeddedDataReader.ReadDouble(27672)
                         ? EmbeddedDataReader.ReadInt32(27688) != 0
-                        : Holder0242.Invoke(secondaryIn - nextSecondaryIn) > EmbeddedDataReader.ReadDouble(27680))
+                        : Math.Abs(secondaryIn - nextSecondaryIn) > EmbeddedDataReader.ReadDouble(27680))
                     {
                         outletTemperature = newOutletTemperature;
                         secondaryIn = nextSecondaryIn;
@@ -1352,9 +1351,9 @@ namespace Holders
                 }
                 else
                 {
-                    if (Holder0242.Invoke(outletTemperature - newOutletTemperature) > EmbeddedDataReader.ReadDouble(27716)
+                    if (Math.Abs(outletTemperature - newOutletTemperature) > EmbeddedDataReader.ReadDouble(27716)
                         ? EmbeddedDataReader.ReadInt32(27732) != 0
-                        : Holder0242.Invoke(secondaryOut - nextSecondaryOut) > EmbeddedDataReader.ReadDouble(27724))
+                        : Math.Abs(secondaryOut - nextSecondaryOut) > EmbeddedDataReader.ReadDouble(27724))
                     {
                         outletTemperature = newOutletTemperature;
                         secondaryOut = nextSecondaryOut;
@@ -1433,19 +1432,19 @@ namespace Holders
                 }
 
                 overallCoefficient = EmbeddedDataReader.ReadDouble(27892) / (EmbeddedDataReader.ReadDouble(27900) / DesignParameters.AnnulusOuterCoefficient + DesignParameters.FoulingResistance
-                    + HalfArgumentMath.Invoke(DesignParameters.OuterDiameter / DesignParameters.TubeCount) * DesignParameters.TubeCount / (EmbeddedDataReader.ReadDouble(27908) * DesignParameters.WallConductivity)
-                    + HalfArgumentMath.Invoke((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) * DesignParameters.OuterDiameter / (EmbeddedDataReader.ReadDouble(27916) * DesignParameters.CoatingConductivity)
+                    + Math.Log(DesignParameters.OuterDiameter / DesignParameters.TubeCount) * DesignParameters.TubeCount / (EmbeddedDataReader.ReadDouble(27908) * DesignParameters.WallConductivity)
+                    + Math.Log((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) * DesignParameters.OuterDiameter / (EmbeddedDataReader.ReadDouble(27916) * DesignParameters.CoatingConductivity)
                     + DesignParameters.ContactResistance / DesignParameters.Efficiency
                     + EmbeddedDataReader.ReadDouble(27924) / (DesignParameters.Efficiency * DesignParameters.CurrentQuality * DesignParameters.FinEfficiency));
                 if (DesignParameters.FlowArrangement == EmbeddedDataReader.ReadDouble(27940)) inletDifference = saturationTemperature - secondaryOut;
                 else inletDifference = saturationTemperature - secondaryIn;
-                outletDifference = inletDifference * SharedHolder008.Invoke(-overallCoefficient * outletArea * (EmbeddedDataReader.ReadDouble(27948) / (refrigerantFlow * DesignParameters.Equations.LiquidSpecificHeat)
+                outletDifference = inletDifference * Math.Exp(-overallCoefficient * outletArea * (EmbeddedDataReader.ReadDouble(27948) / (refrigerantFlow * DesignParameters.Equations.LiquidSpecificHeat)
                     - EmbeddedDataReader.ReadDouble(27956) / (secondaryFlow * secondarySpecificHeat)));
                 meanDifference = (inletDifference + outletDifference) / EmbeddedDataReader.ReadDouble(27964);
 
-                if (Holder0242.Invoke(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(27972)) > EmbeddedDataReader.ReadDouble(27980))
+                if (Math.Abs(inletDifference / outletDifference - EmbeddedDataReader.ReadDouble(27972)) > EmbeddedDataReader.ReadDouble(27980))
                 {
-                    meanDifference = (inletDifference - outletDifference) / HalfArgumentMath.Invoke(inletDifference / outletDifference);
+                    meanDifference = (inletDifference - outletDifference) / Math.Log(inletDifference / outletDifference);
                 }
                 if ((!(meanDifference <= EmbeddedDataReader.ReadDouble(27988)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(27996))
                 {
@@ -1478,9 +1477,9 @@ namespace Holders
                 // If the mean temperature moved by more than its tolerance, the outcome is the
                 // embedded flag. Otherwise the loop repeats only while the secondary mean still
                 // moves by more than its tolerance.
-                if (Holder0242.Invoke(meanTemperature - newMeanTemperature) > EmbeddedDataReader.ReadDouble(28060)
+                if (Math.Abs(meanTemperature - newMeanTemperature) > EmbeddedDataReader.ReadDouble(28060)
                     ? EmbeddedDataReader.ReadInt32(28076) != 0
-                    : Holder0242.Invoke(meanSecondary - newMeanSecondary) > EmbeddedDataReader.ReadDouble(28068))
+                    : Math.Abs(meanSecondary - newMeanSecondary) > EmbeddedDataReader.ReadDouble(28068))
                 {
                     meanSecondary = newMeanSecondary;
                     meanTemperature = newMeanTemperature;

@@ -19,7 +19,7 @@ namespace Holders
         internal static bool TryCalculate(ref string a)
         {
             try {
-                if(ServiceHolder011.Call(DesignParameters.RefrigerantName, "")) {
+                if(DesignParameters.RefrigerantName == "") {
                     // The index is offset by a stored base. Offsets outside 0 to 6 leave the name
                     // as it was. Offsets 2 and 3 map to the same name, as do 4 and 5.
                     switch (DesignParameters.RefrigerantIndex - EmbeddedDataReader.ReadInt32(68968)) {
@@ -85,7 +85,7 @@ namespace Holders
                 // stay consistent. If nothing is found, the values stay as given and the flag is
                 // left unchanged.
                 if((DesignParameters.InletDiameter > EmbeddedDataReader.ReadDouble(69068))) {
-                    var nearestTube = welveVia.XML_T_TUBI_COLLETT.GetDefaultCollection().FindNearCenter(InstanceHolder1313.Call(MaxMerger.Call(InstanceHolder1313.Call(DesignParameters.InletDiameter), DesignParameters.DiameterLimit)));
+                    var nearestTube = welveVia.XML_T_TUBI_COLLETT.GetDefaultCollection().FindNearCenter(Convert.ToSingle(Math.Max(Convert.ToSingle(DesignParameters.InletDiameter), DesignParameters.DiameterLimit)));
                     if(nearestTube != null) {
                         DesignParameters.InletTube = nearestTube;
                         DesignParameters.InletDiameter = Holder048.Invoke(DesignParameters.InletTube);
@@ -93,7 +93,7 @@ namespace Holders
                         _id = Holder103.Invoke(DesignParameters.InletTube);
                         // _id passes by ref and is reused across calls, so it is reassigned from
                         // the tube just before each call.
-                        DesignParameters.InletTubeCode = InstanceHolder1234.Call(ref _id);
+                        DesignParameters.InletTubeCode = _id.ToString();
                         thereis_tube_for_every_branch = EmbeddedDataReader.ReadInt32(69076) != 0;
                     }
                 }
@@ -101,21 +101,21 @@ namespace Holders
                 if((DesignParameters.UnitScale / DesignParameters.FluidDensity == EmbeddedDataReader.ReadDouble(69080))) {
                     // These fixed positions require LM_Collett to hold enough entries for both
                     // lookups.
-                    DesignParameters.InletTube = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, EmbeddedDataReader.ReadInt32(69088));
+                    DesignParameters.InletTube = (welveVia.XML_T_TUBO_COLLETT)LM_Collett[EmbeddedDataReader.ReadInt32(69088)];
                     DesignParameters.InletDiameter = Holder048.Invoke(DesignParameters.InletTube);
                     DesignParameters.InletWall = TubeWallReader.Invoke(DesignParameters.InletTube);
                     _id = Holder103.Invoke(DesignParameters.InletTube);
-                    DesignParameters.InletTubeCode = InstanceHolder1234.Call(ref _id);
-                    DesignParameters.ScaleValue = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, EmbeddedDataReader.ReadInt32(69092));
+                    DesignParameters.InletTubeCode = _id.ToString();
+                    DesignParameters.ScaleValue = (welveVia.XML_T_TUBO_COLLETT)LM_Collett[EmbeddedDataReader.ReadInt32(69092)];
                     DesignParameters.BaseValue = Holder048.Invoke(DesignParameters.ScaleValue);
                     DesignParameters.OutletWall = TubeWallReader.Invoke(DesignParameters.ScaleValue);
                     _id = Holder103.Invoke(DesignParameters.ScaleValue);
-                    DesignParameters.OutletTubeCode = InstanceHolder1234.Call(ref _id);
+                    DesignParameters.OutletTubeCode = _id.ToString();
                     DesignParameters.OutletFactor = EmbeddedDataReader.ReadDouble(69096);
                     DesignParameters.OutletCount = EmbeddedDataReader.ReadInt32(69104);
                     DesignParameters.OutletDensity = EmbeddedDataReader.ReadDouble(69108);
                     _id = Holder103.Invoke(DesignParameters.ScaleValue);
-                    DesignParameters.OutletTubeCode = InstanceHolder1234.Call(ref _id);
+                    DesignParameters.OutletTubeCode = _id.ToString();
                     DesignParameters.OutletCoefficient = EmbeddedDataReader.ReadDouble(69116);
                     DesignParameters.OutletWall = TubeWallReader.Invoke(DesignParameters.ScaleValue);
                     DesignParameters.HeaderParameter = ParameterStore.GetInstance().GetParameterValue(StringTable.ReadInternedString(4649));
@@ -139,24 +139,24 @@ namespace Holders
                 }
                 var VelFreon_media = EmbeddedDataReader.ReadDouble(69164);
                 VelFreon_media = DesignParameters.FreonProperty2;
-                var CircuitiInParallel = EmbeddedDataReader.ReadDouble(69172) * Holder0743.Call(DesignParameters.FlowRate / DesignParameters.LiquidDensity / DesignParameters.FreonProperty5, EmbeddedDataReader.ReadDouble(69180));
+                var CircuitiInParallel = EmbeddedDataReader.ReadDouble(69172) * Math.Pow(DesignParameters.FlowRate / DesignParameters.LiquidDensity / DesignParameters.FreonProperty5, EmbeddedDataReader.ReadDouble(69180));
                 if(((thereis_tube_for_every_branch ? 1 : 0) == EmbeddedDataReader.ReadInt32(69188))) {
                     // Scans the sorted catalogue for the inlet tube. A tube qualifies when its
                     // outside diameter less the stored multiple of its wall clears the stored
                     // multiple of CircuitiInParallel, or when the alternative check on TubeCount
                     // passes. Among qualifying tubes, the one with the smallest outside diameter
                     // wins. When diameters are equal, the thicker wall wins.
-                    for(int i = EmbeddedDataReader.ReadInt32(69192); i < SingletonHolder063.Invoke(LM_Collett); i += EmbeddedDataReader.ReadInt32(69244)) {
-                        var X = Holder048.Invoke((welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i));
-                        var Y = TubeWallReader.Invoke((welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i));
+                    for(int i = EmbeddedDataReader.ReadInt32(69192); i < LM_Collett.Count; i += EmbeddedDataReader.ReadInt32(69244)) {
+                        var X = Holder048.Invoke((welveVia.XML_T_TUBO_COLLETT)LM_Collett[i]);
+                        var Y = TubeWallReader.Invoke((welveVia.XML_T_TUBO_COLLETT)LM_Collett[i]);
                         if(((!(X - EmbeddedDataReader.ReadDouble(69196) * Y > CircuitiInParallel * EmbeddedDataReader.ReadDouble(69204)) ? EmbeddedDataReader.ReadInt32(69220) : (X > DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(69212) ? 1 : 0)) != 0)) {
                             if(((X < Holder048.Invoke(DesignParameters.InletTube) ? EmbeddedDataReader.ReadInt32(69232) : (Holder048.Invoke(DesignParameters.InletTube) == EmbeddedDataReader.ReadDouble(69224) ? 1 : 0)) != 0)) {
-                                DesignParameters.InletTube = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i);
+                                DesignParameters.InletTube = (welveVia.XML_T_TUBO_COLLETT)LM_Collett[i];
                                 thereis_tube_for_every_branch = EmbeddedDataReader.ReadInt32(69236) != 0;
                             }
                             else if((X == Holder048.Invoke(DesignParameters.InletTube))) {
-                                if((TubeWallReader.Invoke(DesignParameters.InletTube) < TubeWallReader.Invoke((welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i)))) {
-                                    DesignParameters.InletTube = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i);
+                                if((TubeWallReader.Invoke(DesignParameters.InletTube) < TubeWallReader.Invoke((welveVia.XML_T_TUBO_COLLETT)LM_Collett[i]))) {
+                                    DesignParameters.InletTube = (welveVia.XML_T_TUBO_COLLETT)LM_Collett[i];
                                     thereis_tube_for_every_branch = EmbeddedDataReader.ReadInt32(69240) != 0;
                                 }
                             }
@@ -169,13 +169,13 @@ namespace Holders
                     // The fallback only runs when the chosen tube has a zero id and the list is
                     // longer than the stored count. It then takes the entry that sits the stored
                     // offset back from the end of the list, so it can never index below zero.
-                    if(((Holder103.Invoke(DesignParameters.InletTube) != 0 ? EmbeddedDataReader.ReadInt32(69252) : (SingletonHolder063.Invoke(LM_Collett) > EmbeddedDataReader.ReadInt32(69248) ? 1 : 0)) != 0)) {
-                        DesignParameters.InletTube = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, SingletonHolder063.Invoke(LM_Collett) - EmbeddedDataReader.ReadInt32(69256));
+                    if(((Holder103.Invoke(DesignParameters.InletTube) != 0 ? EmbeddedDataReader.ReadInt32(69252) : (LM_Collett.Count > EmbeddedDataReader.ReadInt32(69248) ? 1 : 0)) != 0)) {
+                        DesignParameters.InletTube = (welveVia.XML_T_TUBO_COLLETT)LM_Collett[LM_Collett.Count - EmbeddedDataReader.ReadInt32(69256)];
                         DesignParameters.InletDiameter = Holder048.Invoke(DesignParameters.InletTube);
                         DesignParameters.InletWall = TubeWallReader.Invoke(DesignParameters.InletTube);
                     }
                     _id = Holder103.Invoke(DesignParameters.InletTube);
-                    DesignParameters.InletTubeCode = InstanceHolder1234.Call(ref _id);
+                    DesignParameters.InletTubeCode = _id.ToString();
                 }
                 int num_Pi_turns = EmbeddedDataReader.ReadInt32(69260);
                 var E = EmbeddedDataReader.ReadDouble(69264) - DesignParameters.Efficiency;
@@ -192,12 +192,12 @@ namespace Holders
                 DesignParameters.Equations.Solve(num_Pi_turns, ref E, ref U, ref number_of_TU_for_every_circuit, ref number_of_tube_for_every_TU_On_Shell_Side, out number_of_TU_for_every_TU_On_Tube_Size, out a);
                 var Ustraight = number_of_TU_for_every_circuit;
                 var LineDP = DesignParameters.Equations.Result;
-                var Uturn = InstanceHolder0712.Call(Ustraight, DesignParameters.GasDensity);
-                var DP_totLato_Mantello_With_INLET_OUTLETchecked = MaxMerger.Call(LineDP, DesignParameters.MinimumValue);
-                var auxValue = EmbeddedDataReader.ReadDouble(69312) * Holder0743.Call(DesignParameters.FlowRate, EmbeddedDataReader.ReadDouble(69320)) * Holder0743.Call(DP_totLato_Mantello_With_INLET_OUTLETchecked, EmbeddedDataReader.ReadDouble(69328)) / Holder0743.Call(Uturn, EmbeddedDataReader.ReadDouble(69336)) / Holder0743.Call(DesignParameters.FreonProperty1, EmbeddedDataReader.ReadDouble(69344));
-                var sizeEstimate = EmbeddedDataReader.ReadDouble(69352) * Holder0743.Call(DesignParameters.FlowRate / Uturn / VelFreon_media, EmbeddedDataReader.ReadDouble(69360));
-                var requiredSize = MaxMerger.Call(CircuitiInParallel, sizeEstimate);
-                requiredSize = Holder0743.Call(DesignParameters.FlowRate / DesignParameters.GasDensity / VelFreon_media, EmbeddedDataReader.ReadDouble(69368));
+                var Uturn = Math.Min(Ustraight, DesignParameters.GasDensity);
+                var DP_totLato_Mantello_With_INLET_OUTLETchecked = Math.Max(LineDP, DesignParameters.MinimumValue);
+                var auxValue = EmbeddedDataReader.ReadDouble(69312) * Math.Pow(DesignParameters.FlowRate, EmbeddedDataReader.ReadDouble(69320)) * Math.Pow(DP_totLato_Mantello_With_INLET_OUTLETchecked, EmbeddedDataReader.ReadDouble(69328)) / Math.Pow(Uturn, EmbeddedDataReader.ReadDouble(69336)) / Math.Pow(DesignParameters.FreonProperty1, EmbeddedDataReader.ReadDouble(69344));
+                var sizeEstimate = EmbeddedDataReader.ReadDouble(69352) * Math.Pow(DesignParameters.FlowRate / Uturn / VelFreon_media, EmbeddedDataReader.ReadDouble(69360));
+                var requiredSize = Math.Max(CircuitiInParallel, sizeEstimate);
+                requiredSize = Math.Pow(DesignParameters.FlowRate / DesignParameters.GasDensity / VelFreon_media, EmbeddedDataReader.ReadDouble(69368));
                 // The else branch runs only when the bore check comes out the other way from the
                 // stored flag. Nothing is changed otherwise.
                 if(((!(requiredSize * EmbeddedDataReader.ReadDouble(69376) <= Holder048.Invoke(DesignParameters.InletTube) - EmbeddedDataReader.ReadDouble(69384) * TubeWallReader.Invoke(DesignParameters.InletTube)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(69392))) {
@@ -206,7 +206,7 @@ namespace Holders
                     if(((DesignParameters.CircuitCode != 0 ? EmbeddedDataReader.ReadInt32(69400) : (Holder103.Invoke(DesignParameters.InletTube) > EmbeddedDataReader.ReadInt32(69396) ? 1 : 0)) != 0)) {
                         // Li grows with the ratio of the required size to the inlet bore. Past the
                         // stored limit, a log entry is also written.
-                        var Li = SingletonHolder0472.Call(Holder0743.Call(requiredSize * EmbeddedDataReader.ReadDouble(69404) / (Holder048.Invoke(DesignParameters.InletTube) - EmbeddedDataReader.ReadDouble(69412) * TubeWallReader.Invoke(DesignParameters.InletTube)), EmbeddedDataReader.ReadDouble(69420)));
+                        var Li = Math.Ceiling(Math.Pow(requiredSize * EmbeddedDataReader.ReadDouble(69404) / (Holder048.Invoke(DesignParameters.InletTube) - EmbeddedDataReader.ReadDouble(69412) * TubeWallReader.Invoke(DesignParameters.InletTube)), EmbeddedDataReader.ReadDouble(69420)));
                         // FluidDensity is rescaled here and FlowRate is rebuilt from TotalHeat, so
                         // every later use of FluidDensity sees the scaled value. That includes the
                         // UnitScale tests further down, OutletDensity, the header surface terms
@@ -214,7 +214,7 @@ namespace Holders
                         // therefore come out differently from the same test made before it.
                         DesignParameters.FluidDensity *= Li;
                         DesignParameters.FlowRate = DesignParameters.TotalHeat / DesignParameters.FluidDensity;
-                        requiredSize = EmbeddedDataReader.ReadDouble(69428) * Holder0743.Call(DesignParameters.FlowRate / DesignParameters.GasDensity / VelFreon_media, EmbeddedDataReader.ReadDouble(69436));
+                        requiredSize = EmbeddedDataReader.ReadDouble(69428) * Math.Pow(DesignParameters.FlowRate / DesignParameters.GasDensity / VelFreon_media, EmbeddedDataReader.ReadDouble(69436));
                         if((Li > EmbeddedDataReader.ReadDouble(69444)))
                             SingletonHolder069.Invoke(DesignParameters.LogKey, StringTable.ReadInternedString(2800), StringTable.ReadInternedString(2800));
                     }
@@ -230,13 +230,13 @@ namespace Holders
                 }
                 bool is_maximum_available_velocity_for_condenser = EmbeddedDataReader.ReadInt32(69460) != 0;
                 if((DesignParameters.BaseValue > EmbeddedDataReader.ReadDouble(69464))) {
-                    var X = welveVia.XML_T_TUBI_COLLETT.GetDefaultCollection().FindNearCenter(InstanceHolder1313.Call(MaxMerger.Call(InstanceHolder1313.Call(DesignParameters.BaseValue), DesignParameters.DiameterLimit)));
+                    var X = welveVia.XML_T_TUBI_COLLETT.GetDefaultCollection().FindNearCenter(Convert.ToSingle(Math.Max(Convert.ToSingle(DesignParameters.BaseValue), DesignParameters.DiameterLimit)));
                     if(X != null) {
                         DesignParameters.ScaleValue = X;
                         DesignParameters.BaseValue = Holder048.Invoke(DesignParameters.ScaleValue);
                         DesignParameters.OutletWall = TubeWallReader.Invoke(DesignParameters.ScaleValue);
                         _id = Holder103.Invoke(DesignParameters.ScaleValue);
-                        DesignParameters.OutletTubeCode = InstanceHolder1234.Call(ref _id);
+                        DesignParameters.OutletTubeCode = _id.ToString();
                         is_maximum_available_velocity_for_condenser = EmbeddedDataReader.ReadInt32(69472) != 0;
                     }
                 }
@@ -244,16 +244,16 @@ namespace Holders
                     // Mirrors the inlet scan for the outlet tube, but this one qualifies tubes
                     // only on requiredSize. It uses the same tie-break: smallest outside diameter
                     // first, then thicker wall.
-                    for(int i = EmbeddedDataReader.ReadInt32(69480); i < SingletonHolder063.Invoke(LM_Collett); i += EmbeddedDataReader.ReadInt32(69512)) {
-                        var X = Holder048.Invoke((welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i));
-                        var  Y = TubeWallReader.Invoke((welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i));
+                    for(int i = EmbeddedDataReader.ReadInt32(69480); i < LM_Collett.Count; i += EmbeddedDataReader.ReadInt32(69512)) {
+                        var X = Holder048.Invoke((welveVia.XML_T_TUBO_COLLETT)LM_Collett[i]);
+                        var  Y = TubeWallReader.Invoke((welveVia.XML_T_TUBO_COLLETT)LM_Collett[i]);
                         if((((X - (EmbeddedDataReader.ReadDouble(69484) * Y)) > (requiredSize * EmbeddedDataReader.ReadDouble(69492))))) {
                             if(((X < Holder048.Invoke(DesignParameters.ScaleValue) ? EmbeddedDataReader.ReadInt32(69508) : (Holder048.Invoke(DesignParameters.ScaleValue) == EmbeddedDataReader.ReadDouble(69500) ? 1 : 0)) != 0)) {
-                                DesignParameters.ScaleValue = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i);
+                                DesignParameters.ScaleValue = (welveVia.XML_T_TUBO_COLLETT)LM_Collett[i];
                             }
                             else if((X == Holder048.Invoke(DesignParameters.ScaleValue))) {
-                                if((TubeWallReader.Invoke(DesignParameters.ScaleValue) < TubeWallReader.Invoke((welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i)))) {
-                                    DesignParameters.ScaleValue = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, i);
+                                if((TubeWallReader.Invoke(DesignParameters.ScaleValue) < TubeWallReader.Invoke((welveVia.XML_T_TUBO_COLLETT)LM_Collett[i]))) {
+                                    DesignParameters.ScaleValue = (welveVia.XML_T_TUBO_COLLETT)LM_Collett[i];
                                 }
                             }
                         }
@@ -262,13 +262,13 @@ namespace Holders
                     }
                     // Same fallback as for the inlet: the entry is taken the stored offset back
                     // from the end, only when the id is zero and the list is long enough.
-                    if(((Holder103.Invoke(DesignParameters.ScaleValue) != 0 ? EmbeddedDataReader.ReadInt32(69520) : (SingletonHolder063.Invoke(LM_Collett) > EmbeddedDataReader.ReadInt32(69516) ? 1 : 0)) != 0)) {
-                        DesignParameters.ScaleValue = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(LM_Collett, SingletonHolder063.Invoke(LM_Collett) - EmbeddedDataReader.ReadInt32(69524));
+                    if(((Holder103.Invoke(DesignParameters.ScaleValue) != 0 ? EmbeddedDataReader.ReadInt32(69520) : (LM_Collett.Count > EmbeddedDataReader.ReadInt32(69516) ? 1 : 0)) != 0)) {
+                        DesignParameters.ScaleValue = (welveVia.XML_T_TUBO_COLLETT)LM_Collett[LM_Collett.Count - EmbeddedDataReader.ReadInt32(69524)];
                         DesignParameters.BaseValue = Holder048.Invoke(DesignParameters.ScaleValue);
                         DesignParameters.OutletWall = TubeWallReader.Invoke(DesignParameters.ScaleValue);
                     }
                     _id = Holder103.Invoke(DesignParameters.ScaleValue);
-                    DesignParameters.OutletTubeCode = InstanceHolder1234.Call(ref _id);
+                    DesignParameters.OutletTubeCode = _id.ToString();
                     // This takes FluidDensity after any rescaling, not the value it had on entry.
                     DesignParameters.OutletDensity = DesignParameters.FluidDensity;
                 }
@@ -281,12 +281,12 @@ namespace Holders
                         DesignParameters.OutletTubeCode = DesignParameters.InletTubeCode;
                     }
                 }
-                DesignParameters.OutletVelocity = DesignParameters.FlowRate / DesignParameters.GasDensity / (Holder0743.Call((Holder048.Invoke(DesignParameters.ScaleValue) - EmbeddedDataReader.ReadDouble(69548) * TubeWallReader.Invoke(DesignParameters.ScaleValue)) / EmbeddedDataReader.ReadDouble(69556), EmbeddedDataReader.ReadDouble(69564)) * EmbeddedDataReader.ReadDouble(69572) / EmbeddedDataReader.ReadDouble(69580));
+                DesignParameters.OutletVelocity = DesignParameters.FlowRate / DesignParameters.GasDensity / (Math.Pow((Holder048.Invoke(DesignParameters.ScaleValue) - EmbeddedDataReader.ReadDouble(69548) * TubeWallReader.Invoke(DesignParameters.ScaleValue)) / EmbeddedDataReader.ReadDouble(69556), EmbeddedDataReader.ReadDouble(69564)) * EmbeddedDataReader.ReadDouble(69572) / EmbeddedDataReader.ReadDouble(69580));
                 // This assignment is the one that stands. It uses BaseValue and OutletWall, which
                 // may have just been raised to the inlet values.
-                DesignParameters.OutletVelocity = DesignParameters.FlowRate / DesignParameters.GasDensity / (Holder0743.Call((DesignParameters.BaseValue - EmbeddedDataReader.ReadDouble(69588) * DesignParameters.OutletWall) / EmbeddedDataReader.ReadDouble(69596), EmbeddedDataReader.ReadDouble(69604)) * EmbeddedDataReader.ReadDouble(69612) / EmbeddedDataReader.ReadDouble(69620));
+                DesignParameters.OutletVelocity = DesignParameters.FlowRate / DesignParameters.GasDensity / (Math.Pow((DesignParameters.BaseValue - EmbeddedDataReader.ReadDouble(69588) * DesignParameters.OutletWall) / EmbeddedDataReader.ReadDouble(69596), EmbeddedDataReader.ReadDouble(69604)) * EmbeddedDataReader.ReadDouble(69612) / EmbeddedDataReader.ReadDouble(69620));
                 // The inlet uses liquid density, while the outlet uses gas density.
-                DesignParameters.InletVelocity = DesignParameters.FlowRate / DesignParameters.LiquidDensity / (Holder0743.Call((DesignParameters.InletDiameter - EmbeddedDataReader.ReadDouble(69628) * DesignParameters.InletWall) / EmbeddedDataReader.ReadDouble(69636), EmbeddedDataReader.ReadDouble(69644)) * EmbeddedDataReader.ReadDouble(69652) / EmbeddedDataReader.ReadDouble(69660));
+                DesignParameters.InletVelocity = DesignParameters.FlowRate / DesignParameters.LiquidDensity / (Math.Pow((DesignParameters.InletDiameter - EmbeddedDataReader.ReadDouble(69628) * DesignParameters.InletWall) / EmbeddedDataReader.ReadDouble(69636), EmbeddedDataReader.ReadDouble(69644)) * EmbeddedDataReader.ReadDouble(69652) / EmbeddedDataReader.ReadDouble(69660));
                 var SF = ParameterStore.GetInstance();
                 var gN = SF.GetParameterValue(StringTable.ReadInternedString(5373));
                 var N_tube_rows_across_velocity_direction = SF.GetParameterValue(StringTable.ReadInternedString(4649)) / EmbeddedDataReader.ReadDouble(69668);
@@ -297,13 +297,13 @@ namespace Holders
                 if((DesignParameters.HeaderMode == EmbeddedDataReader.ReadInt32(69684))) hw = (DesignParameters.HeaderLength / DesignParameters.FluidDensity - EmbeddedDataReader.ReadDouble(69688)) * DesignParameters.HeaderWidth / EmbeddedDataReader.ReadDouble(69696);
                 else hw = (DesignParameters.HeaderLength - EmbeddedDataReader.ReadDouble(69704)) * DesignParameters.HeaderWidth / EmbeddedDataReader.ReadDouble(69712);
                 if((DesignParameters.UnitScale / DesignParameters.FluidDensity == EmbeddedDataReader.ReadDouble(69720))) hw = EmbeddedDataReader.ReadDouble(69728);
-                var surfaceAnt = Holder0743.Call(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(69736), EmbeddedDataReader.ReadDouble(69744)) * EmbeddedDataReader.ReadDouble(69752) / EmbeddedDataReader.ReadDouble(69760) * (DesignParameters.HeaderDepth + EmbeddedDataReader.ReadDouble(69768)) / EmbeddedDataReader.ReadDouble(69776);
-                var surfaceAntWall = Holder0743.Call(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(69784), EmbeddedDataReader.ReadDouble(69792)) * EmbeddedDataReader.ReadDouble(69800) / EmbeddedDataReader.ReadDouble(69808) * (DesignParameters.HeaderWidth + EmbeddedDataReader.ReadDouble(69816)) / EmbeddedDataReader.ReadDouble(69824);
-                var surfaceOutAxialCrown = Holder0743.Call(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(69832), EmbeddedDataReader.ReadDouble(69840)) * EmbeddedDataReader.ReadDouble(69848) / EmbeddedDataReader.ReadDouble(69856) * surface_TransferT / EmbeddedDataReader.ReadDouble(69864);
-                var surfaceOut_Collett = Holder0743.Call(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(69872) - EmbeddedDataReader.ReadDouble(69880) * DesignParameters.OutletWall / EmbeddedDataReader.ReadDouble(69888), EmbeddedDataReader.ReadDouble(69896)) * EmbeddedDataReader.ReadDouble(69904) / EmbeddedDataReader.ReadDouble(69912) * hw;
-                var surfaceOut_Collett_rows = Holder0743.Call(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(69920) - EmbeddedDataReader.ReadDouble(69928) * DesignParameters.OutletWall / EmbeddedDataReader.ReadDouble(69936), EmbeddedDataReader.ReadDouble(69944)) * EmbeddedDataReader.ReadDouble(69952) / EmbeddedDataReader.ReadDouble(69960) * N_tube_rows_across_velocity_direction;
-                var surfaceIn_Collett = Holder0743.Call(DesignParameters.InletDiameter / EmbeddedDataReader.ReadDouble(69968) - EmbeddedDataReader.ReadDouble(69976) * DesignParameters.InletWall / EmbeddedDataReader.ReadDouble(69984), EmbeddedDataReader.ReadDouble(69992)) * EmbeddedDataReader.ReadDouble(70000) / EmbeddedDataReader.ReadDouble(70008) * hw;
-                var surfaceIn_Collett_rows = Holder0743.Call(DesignParameters.InletDiameter / EmbeddedDataReader.ReadDouble(70016) - EmbeddedDataReader.ReadDouble(70024) * DesignParameters.InletWall / EmbeddedDataReader.ReadDouble(70032), EmbeddedDataReader.ReadDouble(70040)) * EmbeddedDataReader.ReadDouble(70048) / EmbeddedDataReader.ReadDouble(70056) * N_tube_rows_across_velocity_direction;
+                var surfaceAnt = Math.Pow(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(69736), EmbeddedDataReader.ReadDouble(69744)) * EmbeddedDataReader.ReadDouble(69752) / EmbeddedDataReader.ReadDouble(69760) * (DesignParameters.HeaderDepth + EmbeddedDataReader.ReadDouble(69768)) / EmbeddedDataReader.ReadDouble(69776);
+                var surfaceAntWall = Math.Pow(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(69784), EmbeddedDataReader.ReadDouble(69792)) * EmbeddedDataReader.ReadDouble(69800) / EmbeddedDataReader.ReadDouble(69808) * (DesignParameters.HeaderWidth + EmbeddedDataReader.ReadDouble(69816)) / EmbeddedDataReader.ReadDouble(69824);
+                var surfaceOutAxialCrown = Math.Pow(DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(69832), EmbeddedDataReader.ReadDouble(69840)) * EmbeddedDataReader.ReadDouble(69848) / EmbeddedDataReader.ReadDouble(69856) * surface_TransferT / EmbeddedDataReader.ReadDouble(69864);
+                var surfaceOut_Collett = Math.Pow(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(69872) - EmbeddedDataReader.ReadDouble(69880) * DesignParameters.OutletWall / EmbeddedDataReader.ReadDouble(69888), EmbeddedDataReader.ReadDouble(69896)) * EmbeddedDataReader.ReadDouble(69904) / EmbeddedDataReader.ReadDouble(69912) * hw;
+                var surfaceOut_Collett_rows = Math.Pow(DesignParameters.BaseValue / EmbeddedDataReader.ReadDouble(69920) - EmbeddedDataReader.ReadDouble(69928) * DesignParameters.OutletWall / EmbeddedDataReader.ReadDouble(69936), EmbeddedDataReader.ReadDouble(69944)) * EmbeddedDataReader.ReadDouble(69952) / EmbeddedDataReader.ReadDouble(69960) * N_tube_rows_across_velocity_direction;
+                var surfaceIn_Collett = Math.Pow(DesignParameters.InletDiameter / EmbeddedDataReader.ReadDouble(69968) - EmbeddedDataReader.ReadDouble(69976) * DesignParameters.InletWall / EmbeddedDataReader.ReadDouble(69984), EmbeddedDataReader.ReadDouble(69992)) * EmbeddedDataReader.ReadDouble(70000) / EmbeddedDataReader.ReadDouble(70008) * hw;
+                var surfaceIn_Collett_rows = Math.Pow(DesignParameters.InletDiameter / EmbeddedDataReader.ReadDouble(70016) - EmbeddedDataReader.ReadDouble(70024) * DesignParameters.InletWall / EmbeddedDataReader.ReadDouble(70032), EmbeddedDataReader.ReadDouble(70040)) * EmbeddedDataReader.ReadDouble(70048) / EmbeddedDataReader.ReadDouble(70056) * N_tube_rows_across_velocity_direction;
                 // For example, HeaderLength 2, HeaderFactor 1.5, HeaderOffset 0.5 and FluidDensity
                 // 2 give (3 − 0.5) / 2 = 1.25. With UnitScale 0.25, pEside is then (3 − 0.5 −
                 // 0.25) / 2 = 1.125.
@@ -350,7 +350,7 @@ namespace Holders
             } catch (System.Exception ex) {
                 // Any exception becomes the message in a. DesignParameters are written as the
                 // method goes, so after a failure they can hold a mix of old and new values.
-                a = Sentinel095.Invoke(ex);
+                a = ex.Message;
                 return EmbeddedDataReader.ReadInt32(70172) != 0;
             }
         }

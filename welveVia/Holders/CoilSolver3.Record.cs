@@ -1,3 +1,4 @@
+using System;
 namespace Holders {
     internal sealed partial class CoilSolver3
     {
@@ -27,18 +28,17 @@ namespace Holders {
                         if (InstanceHolder0856.Invoke(variables) == EmbeddedDataReader.ReadInt32(67468)) {
                             // The comparison is turned into 0 or 1 before it is matched against an
                             // embedded value, so that value decides which arm adds the
-                            // SingletonHolder0082 term.
-                            if ((!(InstanceHolder0676.Invoke(variables) <= AbsoluteConverter.Invoke(DunesHolder.Invoke(variables))) ? 1 : 0) == EmbeddedDataReader.ReadInt32(67472))
-                                InletHolder.Invoke(variables, AbsoluteConverter.Invoke(DunesHolder.Invoke(variables)));
+                            // Math.Truncate term.
+                            if ((!(InstanceHolder0676.Invoke(variables) <= Math.Abs(DunesHolder.Invoke(variables))) ? 1 : 0) == EmbeddedDataReader.ReadInt32(67472))
+                                InletHolder.Invoke(variables, Math.Abs(DunesHolder.Invoke(variables)));
                             else
-                                InletHolder.Invoke(variables, AbsoluteConverter.Invoke(DunesHolder.Invoke(variables)) +
-                                    SingletonHolder0082.Apply((Holder045.Invoke(variables) - EmbeddedDataReader.ReadDouble(67476)) *
+                                InletHolder.Invoke(variables, Math.Abs(DunesHolder.Invoke(variables)) +
+                                    Math.Truncate((Holder045.Invoke(variables) - EmbeddedDataReader.ReadDouble(67476)) *
                                         (ServiceHolder051.Invoke(InstanceHolder0752.Invoke(variables)) + fifthParam)));
                         }
                     // This branch takes InstanceHolder1247 from three values combined through
-                    // MaxMerger. The other branch uses SingletonHolder1113 directly.
-                    InstanceHolder1247.Invoke(variables, MaxMerger.Apply(InstanceHolder0764.Invoke(variables),
-                            MaxMerger.Apply(SharedInstanceHolder065.Invoke(variables), InstanceHolder0676.Invoke(variables))));
+                    // Math.Max. The other branch uses SingletonHolder1113 directly.
+                    InstanceHolder1247.Invoke(variables, Math.Max(InstanceHolder0764.Invoke(variables), Math.Max(SharedInstanceHolder065.Invoke(variables), InstanceHolder0676.Invoke(variables))));
                 }
                 else
                     if (SingletonHolder1113.Invoke(variables) > EmbeddedDataReader.ReadDouble(67484)) {
@@ -72,15 +72,15 @@ namespace Holders {
                 // When SingletonHolder0484 equals the embedded value, InstanceHolder0263 is used
                 // in its place. The tests below repeat the same selection.
                 if ((SingletonHolder0484.Invoke(variables) == EmbeddedDataReader.ReadDouble(67516) ? InstanceHolder0263.Invoke(variables) : SingletonHolder0484.Invoke(variables)) == TundraHolder.Invoke(Holder0622.Invoke(variables)))
-                    InstanceHolder1054.Invoke(variables, AbsoluteConverter.Invoke(DunesHolder.Invoke(variables)));
+                    InstanceHolder1054.Invoke(variables, Math.Abs(DunesHolder.Invoke(variables)));
                 else InstanceHolder1054.Invoke(variables, ServiceHolder037.Invoke(variables) + SingletonHolder1392.Invoke(InstanceHolder0752.Invoke(variables)) + SingletonMarker061
                     .Invoke(InstanceHolder0752.Invoke(variables)) + sixthParam / EmbeddedDataReader.ReadDouble(67524));
                 if (InstanceHolder1194.Invoke(variables) == EmbeddedDataReader.ReadDouble(67532)) {
                     if ((SingletonHolder0484.Invoke(variables) == EmbeddedDataReader.ReadDouble(67540) ? InstanceHolder0263.Invoke(variables) : SingletonHolder0484.Invoke(variables)) /
                         TundraHolder.Invoke(Holder0622.Invoke(variables)) == EmbeddedDataReader.ReadDouble(67548)) {
-                        if (SharedInstanceHolder128.Invoke(variables)) InstanceHolder1054.Invoke(variables, AbsoluteConverter.Invoke(DunesHolder.Invoke(variables)));
-                        else if (SharedInstanceHolder135.Invoke(variables) == EmbeddedDataReader.ReadDouble(67556)) InstanceHolder1054.Invoke(variables, AbsoluteConverter.Invoke(DunesHolder.Invoke(variables)));
-                        else InstanceHolder1054.Invoke(variables, AbsoluteConverter.Invoke(DunesHolder.Invoke(variables)) + eighthParam);
+                        if (SharedInstanceHolder128.Invoke(variables)) InstanceHolder1054.Invoke(variables, Math.Abs(DunesHolder.Invoke(variables)));
+                        else if (SharedInstanceHolder135.Invoke(variables) == EmbeddedDataReader.ReadDouble(67556)) InstanceHolder1054.Invoke(variables, Math.Abs(DunesHolder.Invoke(variables)));
+                        else InstanceHolder1054.Invoke(variables, Math.Abs(DunesHolder.Invoke(variables)) + eighthParam);
                         if (Holder1213.Invoke(variables) == EmbeddedDataReader.ReadInt32(67564)) ServiceHolder117.Invoke(variables, SharedInstanceHolder093.Invoke(variables));
                         else if (Holder1213.Invoke(variables) > EmbeddedDataReader.ReadInt32(67568)) ServiceHolder117.Invoke(variables, SharedInstanceHolder093.Invoke(variables) + sixthParam / EmbeddedDataReader.ReadDouble(67572));
                     }
@@ -98,9 +98,9 @@ namespace Holders {
 
                     if ((SingletonHolder0484.Invoke(variables) == EmbeddedDataReader.ReadDouble(67620) ? InstanceHolder0263.Invoke(variables) : SingletonHolder0484.Invoke(variables)) /
                         TundraHolder.Invoke(Holder0622.Invoke(variables)) == EmbeddedDataReader.ReadDouble(67628)) {
-                        if (SharedInstanceHolder128.Invoke(variables)) InstanceHolder1054.Invoke(variables, AbsoluteConverter.Invoke(DunesHolder.Invoke(variables)));
-                        else if (SharedInstanceHolder135.Invoke(variables) == EmbeddedDataReader.ReadDouble(67636)) InstanceHolder1054.Invoke(variables, AbsoluteConverter.Invoke(DunesHolder.Invoke(variables)));
-                        else InstanceHolder1054.Invoke(variables, AbsoluteConverter.Invoke(DunesHolder.Invoke(variables)) + eighthParam);
+                        if (SharedInstanceHolder128.Invoke(variables)) InstanceHolder1054.Invoke(variables, Math.Abs(DunesHolder.Invoke(variables)));
+                        else if (SharedInstanceHolder135.Invoke(variables) == EmbeddedDataReader.ReadDouble(67636)) InstanceHolder1054.Invoke(variables, Math.Abs(DunesHolder.Invoke(variables)));
+                        else InstanceHolder1054.Invoke(variables, Math.Abs(DunesHolder.Invoke(variables)) + eighthParam);
                     }
                     if (Holder1213.Invoke(variables) == EmbeddedDataReader.ReadInt32(67644)) {
                         // Unlike the check below, this one only sets the message and lets the
@@ -196,7 +196,7 @@ namespace Holders {
             catch (System.Exception exception) {
                 // Any exception becomes the message. Setters that already ran before the throw are
                 // not undone.
-                message = Sentinel095.Invoke(exception);
+                message = exception.Message;
                 return
                     EmbeddedDataReader.ReadInt32(67772) != 0
                     ;
@@ -221,7 +221,7 @@ namespace Holders {
                     ;
             }
             catch (System.Exception exception) {
-                message = Sentinel095.Invoke(exception);
+                message = exception.Message;
                 return
                     EmbeddedDataReader.ReadInt32(67780) != 0
                     ;

@@ -38,11 +38,11 @@ namespace Holders
 
                 // [B] Limit value
                 double limit = EmbeddedDataReader.ReadDouble(70324);
-                // SingletonHolder0943 is evaluated again when the branch is taken, so both calls
+                // Math.Abs is evaluated again when the branch is taken, so both calls
                 // must return the same value for the stored limit to be the one tested.
-                if (SingletonHolder0943.Invoke(DesignParameters.PrimaryValue) > EmbeddedDataReader.ReadDouble(70332))
+                if (Math.Abs(DesignParameters.PrimaryValue) > EmbeddedDataReader.ReadDouble(70332))
                 {
-                    limit = SingletonHolder0943.Invoke(DesignParameters.PrimaryValue);
+                    limit = Math.Abs(DesignParameters.PrimaryValue);
                 }
                 else
                 {
@@ -194,7 +194,7 @@ namespace Holders
             {
                 // The exception is reduced to text, and the exception object does not reach the
                 // caller.
-                message = Sentinel095.Invoke(ex);
+                message = ex.Message;
                 // The failure flag is also read from the data, so callers must test it rather than
                 // assume false.
                 return EmbeddedDataReader.ReadInt32(70992) != 0;

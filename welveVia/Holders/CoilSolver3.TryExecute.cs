@@ -40,8 +40,8 @@ namespace Holders
                     Holder0253.Access(variables, Holder0972.Access(InstanceHolder0752.Access(variables)));
                 else
                     Holder0253.Access(variables, InstanceHolder0776.Access(InstanceHolder0752.Access(variables)));
-                Holder0253.Access(variables, VolcanoHolder.Apply(SelfHolder100.Access(variables), EmbeddedDataReader.ReadInt32(68620)));
-                Holder006.Access(variables, SingletonHolder0472.Apply(ServiceHolder112.Access(InstanceHolder0752.Access(variables))));
+                Holder0253.Access(variables, Math.Round(SelfHolder100.Access(variables), EmbeddedDataReader.ReadInt32(68620)));
+                Holder006.Access(variables, Math.Ceiling(ServiceHolder112.Access(InstanceHolder0752.Access(variables))));
                 SingletonHolder1012.Access(variables, ServiceHolder112.Access(InstanceHolder0752.Access(variables)) + ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(68624));
                 // The step and the second bound are both embedded values, so the snapped result
                 // always lies on that grid.
@@ -57,9 +57,9 @@ namespace Holders
                 // it does not depend on the steps above.
                 InstanceHolder1332.Access(variables, Holder0753.Access(DesignParameters.ScaleValue) - EmbeddedDataReader.ReadDouble(68672));
                 ThicketHolder.Access(variables, SingletonHolder1303.Access(InstanceHolder0752.Access(variables)) * SingletonMarker124.Access(variables));
-                SharedMarker.Access(variables, VolcanoHolder.Apply(ServiceHolder037.Access(variables) / EmbeddedDataReader.ReadDouble(68680) + EmbeddedDataReader.ReadDouble(68688), EmbeddedDataReader.ReadInt32(68696)));
-                Holder0513.Access(variables, ServiceHolder029.Apply(ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(68700)));
-                InstanceHolder106.Access(variables, VolcanoHolder.Apply(ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(68708), EmbeddedDataReader.ReadInt32(68716)));
+                SharedMarker.Access(variables, Math.Round(ServiceHolder037.Access(variables) / EmbeddedDataReader.ReadDouble(68680) + EmbeddedDataReader.ReadDouble(68688), EmbeddedDataReader.ReadInt32(68696)));
+                Holder0513.Access(variables, Math.Round(ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(68700)));
+                InstanceHolder106.Access(variables, Math.Round(ServiceHolder037.Access(variables) + EmbeddedDataReader.ReadDouble(68708), EmbeddedDataReader.ReadInt32(68716)));
                 if (SpringHolder.Access(variables) % EmbeddedDataReader.ReadDouble(68720) == EmbeddedDataReader.ReadDouble(68728))
                 {
                     // At or below the CopseHolder bound, a fixed embedded flag alone picks the
@@ -82,8 +82,8 @@ namespace Holders
                 SharedHolder121.Access(variables, ValueHelpers.SnapToStep(SelfHolder075.Access(variables), EmbeddedDataReader.ReadDouble(68824), EmbeddedDataReader.ReadDouble(68832)));
                 // Both SelfHolder075 and InstanceHolder1164 must already be final here, since
                 // their difference is scaled and rounded.
-                ServiceHolder131.Access(variables, VolcanoHolder.Apply((SelfHolder075.Access(variables) - InstanceHolder1164.Access(variables)) / EmbeddedDataReader.ReadDouble(68840), EmbeddedDataReader.ReadInt32(68848)));
-                Sentinel002.Access(variables, VolcanoHolder.Apply(Holder0893.Access(variables), EmbeddedDataReader.ReadInt32(68852)));
+                ServiceHolder131.Access(variables, Math.Round((SelfHolder075.Access(variables) - InstanceHolder1164.Access(variables)) / EmbeddedDataReader.ReadDouble(68840), EmbeddedDataReader.ReadInt32(68848)));
+                Sentinel002.Access(variables, Math.Round(Holder0893.Access(variables), EmbeddedDataReader.ReadInt32(68852)));
                 if (SpringHolder.Access(variables) % EmbeddedDataReader.ReadDouble(68856) == EmbeddedDataReader.ReadDouble(68864))
                 {
                     if (SelfHolder52.Access(variables) == EmbeddedDataReader.ReadInt32(68872))
@@ -100,7 +100,7 @@ namespace Holders
                 SharedInstanceHolder075.Access(variables, InstanceHolder0075.Access(variables) + ServiceHolder037.Access(variables) / EmbeddedDataReader.ReadDouble(68916));
                 // CopseHolder is divided only when it exceeds the stored bound. Otherwise a fixed
                 // embedded value is used.
-                if (CopseHolder.Access(variables) > EmbeddedDataReader.ReadInt32(68924)) SingletonMarker006.Access(variables, VolcanoHolder.Apply(SingletonHolder0132.Access(variables) / CopseHolder.Access(variables), EmbeddedDataReader.ReadInt32(68928))); else SingletonMarker006.Access(variables, EmbeddedDataReader.ReadDouble(68932));
+                if (CopseHolder.Access(variables) > EmbeddedDataReader.ReadInt32(68924)) SingletonMarker006.Access(variables, Math.Round(SingletonHolder0132.Access(variables) / CopseHolder.Access(variables), EmbeddedDataReader.ReadInt32(68928))); else SingletonMarker006.Access(variables, EmbeddedDataReader.ReadDouble(68932));
                 // Both branches scale by the static DesignParameters.Factor.
                 if (SelfHolder52.Access(variables) == EmbeddedDataReader.ReadInt32(68940)) InstanceHolder0786.Access(variables, (SingletonHolder0072.Access(variables) / CopseHolder.Access(variables) - EmbeddedDataReader.ReadDouble(68944)) * DesignParameters.Factor); else InstanceHolder0786.Access(variables, (SingletonHolder0072.Access(variables) - EmbeddedDataReader.ReadDouble(68952)) * DesignParameters.Factor);
                 return EmbeddedDataReader.ReadInt32(68960) != 0;
@@ -109,7 +109,7 @@ namespace Holders
             {
                 // error is written only on this path, so on success it keeps whatever the caller
                 // passed in.
-                error = Sentinel095.Access(ex);
+                error = ex.Message;
                 return EmbeddedDataReader.ReadInt32(68964) != 0;
             }
         }

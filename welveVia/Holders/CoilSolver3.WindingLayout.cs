@@ -52,7 +52,7 @@ namespace Holders
 					BasaltGrove.Invoke(variables, EmbeddedDataReader.ReadInt32(66864));
 					Sentinel096.Invoke(variables, EmbeddedDataReader.ReadInt32(66868));
 					InstanceHolder0407.Invoke(variables, EmbeddedDataReader.ReadInt32(66872));
-					JadeField.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(66876)));
+					JadeField.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(66876)));
 					InstanceHolder1362.Invoke(variables, EmbeddedDataReader.ReadDouble(66884));
 					ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(66892));
 					SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(66896));
@@ -67,7 +67,7 @@ namespace Holders
 					BasaltGrove.Invoke(variables, EmbeddedDataReader.ReadInt32(66948));
 					Sentinel096.Invoke(variables, EmbeddedDataReader.ReadInt32(66952));
 					InstanceHolder0407.Invoke(variables, EmbeddedDataReader.ReadInt32(66956));
-					InstanceHolder1362.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(66960)));
+					InstanceHolder1362.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(66960)));
 					JadeField.Invoke(variables, SingletonHolder0484.Invoke(variables) - SingletonHolder0612.Invoke(variables));
 					ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(66968));
 					SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(66972));
@@ -82,7 +82,7 @@ namespace Holders
 					BasaltGrove.Invoke(variables, EmbeddedDataReader.ReadInt32(67016));
 					Sentinel096.Invoke(variables, EmbeddedDataReader.ReadInt32(67020));
 					InstanceHolder0407.Invoke(variables, EmbeddedDataReader.ReadInt32(67024));
-					JadeField.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(67028)));
+					JadeField.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(67028)));
 					InstanceHolder1362.Invoke(variables, EmbeddedDataReader.ReadDouble(67036));
 					ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(67044));
 					SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(67048));
@@ -97,7 +97,7 @@ namespace Holders
 					BasaltGrove.Invoke(variables, EmbeddedDataReader.ReadInt32(67092));
 					Sentinel096.Invoke(variables, EmbeddedDataReader.ReadInt32(67096));
 					InstanceHolder0407.Invoke(variables, EmbeddedDataReader.ReadInt32(67100));
-					InstanceHolder1362.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(67104)));
+					InstanceHolder1362.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(67104)));
 					JadeField.Invoke(variables, SingletonHolder0484.Invoke(variables) - SingletonHolder0612.Invoke(variables));
 					ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(67112));
 					SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(67116));
@@ -112,7 +112,7 @@ namespace Holders
 					BasaltGrove.Invoke(variables, EmbeddedDataReader.ReadInt32(67160));
 					Sentinel096.Invoke(variables, EmbeddedDataReader.ReadInt32(67164));
 					InstanceHolder0407.Invoke(variables, EmbeddedDataReader.ReadInt32(67168));
-					JadeField.Invoke(variables, SingletonHolder0472.Apply(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(67172)));
+					JadeField.Invoke(variables, Math.Ceiling(SingletonHolder0484.Invoke(variables) / EmbeddedDataReader.ReadDouble(67172)));
 					InstanceHolder1362.Invoke(variables, EmbeddedDataReader.ReadDouble(67180));
 					ValueWriterM.Invoke(variables, EmbeddedDataReader.ReadInt32(67188));
 					SingletonMarker109.Invoke(variables, EmbeddedDataReader.ReadInt32(67192));
@@ -128,25 +128,25 @@ namespace Holders
 					double stepValue = SpringHolder.Invoke(variables);
 					// A zero step makes the quotient infinite or NaN rather than throwing, and the
 					// cast to int does not throw either, so such input does not reach the catch.
-					SelfHolder071.Invoke(variables, (int)SingletonHolder0082.Apply(totalLength / stepValue));
+					SelfHolder071.Invoke(variables, (int)Math.Truncate(totalLength / stepValue));
 					SingletonHolder0573.Invoke(variables, stepValue * SingletonHolder0484.Invoke(variables));
 					InstanceHolder0823.Invoke(variables, totalLength - SharedInstanceHolder040.Invoke(variables));
 					// When InstanceHolder1187 differs from the embedded value, an embedded flag
 					// decides the outcome. Otherwise the step runs only if ServiceHolder133 is
 					// below SingletonMarker124.
 					if((byte)(InstanceHolder1187.Invoke(variables) != EmbeddedDataReader.ReadInt32(67232) ? EmbeddedDataReader.ReadInt32(67236) : ServiceHolder133.Invoke(variables) < SingletonMarker124.Invoke(variables) ? 1 : 0) != 0) InstanceHolder43.Invoke(variables, EmbeddedDataReader.ReadInt32(67240));
-					SelfHolder17.Invoke(variables, (int)VolcanoHolder.Apply(SingletonHolder0484.Invoke(variables) * InstanceHolder0067.Invoke(Holder0622.Invoke(variables)), EmbeddedDataReader.ReadInt32(67244)));
-					SelfHolder111.Invoke(variables, (int)VolcanoHolder.Apply(SingletonHolder0484.Invoke(variables) * (InstanceHolder0067.Invoke(Holder0622.Invoke(variables)) + SingletonMarker036.Invoke(Holder0622.Invoke(variables))) - ServiceHolder113.Invoke(variables), EmbeddedDataReader.ReadInt32(67248)));
-					ServiceHolder102.Invoke(variables, (int)VolcanoHolder.Apply(SingletonHolder0484.Invoke(variables) * Holder0172.Invoke(Holder0622.Invoke(variables)), EmbeddedDataReader.ReadInt32(67252)));
+					SelfHolder17.Invoke(variables, (int)Math.Round(SingletonHolder0484.Invoke(variables) * InstanceHolder0067.Invoke(Holder0622.Invoke(variables)), EmbeddedDataReader.ReadInt32(67244)));
+					SelfHolder111.Invoke(variables, (int)Math.Round(SingletonHolder0484.Invoke(variables) * (InstanceHolder0067.Invoke(Holder0622.Invoke(variables)) + SingletonMarker036.Invoke(Holder0622.Invoke(variables))) - ServiceHolder113.Invoke(variables), EmbeddedDataReader.ReadInt32(67248)));
+					ServiceHolder102.Invoke(variables, (int)Math.Round(SingletonHolder0484.Invoke(variables) * Holder0172.Invoke(Holder0622.Invoke(variables)), EmbeddedDataReader.ReadInt32(67252)));
 					Holder0372.Invoke(variables, SingletonHolder0484.Invoke(variables) - ServiceHolder113.Invoke(variables) - InstanceHolder0552.Invoke(variables) - InstanceHolder9.Invoke(variables));
 				} else if(InstanceHolder0142.Invoke(variables) == EmbeddedDataReader.ReadDouble(67256)) {
 					// The store's defaultOffset applies only when InstanceHolder1187 matches the
 					// embedded value; otherwise a fixed embedded offset is used.
 					double offset = InstanceHolder1187.Invoke(variables) == EmbeddedDataReader.ReadInt32(67264) ? defaultOffset : EmbeddedDataReader.ReadDouble(67268);
 					// This is an exact double equality. A length that differs only by rounding
-					// error from its value rebuilt through SingletonHolder0082 takes the other
+					// error from its value rebuilt through Math.Truncate takes the other
 					// adjustment.
-					double remainderAdjustment = totalLength - offset == SingletonHolder0082.Apply((totalLength - offset) / EmbeddedDataReader.ReadDouble(67276)) * EmbeddedDataReader.ReadDouble(67284) ? EmbeddedDataReader.ReadInt32(67296) : EmbeddedDataReader.ReadInt32(67292);
+					double remainderAdjustment = totalLength - offset == Math.Truncate((totalLength - offset) / EmbeddedDataReader.ReadDouble(67276)) * EmbeddedDataReader.ReadDouble(67284) ? EmbeddedDataReader.ReadInt32(67296) : EmbeddedDataReader.ReadInt32(67292);
 					double totalOffset = offset + remainderAdjustment;
 					SingletonHolder0573.Invoke(variables, totalLength - totalOffset);
 					// A zero SingletonHolder0484 gives infinity or NaN here instead of an
@@ -162,11 +162,11 @@ namespace Holders
 						ratio = RoundingHelper.Round(ratio, EmbeddedDataReader.ReadDouble(67316), (Level)EmbeddedDataReader.ReadInt32(67324));
 						lowerBound = ratio;
 						upperBound = ratio;
-						SelfHolder071.Invoke(variables, BogHolder.Apply(SingletonHolder0082.Apply(SharedInstanceHolder040.Invoke(variables) / ratio)));
+						SelfHolder071.Invoke(variables, Convert.ToInt32(Math.Truncate(SharedInstanceHolder040.Invoke(variables) / ratio)));
 						SingletonHolder0573.Invoke(variables, ratio * SingletonHolder0484.Invoke(variables));
 						InstanceHolder0823.Invoke(variables, totalLength - SharedInstanceHolder040.Invoke(variables));
 					} else {
-						lowerBound = SingletonHolder0082.Apply(ratio / EmbeddedDataReader.ReadDouble(67328)) * EmbeddedDataReader.ReadDouble(67336);
+						lowerBound = Math.Truncate(ratio / EmbeddedDataReader.ReadDouble(67328)) * EmbeddedDataReader.ReadDouble(67336);
 						upperBound = lowerBound + EmbeddedDataReader.ReadDouble(67344);
 					}
 					double lowerFraction = (ratio - lowerBound) / EmbeddedDataReader.ReadDouble(67352);
@@ -206,7 +206,7 @@ namespace Holders
 			} catch(Exception ex) {
 				// error is assigned only here, so on success it keeps whatever the caller passed
 				// in.
-				error = Sentinel095.Invoke(ex);
+				error = ex.Message;
 				return EmbeddedDataReader.ReadInt32(67452) != 0;
 			}
 		}

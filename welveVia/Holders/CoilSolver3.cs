@@ -5,9 +5,9 @@ namespace Holders {
     sealed internal partial class CoilSolver3 {
         public CoilSolver3() {}
 
-        static List<double> sampleHistory = SingletonHolder0723.Execute();
+        static List<double> sampleHistory = new List<double>();
 
-        static List<double> resultHistory = SingletonHolder0723.Execute();
+        static List<double> resultHistory = new List<double>();
 
         static int stepCount = EmbeddedDataReader.ReadInt32(72644);
 
@@ -45,7 +45,7 @@ namespace Holders {
                     }
                 }
                 solver.Compute(variables, ref message);
-                if (ServiceHolder011.Execute(message, "")) {
+                if (message == "") {
                     if ((InstanceHolder1216.Invoke(variables) == EmbeddedDataReader.ReadDouble(65928))) {
                         // Picks a proportional section length or the full SectionLength. Example:
                         // SectionLength 10, first value 5, second 3, EntryState 1 gives 10 * (5 -
@@ -107,7 +107,7 @@ namespace Holders {
                 return EmbeddedDataReader.ReadInt32(66112) != 0;
             }catch (Exception ex) {
                 // Any exception becomes the message, so callers only check the result.
-                message = Sentinel095.Invoke(ex);
+                message = ex.Message;
                 return EmbeddedDataReader.ReadInt32(66116) != 0;
             }
         }

@@ -70,9 +70,9 @@ namespace Holders
 
             double heatoftransition;
             DesignParameters.Equations.ParseRecord(DesignParameters.FluidCode, out DesignParameters.SaturationPressure, out heatoftransition, out message);
-            // Everything below runs only when Sentinel134 returns false for the parse message.
+            // Everything below runs only when the parse message is empty.
             // Otherwise no state is computed and status is left as passed in.
-            if (Sentinel134.Invoke(message, ""))
+            if (message != "")
             { }
             else
             {
@@ -126,7 +126,7 @@ namespace Holders
                     {
                         double hv0 = ((EmbeddedDataReader.ReadDouble(29932) + EmbeddedDataReader.ReadDouble(29940) * DesignParameters.HumidityRatio) * DesignParameters.InletPressure + DesignParameters.HumidityRatio * EmbeddedDataReader.ReadDouble(29948)) * EmbeddedDataReader.ReadDouble(29956);
                         DesignParameters.WetBulbTemp = calc.SolveIterativeRoot(hv0, DesignParameters.ReferencePressure);
-                        DesignParameters.RelativeHumidity = VolcanoHolder.Invoke(calc.ComputeScaledRatio(DesignParameters.InletPressure, DesignParameters.WetBulbTemp, DesignParameters.ReferencePressure) * EmbeddedDataReader.ReadDouble(29964), EmbeddedDataReader.ReadInt32(29972));
+                        DesignParameters.RelativeHumidity = Math.Round(calc.ComputeScaledRatio(DesignParameters.InletPressure, DesignParameters.WetBulbTemp, DesignParameters.ReferencePressure) * EmbeddedDataReader.ReadDouble(29964), EmbeddedDataReader.ReadInt32(29972));
                     }
                     else
                     {
@@ -138,7 +138,7 @@ namespace Holders
                         if (thirdCase != 0)
                         {
                             DesignParameters.HumidityRatio = calc.ComputeLinearTerm(DesignParameters.InletPressure, DesignParameters.WetBulbTemp, DesignParameters.ReferencePressure);
-                            DesignParameters.RelativeHumidity = VolcanoHolder.Invoke(calc.ComputeScaledRatio(DesignParameters.InletPressure, DesignParameters.WetBulbTemp, DesignParameters.ReferencePressure) * EmbeddedDataReader.ReadDouble(30008), EmbeddedDataReader.ReadInt32(30016));
+                            DesignParameters.RelativeHumidity = Math.Round(calc.ComputeScaledRatio(DesignParameters.InletPressure, DesignParameters.WetBulbTemp, DesignParameters.ReferencePressure) * EmbeddedDataReader.ReadDouble(30008), EmbeddedDataReader.ReadInt32(30016));
                         }
                     }
                 }
@@ -171,7 +171,7 @@ namespace Holders
                 DesignParameters.InnerDiameter = DesignParameters.InnerDiameterInput / EmbeddedDataReader.ReadDouble(30156);
                 DesignParameters.OuterDiameter = DesignParameters.OuterDiameterInput / EmbeddedDataReader.ReadDouble(30164);
 
-                DesignParameters.CollarArea = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(30172) * DesignParameters.FinCollarDiameter * DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(30180), EmbeddedDataReader.ReadDouble(30188));
+                DesignParameters.CollarArea = Math.Pow(EmbeddedDataReader.ReadDouble(30172) * DesignParameters.FinCollarDiameter * DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(30180), EmbeddedDataReader.ReadDouble(30188));
 
                 // Whichever of MassFlow, HeatTransfer and HeatFlow passes its check first is taken
                 // as given, and the other two are derived from it. FaceArea and AirDensity must
@@ -213,8 +213,8 @@ namespace Holders
                 }
                 else
                 {
-                    DesignParameters.Efficiency = (EmbeddedDataReader.ReadDouble(30292) * (DesignParameters.FinCollarDiameter * DesignParameters.TransversePitch - EmbeddedDataReader.ReadDouble(30300) * Holder0743.Invoke(DesignParameters.FinPitch, EmbeddedDataReader.ReadDouble(30308))) + (DesignParameters.OuterDiameter - DesignParameters.InnerDiameter) * DesignParameters.FinPitch * EmbeddedDataReader.ReadDouble(30316)) / (DesignParameters.OuterDiameter * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(30324));
-                    DesignParameters.FinFactor = EmbeddedDataReader.ReadDouble(30332) * (DesignParameters.FinCollarDiameter * DesignParameters.TransversePitch - EmbeddedDataReader.ReadDouble(30340) * Holder0743.Invoke(DesignParameters.FinPitch, EmbeddedDataReader.ReadDouble(30348))) / (DesignParameters.OuterDiameter * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(30356));
+                    DesignParameters.Efficiency = (EmbeddedDataReader.ReadDouble(30292) * (DesignParameters.FinCollarDiameter * DesignParameters.TransversePitch - EmbeddedDataReader.ReadDouble(30300) * Math.Pow(DesignParameters.FinPitch, EmbeddedDataReader.ReadDouble(30308))) + (DesignParameters.OuterDiameter - DesignParameters.InnerDiameter) * DesignParameters.FinPitch * EmbeddedDataReader.ReadDouble(30316)) / (DesignParameters.OuterDiameter * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(30324));
+                    DesignParameters.FinFactor = EmbeddedDataReader.ReadDouble(30332) * (DesignParameters.FinCollarDiameter * DesignParameters.TransversePitch - EmbeddedDataReader.ReadDouble(30340) * Math.Pow(DesignParameters.FinPitch, EmbeddedDataReader.ReadDouble(30348))) / (DesignParameters.OuterDiameter * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(30356));
                     DesignParameters.BypassRatio = (DesignParameters.OuterDiameter - DesignParameters.InnerDiameter) / DesignParameters.OuterDiameter * (DesignParameters.TransversePitch - DesignParameters.FinPitch) / DesignParameters.TransversePitch;
                 }
                 double blt = DesignParameters.FaceArea / DesignParameters.TransversePitch * DesignParameters.RowCount - DesignParameters.HeaderLength * DesignParameters.CoilHeight / EmbeddedDataReader.ReadDouble(30364);
@@ -228,11 +228,11 @@ namespace Holders
                 {
 
                     double iwr = DesignParameters.WaveAngle / EmbeddedDataReader.ReadDouble(30384);
-                    double ad = InstanceHolder0943.Invoke(iwr) * DesignParameters.FinHeight;
-                    double ags = DesignParameters.FinHeight / SelfHolder132.Invoke(iwr);
+                    double ad = Math.Cos(iwr) * DesignParameters.FinHeight;
+                    double ags = DesignParameters.FinHeight / Math.Cos(iwr);
                     double An = EmbeddedDataReader.ReadDouble(30392) * DesignParameters.TubeCount;
-                    double Ad = EmbeddedDataReader.ReadDouble(30400) * DesignParameters.TubeCount + (EmbeddedDataReader.ReadDouble(30408) * DesignParameters.WaveHeight * ad + EmbeddedDataReader.ReadDouble(30416) * DesignParameters.WaveHeight * ags) / SelfHolder132.Invoke(DesignParameters.CorrugationAngle);
-                    DesignParameters.AreaRatio = Holder0743.Invoke(Ad / An, EmbeddedDataReader.ReadDouble(30424));
+                    double Ad = EmbeddedDataReader.ReadDouble(30400) * DesignParameters.TubeCount + (EmbeddedDataReader.ReadDouble(30408) * DesignParameters.WaveHeight * ad + EmbeddedDataReader.ReadDouble(30416) * DesignParameters.WaveHeight * ags) / Math.Cos(DesignParameters.CorrugationAngle);
+                    DesignParameters.AreaRatio = Math.Pow(Ad / An, EmbeddedDataReader.ReadDouble(30424));
                 }
 
                 double bv = DesignParameters.RowCount / DesignParameters.UnitScale * (DesignParameters.CoilWidth / EmbeddedDataReader.ReadDouble(30432) / DesignParameters.TransversePitch) - EmbeddedDataReader.ReadDouble(30440) - DesignParameters.HeaderLength / DesignParameters.UnitScale;
@@ -257,7 +257,7 @@ namespace Holders
                 ddPress = EmbeddedDataReader.ReadDouble(30504);
                 Press = EmbeddedDataReader.ReadDouble(30512);
                 DesignParameters.Equations.CalculateProperties(cnt, ref ddTemp, ref Temp, ref ddPress, ref Press, out status, out message);       //엔탈피 계산실행
-                if (Sentinel134.Invoke(message, "")) return;
+                if (message != "") return;
 
                 DesignParameters.InletEnthalpy = Press;
                 DesignParameters.InletEntropy = ddPress;
@@ -269,7 +269,7 @@ namespace Holders
                 ddPress = EmbeddedDataReader.ReadDouble(30524);
                 Press = EmbeddedDataReader.ReadDouble(30532);
                 DesignParameters.Equations.CalculateProperties(cnt, ref ddTemp, ref Temp, ref ddPress, ref Press, out status, out message);       //엔탈피 계산실행
-                if (Sentinel134.Invoke(message, "")) return;
+                if (message != "") return;
                 DesignParameters.OutletEnthalpy = Press;
                 DesignParameters.OutletEntropy = ddPress;
 
@@ -401,10 +401,10 @@ namespace Holders
                     ComputeSection(sectionTemp, ref outTemp, sectionState, ref outState, sectionPress, ref outPress, enthalpyDrop, section, ref sectionStep, sectionChit, correction, ref sectionFactor, ref currentValue, sectionInput, linearScale, pressureRatio, derivativeRatio, totalHeat, gcbi, ref sectionValue, out status, out message);
                     // A message matching interned string 1839 ends the method straight away. The
                     // Final* values and OutletEnthalpy are not updated in that case.
-                    if (ServiceHolder011.Invoke(message, StringTable.ReadInternedString(1839))) return;
+                    if (message == StringTable.ReadInternedString(1839)) return;
                     // A message matching interned string 2553 forces StepStatus to a read value,
                     // which the threshold test below then sees in the same section.
-                    if (ServiceHolder011.Invoke(message, StringTable.ReadInternedString(2553))) DesignParameters.StepStatus = EmbeddedDataReader.ReadDouble(33216);
+                    if (message == StringTable.ReadInternedString(2553)) DesignParameters.StepStatus = EmbeddedDataReader.ReadDouble(33216);
                     // When StepStatus falls below the read threshold, the current section is
                     // stored in lastSection and the method returns at once. The end-state property
                     // call, OutletEnthalpy and every Final* value are then left as they were.

@@ -1126,7 +1126,7 @@ namespace Holders
         /// in InitializeValues, so before the first reset the table holds only what Create
         /// produced.
         /// </summary>
-        public static System.Collections.Generic.Dictionary<string, string> LogKey = InstanceHolder1266.Create();
+        public static System.Collections.Generic.Dictionary<string, string> LogKey = new Dictionary<string, string>();
         /// <summary>
         /// Resets the shared state for a new calculation by reading start values from the embedded
         /// data and clearing the text fields. Offsets rise steadily through the method, from 33920
@@ -1549,7 +1549,7 @@ namespace Holders
             // calls must stay after this line, or the keys would go into the dictionary that is
             // about to be discarded. References to the old table held elsewhere do not see the new
             // keys.
-            LogKey = InstanceHolder1266.Create();
+            LogKey = new Dictionary<string, string>();
             // Adds 35 keys, each with an empty value, in this fixed statement order. Most keys
             // come from string-table indexes 11 apart (2657, 2668, 2679). The keys from 1239 and
             // 1217 fall outside that sequence.

@@ -1,3 +1,4 @@
+using System;
 namespace Holders
 {
 	internal static class EnumHelper
@@ -7,9 +8,9 @@ namespace Holders
 			// Stays null unless the branch below assigns it, so callers must handle a null result.
 			string returnValue = default(string);
 			
-			System.Type type = InstanceHolder0116.Invoke(a);
-			System.Reflection.FieldInfo field = ServiceHolder012.Invoke(type, SingletonHolder0422.Invoke(a));
-			StringValueAttribute[] attributes = (Holder0333.Invoke(field, InstanceHolder0213.TypeFromHandle(typeof(StringValueAttribute).TypeHandle), EmbeddedDataReader.ReadInt32(87852) != 0) as StringValueAttribute[]);
+			System.Type type = a.GetType();
+			System.Reflection.FieldInfo field = type.GetField(a.ToString());
+			StringValueAttribute[] attributes = (field.GetCustomAttributes(Type.GetTypeFromHandle(typeof(StringValueAttribute).TypeHandle), EmbeddedDataReader.ReadInt32(87852) != 0) as StringValueAttribute[]);
 			if (attributes.Length > EmbeddedDataReader.ReadInt32(87856))
 			{
 				returnValue = HarborField.Invoke(attributes[EmbeddedDataReader.ReadInt32(87860)]);

@@ -47,11 +47,6 @@ namespace Holders
     {
         internal static double Invoke(Variables a) { return a.ThresholdRpdHeaderGreater; }
     }
-    internal static class Holder027
-    {
-        internal static string Call(string a, int b, int c) { return a.Substring(b, c); }
-        internal static string Invoke(string a, int b, int c) { return a.Substring(b, c); }
-    }
     internal static class Holder031
     {
         internal static string GetName() { return ResourceStrings.T_HDR_SELECT; }
@@ -69,10 +64,6 @@ namespace Holders
     internal static class Holder046
     {
         internal static string GetName() { return ResourceStrings.T_OPTIONS; }
-    }
-    internal static class Holder047
-    {
-        internal static double Invoke(int a) { return Convert.ToDouble(a); }
     }
     internal static class Holder048
     {
@@ -94,10 +85,6 @@ namespace Holders
     internal static class Holder077
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_LH = b; }
-    }
-    internal static class Holder0083
-    {
-        internal static void Invoke(string a) { File.Delete(a); }
     }
     internal static class Holder084
     {
@@ -156,10 +143,6 @@ namespace Holders
     {
         internal static void Call(XML_T_FAN a, int b) { a.ID = b; }
     }
-    internal static class Holder0122
-    {
-        internal static bool Call(string a, string b) { return a.Contains(b); }
-    }
     internal static class Holder126
     {
         internal static double CallVirt(XML_T_FAN a) { return a.K2; }
@@ -188,14 +171,6 @@ namespace Holders
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob404A; }
     }
-    internal static class Holder0242
-    {
-        internal static double Abs(double a) { return Math.Abs(a); }
-        internal static double Apply(double a) { return Math.Abs(a); }
-        internal static double Evaluate(double a) { return Math.Abs(a); }
-        internal static double Invoke(double a) { return Math.Abs(a); }
-        internal static double RoundValue(double a) { return Math.Abs(a); }
-    }
     internal static class Holder0253
     {
         internal static void Access(Variables a, double b) { a.DM_E = b; }
@@ -217,10 +192,6 @@ namespace Holders
     internal static class Holder0322
     {
         internal static void Assign(Variables a, double b) { a.PREZZO1_NO_MARKUP = b; }
-    }
-    internal static class Holder0333
-    {
-        internal static object[] Invoke(FieldInfo a, Type b, bool c) { return a.GetCustomAttributes(b, c); }
     }
     internal static class Holder0352
     {
@@ -304,14 +275,6 @@ namespace Holders
     {
         internal static void Invoke(Variables a, double b) { a.ThresholdTotalPowerNominal = b; }
     }
-    internal static class Holder0743
-    {
-        internal static double Apply(double a, double b) { return Math.Pow(a, b); }
-        internal static double Call(double a, double b) { return Math.Pow(a, b); }
-        internal static double Invoke(double a, double b) { return Math.Pow(a, b); }
-        internal static double Pow(double a, double b) { return Math.Pow(a, b); }
-        internal static double Power(double a, double b) { return Math.Pow(a, b); }
-    }
     internal static class Holder0753
     {
         internal static double Access(XML_T_TUBO_COLLETT a) { return a.D3; }
@@ -330,19 +293,6 @@ namespace Holders
     {
         internal static int Access(Variables a) { return a.Option61; }
         internal static int Invoke(Variables a) { return a.Option61; }
-    }
-    internal static class Holder0863
-    {
-        internal static double Apply(List<double> a, int b) { return a[b]; }
-        internal static double Get(List<double> a, int b) { return a[b]; }
-        internal static double GetItem(List<double> a, int b) { return a[b]; }
-        internal static double Invoke(List<double> a, int b) { return a[b]; }
-        internal static double ItemAt(List<double> a, int b) { return a[b]; }
-    }
-    internal static class Holder0882
-    {
-        internal static string[] Call(string a, char[] b) { return a.Split(b); }
-        internal static string[] Invoke(string a, char[] b) { return a.Split(b); }
     }
     internal static class Holder0883
     {
@@ -364,10 +314,6 @@ namespace Holders
     internal static class Holder0912
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.T_PR_RO_IM = b; }
-    }
-    internal static class Holder0913
-    {
-        internal static double Invoke(string a) { return double.Parse(a); }
     }
     internal static class Holder0923
     {
@@ -449,18 +395,9 @@ namespace Holders
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_TETA; }
     }
-    internal static class Holder1303
-    {
-        internal static object Call(XmlObjectSerializer a, XmlDictionaryReader b) { return a.ReadObject(b); }
-        internal static object CallVirt(XmlObjectSerializer a, XmlDictionaryReader b) { return a.ReadObject(b); }
-    }
     internal static class Holder1312
     {
         internal static double Invoke(Variables a) { return a.ThresholdEauRelative; }
-    }
-    internal static class Holder1323
-    {
-        internal static bool Call(CultureInfo a) { return a.UseUserOverride; }
     }
     internal static class Holder1352
     {
@@ -470,13 +407,5 @@ namespace Holders
     internal static class Holder5676
     {
         internal static string Invoke(ref KeyValuePair<string, JToken> a) { return a.Key; }
-    }
-    internal static class Holder5732
-    {
-        internal static NumberFormatInfo Invoke() { return NumberFormatInfo.CurrentInfo; }
-    }
-    internal static class Holder9856
-    {
-        internal static double Invoke(string a) { return double.Parse(a); }
     }
 }

@@ -19,8 +19,8 @@ namespace Holders
         /// Each list is filled once, when the type is first used. The setters below can later
         /// replace it for every caller.
         /// </summary>
-        private static List<double> primaryValues = SingletonHolder0723.Call();
-        private static List<double> secondaryValues = SingletonHolder0723.Call();
+        private static List<double> primaryValues = new List<double>();
+        private static List<double> secondaryValues = new List<double>();
         /// <summary>
         /// Read from embedded data when the type is first used, not from the design being
         /// calculated.
@@ -60,10 +60,10 @@ namespace Holders
                 // cannot change it.
                 bool applyFirst = EmbeddedDataReader.ReadInt32(73784) != 0;
                 solver.Solve(variables, ref message);
-                // Derived values are worked out only when ServiceHolder011 accepts message against
-                // the empty string. Otherwise the method leaves at once, and whatever Solve set
+                // Derived values are worked out only when message is the empty string. Otherwise the
+                // method leaves at once, and whatever Solve set
                 // stays as it is.
-                if (ServiceHolder011.Call(message, ""))
+                if (message == "")
                 {
                     if (InstanceHolder1216.Invoke(variables) == EmbeddedDataReader.ReadDouble(73788))
                     {
@@ -118,7 +118,7 @@ namespace Holders
             } catch (Exception ex)
             {
                 // Every exception becomes a message for the caller. Nothing is rethrown.
-                message = Sentinel095.Invoke(ex);
+                message = ex.Message;
                 return EmbeddedDataReader.ReadInt32(73924) != 0;
             }
         }
@@ -181,15 +181,15 @@ namespace Holders
                 // This value is replaced by the rounded SelfHolder100 on the next line.
                 if (SingletonMarker124.Invoke(variables) > EmbeddedDataReader.ReadDouble(75452)) Holder0253.Invoke(variables, Holder0972.Invoke(InstanceHolder0752.Invoke(variables)));
                 else Holder0253.Invoke(variables, InstanceHolder0776.Invoke(InstanceHolder0752.Invoke(variables)));
-                Holder0253.Invoke(variables, VolcanoHolder.Call(SelfHolder100.Invoke(variables), EmbeddedDataReader.ReadInt32(75460)));
+                Holder0253.Invoke(variables, Math.Round(SelfHolder100.Invoke(variables), EmbeddedDataReader.ReadInt32(75460)));
                 // maxValue becomes the largest of a stored floor, InstanceHolder0274 and
                 // Holder0382. For example, floor 5 with 3 and 8 gives 8. Later sizes scale from
                 // it.
                 double maxValue = EmbeddedDataReader.ReadDouble(75464);
                 if (maxValue < InstanceHolder0274.Invoke(variables)) maxValue = InstanceHolder0274.Invoke(variables);
                 if (maxValue < Holder0382.Invoke(variables)) maxValue = Holder0382.Invoke(variables);
-                Holder006.Invoke(variables, SingletonHolder0472.Call(ServiceHolder112.Invoke(InstanceHolder0752.Invoke(variables))));
-                OffsetHolder.Invoke(variables, SingletonHolder0472.Call(ServiceHolder112.Invoke(InstanceHolder0752.Invoke(variables)) + maxValue / EmbeddedDataReader.ReadDouble(75472) * EmbeddedDataReader.ReadDouble(75480)));
+                Holder006.Invoke(variables, Math.Ceiling(ServiceHolder112.Invoke(InstanceHolder0752.Invoke(variables))));
+                OffsetHolder.Invoke(variables, Math.Ceiling(ServiceHolder112.Invoke(InstanceHolder0752.Invoke(variables)) + maxValue / EmbeddedDataReader.ReadDouble(75472) * EmbeddedDataReader.ReadDouble(75480)));
                 // Must stay before the snap on the next line, which writes SingletonHolder1012
                 // again.
                 SingletonHolder1012.Invoke(variables, SingletonHolder1354.Invoke(variables) + maxValue / EmbeddedDataReader.ReadDouble(75488) * EmbeddedDataReader.ReadDouble(75496) + EmbeddedDataReader.ReadDouble(75504));
@@ -200,10 +200,10 @@ namespace Holders
                 else InstanceHolder0447.Invoke(variables, SelfHolder052.Invoke(variables) + SelfHolder124.Invoke(variables) * EmbeddedDataReader.ReadDouble(75544));
                 InstanceHolder1332.Invoke(variables, Holder0753.Invoke(DesignParameters.ScaleValue) - EmbeddedDataReader.ReadDouble(75552));
                 ThicketHolder.Invoke(variables, SingletonHolder1303.Invoke(InstanceHolder0752.Invoke(variables)) * SingletonMarker124.Invoke(variables));
-                SharedMarker.Invoke(variables, VolcanoHolder.Call(ServiceHolder037.Invoke(variables) / EmbeddedDataReader.ReadDouble(75560) + EmbeddedDataReader.ReadDouble(75568), EmbeddedDataReader.ReadInt32(75576)));
-                Holder0513.Invoke(variables, ServiceHolder029.Call(ServiceHolder037.Invoke(variables) + EmbeddedDataReader.ReadDouble(75580)));
-                InstanceHolder106.Invoke(variables, VolcanoHolder.Call(ServiceHolder037.Invoke(variables) / EmbeddedDataReader.ReadDouble(75588) + maxValue * EmbeddedDataReader.ReadDouble(75596) / EmbeddedDataReader.ReadDouble(75604) + EmbeddedDataReader.ReadDouble(75612), EmbeddedDataReader.ReadInt32(75620)));
-                SelfHolder66.Invoke(variables, VolcanoHolder.Call(maxValue * EmbeddedDataReader.ReadDouble(75624) / EmbeddedDataReader.ReadDouble(75632) + EmbeddedDataReader.ReadDouble(75640), EmbeddedDataReader.ReadInt32(75648)));
+                SharedMarker.Invoke(variables, Math.Round(ServiceHolder037.Invoke(variables) / EmbeddedDataReader.ReadDouble(75560) + EmbeddedDataReader.ReadDouble(75568), EmbeddedDataReader.ReadInt32(75576)));
+                Holder0513.Invoke(variables, Math.Round(ServiceHolder037.Invoke(variables) + EmbeddedDataReader.ReadDouble(75580)));
+                InstanceHolder106.Invoke(variables, Math.Round(ServiceHolder037.Invoke(variables) / EmbeddedDataReader.ReadDouble(75588) + maxValue * EmbeddedDataReader.ReadDouble(75596) / EmbeddedDataReader.ReadDouble(75604) + EmbeddedDataReader.ReadDouble(75612), EmbeddedDataReader.ReadInt32(75620)));
+                SelfHolder66.Invoke(variables, Math.Round(maxValue * EmbeddedDataReader.ReadDouble(75624) / EmbeddedDataReader.ReadDouble(75632) + EmbeddedDataReader.ReadDouble(75640), EmbeddedDataReader.ReadInt32(75648)));
                 // When the remainder test passes, the parts are summed. Otherwise the larger of
                 // two scaled candidates is used.
                 if (SpringHolder.Invoke(variables) % EmbeddedDataReader.ReadDouble(75652) == EmbeddedDataReader.ReadDouble(75660))
@@ -229,8 +229,8 @@ namespace Holders
                 // through SelfHolder075.
                 SharedHolder121.Invoke(variables, ValueHelpers.SnapToStep(SelfHolder075.Invoke(variables), EmbeddedDataReader.ReadDouble(75760), EmbeddedDataReader.ReadDouble(75768)));
                 // This difference uses the snapped value, so it must follow the snap.
-                ServiceHolder131.Invoke(variables, VolcanoHolder.Call((SelfHolder075.Invoke(variables) - InstanceHolder1164.Invoke(variables)) / EmbeddedDataReader.ReadDouble(75776), EmbeddedDataReader.ReadInt32(75784)));
-                Sentinel002.Invoke(variables, VolcanoHolder.Call(Holder0893.Invoke(variables), EmbeddedDataReader.ReadInt32(75788)));
+                ServiceHolder131.Invoke(variables, Math.Round((SelfHolder075.Invoke(variables) - InstanceHolder1164.Invoke(variables)) / EmbeddedDataReader.ReadDouble(75776), EmbeddedDataReader.ReadInt32(75784)));
+                Sentinel002.Invoke(variables, Math.Round(Holder0893.Invoke(variables), EmbeddedDataReader.ReadInt32(75788)));
                 if (SpringHolder.Invoke(variables) % EmbeddedDataReader.ReadDouble(75792) == EmbeddedDataReader.ReadDouble(75800))
                 {
                     if (SelfHolder52.Invoke(variables) == EmbeddedDataReader.ReadInt32(75808)) InstanceHolder106.Invoke(variables, SelfHolder075.Invoke(variables) - SharedInstanceHolder044.Invoke(variables) - SelfHolder38.Invoke(variables));
@@ -252,7 +252,7 @@ namespace Holders
                 SharedInstanceHolder075.Invoke(variables, InstanceHolder0075.Invoke(variables) + ServiceHolder037.Invoke(variables) / EmbeddedDataReader.ReadDouble(75828));
                 // The division runs only when CopseHolder is above the stored bound. At or below
                 // it, a stored value is used instead.
-                if (CopseHolder.Invoke(variables) > EmbeddedDataReader.ReadInt32(75836)) SingletonMarker006.Invoke(variables, VolcanoHolder.Call(SingletonHolder0132.Invoke(variables) / CopseHolder.Invoke(variables), EmbeddedDataReader.ReadInt32(75840)));
+                if (CopseHolder.Invoke(variables) > EmbeddedDataReader.ReadInt32(75836)) SingletonMarker006.Invoke(variables, Math.Round(SingletonHolder0132.Invoke(variables) / CopseHolder.Invoke(variables), EmbeddedDataReader.ReadInt32(75840)));
                 else SingletonMarker006.Invoke(variables, EmbeddedDataReader.ReadDouble(75844));
                 // Works this out again from the same inputs as near the start. This value is the
                 // one the method leaves behind.
@@ -277,66 +277,66 @@ namespace Holders
             try
             {
                 ConfigWriter.Invoke(variables, BasaltAnchor.Invoke(InstanceHolder1263.Invoke(variables)));
-                SelfHolder007.Invoke(variables, InstanceHolder126.Invoke(InstanceHolder0294.Invoke(variables)));
+                SelfHolder007.Invoke(variables, Convert.ToInt32(InstanceHolder0294.Invoke(variables)));
                 // Cleared before the description is built, so an earlier value does not carry over
                 // into this run.
                 InstanceHolder83.Invoke(variables, "");
-                string text = InstanceHolder0595.Call(StringTable.ReadInternedString(5466), SharedHolder024.Invoke(variables), StringTable.ReadInternedString(4569));
+                string text = string.Concat(StringTable.ReadInternedString(5466), SharedHolder024.Invoke(variables), StringTable.ReadInternedString(4569));
                 int flag;
                 // The second code is joined on only when both checks pass. Otherwise a fixed piece
                 // is appended in its place.
-                if (ServiceHolder011.Call(SharedHolder024.Invoke(variables), StringTable.ReadInternedString(1026)))
+                if (SharedHolder024.Invoke(variables) == StringTable.ReadInternedString(1026))
                 {
-                    flag = (ServiceHolder011.Call(SingletonHolder008.Invoke(variables), StringTable.ReadInternedString(3848)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(78256) ? 1 : 0;
+                    flag = ((SingletonHolder008.Invoke(variables) == StringTable.ReadInternedString(3848)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(78256) ? 1 : 0;
                 }
                 else flag = EmbeddedDataReader.ReadInt32(78260);
-                if (flag != 0) text = InstanceHolder0595.Call(text, SingletonHolder008.Invoke(variables), StringTable.ReadInternedString(4569));
-                else text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4572));
+                if (flag != 0) text = string.Concat(text, SingletonHolder008.Invoke(variables), StringTable.ReadInternedString(4569));
+                else text = string.Concat(text, StringTable.ReadInternedString(4572));
 
                 double value = SingletonMarker124.Invoke(variables);
                 // The formatter takes value by ref, so value is set again before each call and not
                 // shared between them.
-                string formatted = InstanceHolder1297.Call(ref value, StringTable.ReadInternedString(4577));
+                string formatted = value.ToString(StringTable.ReadInternedString(4577));
                 value = SingletonHolder0072.Invoke(variables);
-                text = InstanceHolder0432.Call(text, formatted, StringTable.ReadInternedString(4569), InstanceHolder1297.Call(ref value, StringTable.ReadInternedString(4577)));
+                text = string.Concat(text, formatted, StringTable.ReadInternedString(4569), value.ToString(StringTable.ReadInternedString(4577)));
 
                 // The array size and every index come from embedded data. An index out of range
                 // throws, the catch handles it, and nothing is added to collection.
                 string[] parts = new string[EmbeddedDataReader.ReadInt32(78264)];
                 parts[EmbeddedDataReader.ReadInt32(78268)] = text;
                 parts[EmbeddedDataReader.ReadInt32(78272)] = StringTable.ReadInternedString(4569);
-                value = VolcanoHolder.Call(SelfHolder052.Invoke(variables), EmbeddedDataReader.ReadInt32(78280));
-                parts[EmbeddedDataReader.ReadInt32(78276)] = InstanceHolder1297.Call(ref value, StringTable.ReadInternedString(4582));
+                value = Math.Round(SelfHolder052.Invoke(variables), EmbeddedDataReader.ReadInt32(78280));
+                parts[EmbeddedDataReader.ReadInt32(78276)] = value.ToString(StringTable.ReadInternedString(4582));
                 parts[EmbeddedDataReader.ReadInt32(78284)] = StringTable.ReadInternedString(4569);
                 value = Holder023.Invoke(variables) * EmbeddedDataReader.ReadDouble(78292);
-                parts[EmbeddedDataReader.ReadInt32(78288)] = InstanceHolder1297.Call(ref value, StringTable.ReadInternedString(4591));
-                text = SingletonHolder0022.Call(parts);
+                parts[EmbeddedDataReader.ReadInt32(78288)] = value.ToString(StringTable.ReadInternedString(4591));
+                text = string.Concat(parts);
 
                 string[] tail = new string[EmbeddedDataReader.ReadInt32(78300)];
                 tail[EmbeddedDataReader.ReadInt32(78304)] = text;
                 tail[EmbeddedDataReader.ReadInt32(78308)] = StringTable.ReadInternedString(4569);
-                // Whole-number fields go through IntFormatter rather than the double formatter
+                // Whole-number fields go through int.ToString with a format rather than the double formatter
                 // used above.
                 int number = SingletonHolder0484.Invoke(variables);
-                tail[EmbeddedDataReader.ReadInt32(78312)] = IntFormatter.Call(ref number, StringTable.ReadInternedString(4591));
+                tail[EmbeddedDataReader.ReadInt32(78312)] = number.ToString(StringTable.ReadInternedString(4591));
                 tail[EmbeddedDataReader.ReadInt32(78316)] = StringTable.ReadInternedString(4569);
                 number = CopseHolder.Invoke(variables);
-                tail[EmbeddedDataReader.ReadInt32(78320)] = IntFormatter.Call(ref number, StringTable.ReadInternedString(2654));
-                text = SingletonHolder0022.Call(tail);
+                tail[EmbeddedDataReader.ReadInt32(78320)] = number.ToString(StringTable.ReadInternedString(2654));
+                text = string.Concat(tail);
 
                 // Only the first matching value appends its code piece. A value with no match adds
                 // nothing.
-                if (InstanceHolder013.Invoke(variables) == EmbeddedDataReader.ReadInt32(78324)) text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4598));
-                else if (InstanceHolder013.Invoke(variables) == EmbeddedDataReader.ReadInt32(78328)) text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4603));
-                else if (InstanceHolder013.Invoke(variables) == EmbeddedDataReader.ReadInt32(78332)) text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4608));
-                else if (InstanceHolder013.Invoke(variables) == EmbeddedDataReader.ReadInt32(78336)) text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4613));
+                if (InstanceHolder013.Invoke(variables) == EmbeddedDataReader.ReadInt32(78324)) text = string.Concat(text, StringTable.ReadInternedString(4598));
+                else if (InstanceHolder013.Invoke(variables) == EmbeddedDataReader.ReadInt32(78328)) text = string.Concat(text, StringTable.ReadInternedString(4603));
+                else if (InstanceHolder013.Invoke(variables) == EmbeddedDataReader.ReadInt32(78332)) text = string.Concat(text, StringTable.ReadInternedString(4608));
+                else if (InstanceHolder013.Invoke(variables) == EmbeddedDataReader.ReadInt32(78336)) text = string.Concat(text, StringTable.ReadInternedString(4613));
                 // Either of the first two stored values selects the same piece. The later ones are
                 // checked only if neither matches.
-                if ((SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78340) ? EmbeddedDataReader.ReadInt32(78348) : SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78344) ? 1 : 0) != 0) text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4618));
-                else if (SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78352)) text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4623));
-                else if (SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78356)) text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4628));
-                else if (SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78360)) text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4633));
-                else if (SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78364)) text = InstanceHolder0076.Call(text, StringTable.ReadInternedString(4638));
+                if ((SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78340) ? EmbeddedDataReader.ReadInt32(78348) : SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78344) ? 1 : 0) != 0) text = string.Concat(text, StringTable.ReadInternedString(4618));
+                else if (SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78352)) text = string.Concat(text, StringTable.ReadInternedString(4623));
+                else if (SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78356)) text = string.Concat(text, StringTable.ReadInternedString(4628));
+                else if (SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78360)) text = string.Concat(text, StringTable.ReadInternedString(4633));
+                else if (SingletonMarker025.Invoke(variables) == EmbeddedDataReader.ReadInt32(78364)) text = string.Concat(text, StringTable.ReadInternedString(4638));
                 SingletonHolder1343.Invoke(variables, text);
                 // Adds the same variables object that the caller holds by ref.
                 collection.Add(variables);
@@ -345,7 +345,7 @@ namespace Holders
             {
                 // The exception text goes to message and a stored flag is returned. The collection
                 // is left as it was.
-                message = Sentinel095.Invoke(ex);
+                message = ex.Message;
                 return EmbeddedDataReader.ReadInt32(78372) != 0;
             }
         }

@@ -74,18 +74,10 @@ namespace Holders
     {
         internal static double Invoke(Variables a) { return a.ThresholdTotalPowerMin; }
     }
-    internal static class InstanceHolder0023
-    {
-        internal static char[] Call(string a) { return a.ToCharArray(); }
-    }
     internal static class InstanceHolder0025
     {
         internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveAirUmidityMeasure; }
         internal static Enum GetCode(MeasurementSet a) { return a.ActiveAirUmidityMeasure; }
-    }
-    internal static class InstanceHolder0026
-    {
-        internal static double Invoke(string a) { return double.Parse(a); }
     }
     internal static class InstanceHolder26
     {
@@ -183,17 +175,9 @@ namespace Holders
     {
         internal static double Invoke(Variables a) { return a.Coefficient32; }
     }
-    internal static class InstanceHolder60
-    {
-        internal static XmlAttribute Call(XmlAttributeCollection a, string b) { return a[b]; }
-    }
     internal static class InstanceHolder0062
     {
         internal static double Get(XML_GEOMETRY a) { return a.DM_X_RB_PT; }
-    }
-    internal static class InstanceHolder062
-    {
-        internal static string CallVirt(Encoding a, byte[] b) { return a.GetString(b); }
     }
     internal static class InstanceHolder62
     {
@@ -228,16 +212,6 @@ namespace Holders
     internal static class InstanceHolder075
     {
         internal static ArrayList Call(RowNumberCache a) { return a.RowsNumberList; }
-    }
-    internal static class InstanceHolder0076
-    {
-        internal static string Apply(string a, string b) { return string.Concat(a, b); }
-        internal static string Call(string a, string b) { return string.Concat(a, b); }
-        internal static string Invoke(string a, string b) { return string.Concat(a, b); }
-    }
-    internal static class InstanceHolder078
-    {
-        internal static string Invoke(string a) { return Path.GetDirectoryName(a); }
     }
     internal static class InstanceHolder78
     {
@@ -278,10 +252,6 @@ namespace Holders
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob600A; }
     }
-    internal static class InstanceHolder87
-    {
-        internal static string Call(StreamReader a) { return a.ReadLine(); }
-    }
     internal static class InstanceHolder089
     {
         internal static void Call(List<ResVariables> a) { a.Clear(); }
@@ -297,14 +267,6 @@ namespace Holders
     internal static class InstanceHolder96
     {
         internal static void Call(XML_T_FAN a, string b) { a.DESCRIPTION = b; }
-    }
-    internal static class InstanceHolder0097
-    {
-        internal static int Call(List<string> a) { return a.Count; }
-    }
-    internal static class InstanceHolder99
-    {
-        internal static XmlDocument Invoke() { return new XmlDocument(); }
     }
     internal static class InstanceHolder100
     {
@@ -333,10 +295,6 @@ namespace Holders
         internal static string Get(Geometry a) { return a.SURF; }
         internal static string GetValue(Geometry a) { return a.SURF; }
     }
-    internal static class InstanceHolder0116
-    {
-        internal static Type Invoke(Enum a) { return a.GetType(); }
-    }
     internal static class InstanceHolder117
     {
         internal static void Assign(Variables a, double b) { a.NP_injection = b; }
@@ -348,10 +306,6 @@ namespace Holders
     internal static class InstanceHolder0123
     {
         internal static void Invoke(Variables a, double b) { a.HeatFlowBs = b; }
-    }
-    internal static class InstanceHolder126
-    {
-        internal static int Invoke(double a) { return Convert.ToInt32(a); }
     }
     internal static class InstanceHolder130
     {
@@ -416,17 +370,9 @@ namespace Holders
     {
         internal static double Get(XML_GEOMETRY a) { return a.K1; }
     }
-    internal static class InstanceHolder0184
-    {
-        internal static ICryptoTransform CallVirt(TripleDESCryptoServiceProvider a) { return a.CreateEncryptor(); }
-    }
     internal static class InstanceHolder0186
     {
         internal static double Invoke(Variables a) { return a.TH_PERC_RPD_OK; }
-    }
-    internal static class InstanceHolder0192
-    {
-        internal static StackTrace Call() { return new StackTrace(); }
     }
     internal static class InstanceHolder0195
     {
@@ -439,12 +385,6 @@ namespace Holders
     internal static class InstanceHolder0207
     {
         internal static string Get(Geometry a) { return a.PN_C1R; }
-    }
-    internal static class InstanceHolder0213
-    {
-        internal static Type Call(RuntimeTypeHandle a) { return Type.GetTypeFromHandle(a); }
-        internal static Type Invoke(RuntimeTypeHandle a) { return Type.GetTypeFromHandle(a); }
-        internal static Type TypeFromHandle(RuntimeTypeHandle a) { return Type.GetTypeFromHandle(a); }
     }
     internal static class InstanceHolder0216
     {
@@ -466,14 +406,6 @@ namespace Holders
     {
         internal static double Invoke(Variables a) { return a.TH_PERC_FPD_OK; }
     }
-    internal static class InstanceHolder0246
-    {
-        internal static int Apply(List<double> a) { return a.Count; }
-        internal static int Count(List<double> a) { return a.Count; }
-        internal static int Get(List<double> a) { return a.Count; }
-        internal static int GetCount(List<double> a) { return a.Count; }
-        internal static int Invoke(List<double> a) { return a.Count; }
-    }
     internal static class InstanceHolder0263
     {
         internal static int Access(Variables a) { return a.Option33; }
@@ -490,10 +422,6 @@ namespace Holders
     internal static class InstanceHolder0294
     {
         internal static double Invoke(Variables a) { return a.ThresholdRpdHeaderLow; }
-    }
-    internal static class InstanceHolder0303
-    {
-        internal static CultureInfo Invoke() { return CultureInfo.CurrentCulture; }
     }
     internal static class InstanceHolder0313
     {
@@ -549,11 +477,6 @@ namespace Holders
     {
         internal static void Invoke(Variables a, double b) { a.ThresholdLauRel = b; }
     }
-    internal static class InstanceHolder0432
-    {
-        internal static string Apply(string a, string b, string c, string d) { return string.Concat(a, b, c, d); }
-        internal static string Call(string a, string b, string c, string d) { return string.Concat(a, b, c, d); }
-    }
     internal static class InstanceHolder0447
     {
         internal static void Access(Variables a, double b) { a.DM_PK1 = b; }
@@ -568,10 +491,6 @@ namespace Holders
     {
         internal static void Invoke(Variables a, double b) { a.TH_F_VEL = b; }
     }
-    internal static class InstanceHolder0463
-    {
-        internal static StreamReader Invoke(Stream a) { return new StreamReader(a); }
-    }
     internal static class InstanceHolder0467
     {
         internal static int Access(Variables a) { return a.TH_EXCH_TYP; }
@@ -585,10 +504,6 @@ namespace Holders
     internal static class InstanceHolder0483
     {
         internal static double Invoke(double[,] a, int b, int c) { return a[b, c]; }
-    }
-    internal static class InstanceHolder0485
-    {
-        internal static XmlNodeList Call(XmlNode a) { return a.ChildNodes; }
     }
     internal static class InstanceHolder0486
     {
@@ -617,10 +532,6 @@ namespace Holders
     internal static class InstanceHolder0543
     {
         internal static string GetName() { return ResourceStrings.T_SUDD_CIRCUITI; }
-    }
-    internal static class InstanceHolder0545
-    {
-        internal static MethodBase CallVirt(StackFrame a) { return a.GetMethod(); }
     }
     internal static class InstanceHolder0552
     {
@@ -651,12 +562,6 @@ namespace Holders
     {
         internal static void Assign(Variables a, double b) { a.NU_TU_SALT_REAL = b; }
     }
-    internal static class InstanceHolder0595
-    {
-        internal static string Apply(string a, string b, string c) { return string.Concat(a, b, c); }
-        internal static string Call(string a, string b, string c) { return string.Concat(a, b, c); }
-        internal static string Invoke(string a, string b, string c) { return string.Concat(a, b, c); }
-    }
     internal static class InstanceHolder0596
     {
         internal static void Assign(Variables a, double b) { a.Option36 = b; }
@@ -666,10 +571,6 @@ namespace Holders
         internal static void Call(Variables a, double b) { a.DM_DIA_CM = b; }
         internal static void Invoke(Variables a, double b) { a.DM_DIA_CM = b; }
     }
-    internal static class InstanceHolder0614
-    {
-        internal static bool Call(StreamReader a) { return a.EndOfStream; }
-    }
     internal static class InstanceHolder0616
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob452A; }
@@ -677,10 +578,6 @@ namespace Holders
     internal static class InstanceHolder0632
     {
         internal static double Get(XML_GEOMETRY a) { return a.DM_X_NIP_SP; }
-    }
-    internal static class InstanceHolder0633
-    {
-        internal static StackFrame[] CallVirt(StackTrace a) { return a.GetFrames(); }
     }
     internal static class InstanceHolder0653
     {
@@ -717,12 +614,6 @@ namespace Holders
         internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveFluidMassFlowMeasure; }
         internal static Enum GetCode(MeasurementSet a) { return a.ActiveFluidMassFlowMeasure; }
     }
-    internal static class InstanceHolder0712
-    {
-        internal static double Apply(double a, double b) { return Math.Min(a, b); }
-        internal static double Call(double a, double b) { return Math.Min(a, b); }
-        internal static double Invoke(double a, double b) { return Math.Min(a, b); }
-    }
     internal static class InstanceHolder0722
     {
         internal static double Invoke(XML_T_FREON a) { return a.PressureDropOk; }
@@ -735,10 +626,6 @@ namespace Holders
     internal static class InstanceHolder0726
     {
         internal static double Get(XML_GEOMETRY a) { return a.MA_PR_NTMX; }
-    }
-    internal static class InstanceHolder0734
-    {
-        internal static double Invoke(double a) { return Math.Sin(a); }
     }
     internal static class InstanceHolder0735
     {
@@ -780,12 +667,6 @@ namespace Holders
     {
         internal static void Call(Variables a, double b) { a.Coefficient22 = b; }
     }
-    internal static class InstanceHolder0805
-    {
-        internal static Encoding Call() { return Encoding.UTF8; }
-        internal static Encoding Get() { return Encoding.UTF8; }
-        internal static Encoding Invoke() { return Encoding.UTF8; }
-    }
     internal static class InstanceHolder0806
     {
         internal static void Invoke(Geometry a, double b) { a.K_ETAW = b; }
@@ -811,12 +692,6 @@ namespace Holders
     internal static class InstanceHolder0834
     {
         internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.GEOM; }
-    }
-    internal static class InstanceHolder0836
-    {
-        internal static double Apply(double a) { return Math.Floor(a); }
-        internal static double Invoke(double a) { return Math.Floor(a); }
-        internal static double c91b57255e37507017d0396d5e32e1f93(double a) { return Math.Floor(a); }
     }
     internal static class InstanceHolder0843
     {
@@ -878,10 +753,6 @@ namespace Holders
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_DIS; }
     }
-    internal static class InstanceHolder0943
-    {
-        internal static double Invoke(double a) { return Math.Cos(a); }
-    }
     internal static class InstanceHolder0946
     {
         internal static void Invoke(Variables a, int b) { a.AirTypeInput2 = b; }
@@ -928,10 +799,6 @@ namespace Holders
     {
         internal static void Assign(ResVariables a, double b) { a.DM_PK10 = b; }
     }
-    internal static class InstanceHolder0997
-    {
-        internal static bool Call(Assembly a, Assembly b) { return a == b; }
-    }
     internal static class InstanceHolder1005
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_PM2; }
@@ -944,18 +811,10 @@ namespace Holders
     {
         internal static void Invoke(Geometry a, double b) { a.DM_LG_NIP = b; }
     }
-    internal static class InstanceHolder1013
-    {
-        internal static void Invoke(List<double> a, int b, double c) { a[b] = c; }
-    }
     internal static class InstanceHolder1016
     {
         internal static double Get(Geometry a) { return a.K5; }
         internal static double GetValue(Geometry a) { return a.K5; }
-    }
-    internal static class InstanceHolder1017
-    {
-        internal static void Call(XmlDocument a, string b) { a.Load(b); }
     }
     internal static class InstanceHolder1022
     {
@@ -977,10 +836,6 @@ namespace Holders
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob227Ea; }
     }
-    internal static class InstanceHolder1036
-    {
-        internal static void CallVirt(TripleDESCryptoServiceProvider a, PaddingMode b) { a.Padding = b; }
-    }
     internal static class InstanceHolder1037
     {
         internal static void Invoke(Geometry a, double b) { a.DM_DIA_TB = b; }
@@ -998,10 +853,6 @@ namespace Holders
         internal static void Access(Variables a, double b) { a.ThresholdOverPowerRequired = b; }
         internal static void Invoke(Variables a, double b) { a.ThresholdOverPowerRequired = b; }
     }
-    internal static class InstanceHolder1056
-    {
-        internal static string Call(byte[] a, int b, int c) { return Convert.ToBase64String(a, b, c); }
-    }
     internal static class InstanceHolder1072
     {
         internal static int Apply(XML_T_FREON a) { return a.IMIX; }
@@ -1015,11 +866,6 @@ namespace Holders
     internal static class InstanceHolder1082
     {
         internal static void Assign(ResVariables a, double b) { a.DM_HFT = b; }
-    }
-    internal static class InstanceHolder1112
-    {
-        internal static object Call(ArrayList a, int b) { return a[b]; }
-        internal static object Invoke(ArrayList a, int b) { return a[b]; }
     }
     internal static class InstanceHolder1117
     {
@@ -1036,10 +882,6 @@ namespace Holders
     internal static class InstanceHolder1143
     {
         internal static void Assign(ResVariables a, string b) { a.DM_PK4 = b; }
-    }
-    internal static class InstanceHolder1145
-    {
-        internal static string Call(Assembly a) { return a.Location; }
     }
     internal static class InstanceHolder1153
     {
@@ -1105,23 +947,9 @@ namespace Holders
         internal static double Call(Variables a) { return a.DM_DIA_C3; }
         internal static double Invoke(Variables a) { return a.DM_DIA_C3; }
     }
-    internal static class InstanceHolder1217
-    {
-        internal static bool Invoke(string a) { return File.Exists(a); }
-    }
-    internal static class InstanceHolder1226
-    {
-        internal static object Invoke(string a) { return JsonConvert.DeserializeObject(a); }
-    }
     internal static class InstanceHolder1228
     {
         internal static void Invoke(Variables a, int b) { a.OPT_METRIC_TUBE = b; }
-    }
-    internal static class InstanceHolder1234
-    {
-        internal static string Apply(ref int a) { return a.ToString(); }
-        internal static string Call(ref int a) { return a.ToString(); }
-        internal static string Invoke(ref int a) { return a.ToString(); }
     }
     internal static class InstanceHolder1235
     {
@@ -1130,10 +958,6 @@ namespace Holders
     internal static class InstanceHolder1243
     {
         internal static void Call(XML_T_FAN a, double b) { a.K4 = b; }
-    }
-    internal static class InstanceHolder1244
-    {
-        internal static JTokenType Call(JToken a) { return a.Type; }
     }
     internal static class InstanceHolder1247
     {
@@ -1157,10 +981,6 @@ namespace Holders
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob454A; }
     }
-    internal static class InstanceHolder1266
-    {
-        internal static Dictionary<string, string> Create() { return new Dictionary<string, string>(); }
-    }
     internal static class InstanceHolder1268
     {
         internal static void Invoke(Variables a, double b) { a.HeatFlowBr = b; }
@@ -1182,11 +1002,6 @@ namespace Holders
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.MassFlowUnit b) { a.ActiveAirMassDaFlowMeasure = b; }
     }
-    internal static class InstanceHolder1297
-    {
-        internal static string Apply(ref double a, string b) { return a.ToString(b); }
-        internal static string Call(ref double a, string b) { return a.ToString(b); }
-    }
     internal static class InstanceHolder1302
     {
         internal static void Assign(Variables a, int b) { a.HeaderSizeId = b; }
@@ -1199,20 +1014,11 @@ namespace Holders
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_SPMN = b; }
     }
-    internal static class InstanceHolder1313
-    {
-        internal static float Apply(double a) { return Convert.ToSingle(a); }
-        internal static float Call(double a) { return Convert.ToSingle(a); }
-    }
     internal static class InstanceHolder1332
     {
         internal static void Access(Variables a, double b) { a.DM_PK2 = b; }
         internal static void Call(Variables a, double b) { a.DM_PK2 = b; }
         internal static void Invoke(Variables a, double b) { a.DM_PK2 = b; }
-    }
-    internal static class InstanceHolder1336
-    {
-        internal static string Call(XmlNode a) { return a.Value; }
     }
     internal static class InstanceHolder1346
     {
@@ -1249,11 +1055,6 @@ namespace Holders
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob448A; }
     }
-    internal static class InstanceHolder1403
-    {
-        internal static string Call(string a) { return a.Trim(); }
-        internal static string Invoke(string a) { return a.Trim(); }
-    }
     internal static class InstanceHolder1414
     {
         internal static void Invoke(Variables a, double b) { a.ThresholdLift = b; }
@@ -1271,8 +1072,42 @@ namespace Holders
     {
         internal static double Get(XML_GEOMETRY a) { return a.DM_PAS_TU; }
     }
-    internal static class InstanceHolderOne
+    internal static class InstanceHolder0184
     {
-        internal static string Invoke() { return Path.GetTempPath(); }
+        internal static ICryptoTransform CallVirt(TripleDESCryptoServiceProvider a) { return a.CreateEncryptor(); }
+    }
+    internal static class InstanceHolder0192
+    {
+        internal static StackTrace Call() { return new StackTrace(); }
+    }
+    internal static class InstanceHolder0545
+    {
+        internal static MethodBase CallVirt(StackFrame a) { return a.GetMethod(); }
+    }
+    internal static class InstanceHolder062
+    {
+        internal static string CallVirt(Encoding a, byte[] b) { return a.GetString(b); }
+    }
+    internal static class InstanceHolder0633
+    {
+        internal static StackFrame[] CallVirt(StackTrace a) { return a.GetFrames(); }
+    }
+    internal static class InstanceHolder0805
+    {
+        internal static Encoding Call() { return Encoding.UTF8; }
+        internal static Encoding Get() { return Encoding.UTF8; }
+        internal static Encoding Invoke() { return Encoding.UTF8; }
+    }
+    internal static class InstanceHolder0997
+    {
+        internal static bool Call(Assembly a, Assembly b) { return a == b; }
+    }
+    internal static class InstanceHolder1036
+    {
+        internal static void CallVirt(TripleDESCryptoServiceProvider a, PaddingMode b) { a.Padding = b; }
+    }
+    internal static class InstanceHolder1056
+    {
+        internal static string Call(byte[] a, int b, int c) { return Convert.ToBase64String(a, b, c); }
     }
 }

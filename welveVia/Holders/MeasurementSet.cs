@@ -95,7 +95,7 @@ namespace Holders
         public void Dispose()
         {
             Dispose2(EmbeddedDataReader.ReadInt32(87868) != 0);
-            SingletonHolder0993.Invoke(this);
+            GC.SuppressFinalize(this);
         }
 
         /// <summary>

@@ -16,11 +16,6 @@ using welveVia;
 
 namespace Holders
 {
-    internal static class AbsoluteConverter
-    {
-        internal static double Access(double a) { return Math.Abs(a); }
-        internal static double Invoke(double a) { return Math.Abs(a); }
-    }
     internal static class AltitudeBinder
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.AltitudeUnit b) { a.ActiveAltitudeMeasure = b; }
@@ -89,11 +84,6 @@ namespace Holders
     internal static class BirchHolder
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob32; }
-    }
-    internal static class BogHolder
-    {
-        internal static int Apply(double a) { return Convert.ToInt32(a); }
-        internal static int Invoke(double a) { return Convert.ToInt32(a); }
     }
     internal static class c5a75acc6eec8ff0a46eae207cbe7400e
     {
@@ -195,10 +185,6 @@ namespace Holders
     {
         internal static void Add(Dictionary<string, string> a, string b, string c) { a.Add(b, c); }
     }
-    internal static class DriftHolder
-    {
-        internal static int Call(XmlNodeList a) { return a.Count; }
-    }
     internal static class DriftLagoon
     {
         internal static void Assign(ResVariables a, double b) { a.DM_FL1 = b; }
@@ -241,11 +227,6 @@ namespace Holders
     {
         internal static void Assign(ResVariables a, double b) { a.DM_PK6 = b; }
     }
-    internal static class EnumeratorDisposer
-    {
-        internal static void Call(IDisposable a) { a.Dispose(); }
-        internal static void CallVirt(IDisposable a) { a.Dispose(); }
-    }
     internal static class ExtraOneReader
     {
         internal static double Access(Variables a) { return a.ThresholdFpdOk; }
@@ -267,10 +248,6 @@ namespace Holders
     internal static class FlintPier
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob450A; }
-    }
-    internal static class FunctionHolder
-    {
-        internal static double Invoke(double a) { return Math.Sqrt(a); }
     }
     internal static class GeometryCoefficientHolder
     {
@@ -304,10 +281,6 @@ namespace Holders
         internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveLinearMeasure_DM_FH_MAX; }
         internal static Enum GetCode(MeasurementSet a) { return a.ActiveLinearMeasure_DM_FH_MAX; }
     }
-    internal static class GraniteAnchor
-    {
-        internal static void CallVirt(TripleDESCryptoServiceProvider a) { a.Clear(); }
-    }
     internal static class GraniteField
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_PR_OP; }
@@ -323,10 +296,6 @@ namespace Holders
     internal static class GroveHolder
     {
         internal static double Get(XML_GEOMETRY a) { return a.K_DPA; }
-    }
-    internal static class HalfArgumentMath
-    {
-        internal static double Invoke(double a) { return Math.Log(a); }
     }
     internal static class HarborCairn
     {
@@ -349,15 +318,6 @@ namespace Holders
         internal static void Access(Variables a, double b) { a.TH_LAD = b; }
         internal static void Invoke(Variables a, double b) { a.TH_LAD = b; }
     }
-    internal static class InputDecoder
-    {
-        internal static byte[] Call(string a) { return Convert.FromBase64String(a); }
-    }
-    internal static class IntFormatter
-    {
-        internal static string Apply(ref int a, string b) { return a.ToString(b); }
-        internal static string Call(ref int a, string b) { return a.ToString(b); }
-    }
     internal static class IrisAnchor
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.LinearUnit b) { a.ActiveLinearMeasure_DM_LG_CAP = b; }
@@ -373,14 +333,6 @@ namespace Holders
     internal static class JadeKnoll
     {
         internal static void Invoke(Variables a, double b) { a.ThresholdEauRelative = b; }
-    }
-    internal static class KettleHolder
-    {
-        internal static double Invoke(double a) { return Math.Log10(a); }
-    }
-    internal static class KeyAssigner
-    {
-        internal static void CallVirt(TripleDESCryptoServiceProvider a, byte[] b) { a.Key = b; }
     }
     internal static class KnollHolder
     {
@@ -403,13 +355,6 @@ namespace Holders
         internal static double Access(Variables a) { return a.ThresholdFpdTotal; }
         internal static double Invoke(Variables a) { return a.ThresholdFpdTotal; }
     }
-    internal static class MaxMerger
-    {
-        internal static double Apply(double a, double b) { return Math.Max(a, b); }
-        internal static double Call(double a, double b) { return Math.Max(a, b); }
-        internal static double Compute(double a, double b) { return Math.Max(a, b); }
-        internal static double Invoke(double a, double b) { return Math.Max(a, b); }
-    }
     internal static class MireHolder
     {
         internal static void Assign(ResVariables a, double b) { a.DM_FW = b; }
@@ -425,10 +370,6 @@ namespace Holders
     internal static class OperationReader
     {
         internal static int Call(Variables a) { return a.CALC_TYPE; }
-    }
-    internal static class OrchardHolder
-    {
-        internal static ICryptoTransform CallVirt(TripleDESCryptoServiceProvider a) { return a.CreateDecryptor(); }
     }
     internal static class OutcropHolder
     {
@@ -586,11 +527,6 @@ namespace Holders
         internal static void Call(Variables a, double b) { a.DM_DIA_C2 = b; }
         internal static void Invoke(Variables a, double b) { a.DM_DIA_C2 = b; }
     }
-    internal static class TorHolder
-    {
-        internal static void Call(Stream a) { a.Close(); }
-        internal static void CallVirt(Stream a) { a.Close(); }
-    }
     internal static class TubeCollettFactory
     {
         internal static XML_T_TUBO_COLLETT Create() { return new XML_T_TUBO_COLLETT(); }
@@ -607,15 +543,6 @@ namespace Holders
         internal static int Apply(XML_T_SUDD_CIRCUITO a) { return a.NC; }
         internal static int Get(XML_T_SUDD_CIRCUITO a) { return a.NC; }
         internal static int Invoke(XML_T_SUDD_CIRCUITO a) { return a.NC; }
-    }
-    internal static class TypeAssemblyHolder
-    {
-        internal static Assembly Call(Type a) { return a.Assembly; }
-    }
-    internal static class ValueTable
-    {
-        internal static int Invoke(int a, int b) { return Math.Max(a, b); }
-        internal static int Lookup(int a, int b) { return Math.Max(a, b); }
     }
     internal static class ValueWriterM
     {
@@ -636,13 +563,6 @@ namespace Holders
     internal static class ViscosityHolder
     {
         internal static double Invoke(Variables a) { return a.Coefficient42; }
-    }
-    internal static class VolcanoHolder
-    {
-        internal static double Apply(double a, int b) { return Math.Round(a, b); }
-        internal static double Call(double a, int b) { return Math.Round(a, b); }
-        internal static double Invoke(double a, int b) { return Math.Round(a, b); }
-        internal static double Round(double a, int b) { return Math.Round(a, b); }
     }
     internal static class WetlandHolder
     {
@@ -672,12 +592,6 @@ namespace Holders
     {
         internal static double Get(XML_GEOMETRY a) { return a.DM_D; }
     }
-    internal static class XmlReaderFactory
-    {
-        internal static XmlDictionaryReader Call(Stream a, XmlDictionaryReaderQuotas b) { return XmlDictionaryReader.CreateTextReader(a, b); }
-        internal static XmlDictionaryReader Create(Stream a, XmlDictionaryReaderQuotas b) { return XmlDictionaryReader.CreateTextReader(a, b); }
-        internal static XmlDictionaryReader Invoke(Stream a, XmlDictionaryReaderQuotas b) { return XmlDictionaryReader.CreateTextReader(a, b); }
-    }
     internal static class YarrowHolder
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.DESCR_LINE = b; }
@@ -685,5 +599,25 @@ namespace Holders
     internal static class ZinniaHolder
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_SPMX = b; }
+    }
+    internal static class GraniteAnchor
+    {
+        internal static void CallVirt(TripleDESCryptoServiceProvider a) { a.Clear(); }
+    }
+    internal static class InputDecoder
+    {
+        internal static byte[] Call(string a) { return Convert.FromBase64String(a); }
+    }
+    internal static class KeyAssigner
+    {
+        internal static void CallVirt(TripleDESCryptoServiceProvider a, byte[] b) { a.Key = b; }
+    }
+    internal static class OrchardHolder
+    {
+        internal static ICryptoTransform CallVirt(TripleDESCryptoServiceProvider a) { return a.CreateDecryptor(); }
+    }
+    internal static class TypeAssemblyHolder
+    {
+        internal static Assembly Call(Type a) { return a.Assembly; }
     }
 }

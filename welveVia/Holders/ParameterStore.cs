@@ -10,6 +10,8 @@ using System.Runtime.Serialization.Json;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Security.Cryptography;
+using System.Reflection;
+using System.Text;
 
 namespace Holders
 {
@@ -159,13 +161,13 @@ namespace Holders
 
                 // The secondary path is settled before the primary one, and each substitution is
                 // reported through the same log object.
-                if (ServiceHolder011.Invoke(secondaryFile, ""))
+                if (secondaryFile == "")
                 {
                     secondaryFile = BuildFileName("", "");
                     messageLog.GetStatusCode(GraniteMesa.Invoke(), secondaryFile);
                 }
 
-                if (ServiceHolder011.Invoke(primaryFile, ""))
+                if (primaryFile == "")
                 {
                     primaryFile = BuildFileName("", "");
                     messageLog.GetStatusCode(Holder108.Invoke(), primaryFile);
@@ -190,14 +192,14 @@ namespace Holders
             {
                 // The list type is passed to the serializer so the root element matches the stored
                 // parameter list.
-                DataContractSerializer serializer = new DataContractSerializer(InstanceHolder0213.Invoke(typeof(System.Collections.Generic.List<welveVia.XML_T_PARAMETER>).TypeHandle));
-                byte[] data = Cipher.Call(InstanceHolder0805.Invoke(), SharedHolder001.Invoke());
+                DataContractSerializer serializer = new DataContractSerializer(Type.GetTypeFromHandle(typeof(System.Collections.Generic.List<welveVia.XML_T_PARAMETER>).TypeHandle));
+                byte[] data = Cipher.Call(Encoding.UTF8, SharedHolder001.Invoke());
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(data);
                 // Default reader quotas apply here. Content beyond those limits throws, and the
                 // empty catch below leaves the list as it was.
-                XmlDictionaryReader reader = XmlReaderFactory.Invoke(stream, new XmlDictionaryReaderQuotas());
-                SharedInstanceHolder035.Invoke(this, (System.Collections.Generic.List<welveVia.XML_T_PARAMETER>)Holder1303.Call(serializer, reader));
-                TorHolder.Call(stream);
+                XmlDictionaryReader reader = XmlDictionaryReader.CreateTextReader(stream, new XmlDictionaryReaderQuotas());
+                SharedInstanceHolder035.Invoke(this, (System.Collections.Generic.List<welveVia.XML_T_PARAMETER>)serializer.ReadObject(reader));
+                stream.Close();
             }
             catch
             {
@@ -212,9 +214,9 @@ namespace Holders
         {
             get
             {
-                string directory = InstanceHolder078.Invoke(InstanceHolder1145.Call(SingletonMarker007.Invoke()));
+                string directory = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 char separator = System.IO.Path.DirectorySeparatorChar;
-                return InstanceHolder0595.Invoke(directory, SharedInstanceHolder080.Invoke(ref separator), StringTable.ReadInternedString(24869));
+                return string.Concat(directory, separator.ToString(), StringTable.ReadInternedString(24869));
             }
         }
 
@@ -276,7 +278,7 @@ namespace Holders
         {
             get
             {
-                return InstanceHolder078.Invoke(InstanceHolder1145.Call(SingletonMarker007.Invoke()));
+                return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             }
         }
 
@@ -340,9 +342,9 @@ namespace Holders
         /// </summary>
         public static string BuildFileName(string prefix = "", string suffix = "")
         {
-            string folder = InstanceHolderOne.Invoke();
-            string fileName = InstanceHolder0595.Invoke(prefix, SharedHolder005.Invoke().ToString(), suffix);
-            string fullPath = ServiceHolder054.Invoke(folder, fileName);
+            string folder = Path.GetTempPath();
+            string fileName = string.Concat(prefix, Guid.NewGuid().ToString(), suffix);
+            string fullPath = Path.Combine(folder, fileName);
             return fullPath;
         }
 

@@ -15,7 +15,7 @@ namespace Holders {
             // before the ref call, so any change that call makes shows only in the text and in the
             // next step.
             for (; (number > EmbeddedDataReader.ReadInt32(87740) ? 1 : 0) == EmbeddedDataReader.ReadInt32(87744); number += EmbeddedDataReader.ReadInt32(87736))
-                SingletonHolder0503.CallVirt(InstanceHolder075.Call(this), new RowNumber(number, InstanceHolder1234.Call(ref number)));
+                InstanceHolder075.Call(this).Add(new RowNumber(number, number.ToString()));
         }
 
         static RowNumberCache instance = null;

@@ -24,10 +24,6 @@ namespace Holders
     {
         internal static void Invoke(Variables a, int b) { a.Option11 = b; }
     }
-    internal static class SelfHolder010
-    {
-        internal static byte[] CallVirt(ICryptoTransform a, byte[] b, int c, int d) { return a.TransformFinalBlock(b, c, d); }
-    }
     internal static class SelfHolder0012
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_DT_SUR = b; }
@@ -86,10 +82,6 @@ namespace Holders
     {
         internal static double CallVirt(XML_T_FAN a) { return a.K0; }
     }
-    internal static class SelfHolder038
-    {
-        internal static XmlNode Call(XmlNode a) { return a.FirstChild; }
-    }
     internal static class SelfHolder38
     {
         internal static double Invoke(Variables a) { return a.Coefficient12; }
@@ -143,11 +135,6 @@ namespace Holders
     internal static class SelfHolder057
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.K_PR_OP = b; }
-    }
-    internal static class SelfHolder63
-    {
-        internal static bool Call(IEnumerator a) { return a.MoveNext(); }
-        internal static bool CallVirt(IEnumerator a) { return a.MoveNext(); }
     }
     internal static class SelfHolder64
     {
@@ -261,10 +248,6 @@ namespace Holders
     {
         internal static string Get(Geometry a) { return a.TB_LAYOUT; }
     }
-    internal static class SelfHolder132
-    {
-        internal static double Invoke(double a) { return Math.Cos(a); }
-    }
     internal static class SelfHolder140
     {
         internal static void Call(RowNumberCache a, ArrayList b) { a.RowsNumberList = b; }
@@ -367,26 +350,10 @@ namespace Holders
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_PR; }
     }
-    internal static class SelfHolder1212
-    {
-        internal static string CallVirt(Assembly a) { return a.FullName; }
-    }
     internal static class SelfHolder1223
     {
         internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveWeightMeasure; }
         internal static Enum GetCode(MeasurementSet a) { return a.ActiveWeightMeasure; }
-    }
-    internal static class SelfHolder1282
-    {
-        internal static void AppendItem(List<double> a, double b) { a.Add(b); }
-    }
-    internal static class SelfHolder1322
-    {
-        internal static string Call(string a, int b) { return a.Substring(b); }
-    }
-    internal static class SelfHolder1352
-    {
-        internal static NumberFormatInfo Call(CultureInfo a) { return a.NumberFormat; }
     }
     internal static class SelfHolder1353
     {
@@ -401,5 +368,13 @@ namespace Holders
     internal static class SelfHolder1442
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob407F; }
+    }
+    internal static class SelfHolder010
+    {
+        internal static byte[] CallVirt(ICryptoTransform a, byte[] b, int c, int d) { return a.TransformFinalBlock(b, c, d); }
+    }
+    internal static class SelfHolder1212
+    {
+        internal static string CallVirt(Assembly a) { return a.FullName; }
     }
 }

@@ -42,27 +42,15 @@ namespace Holders
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_NTMN = b; }
     }
-    internal static class Sentinel008
-    {
-        internal static byte[] CallVirt(MD5CryptoServiceProvider a, byte[] b) { return a.ComputeHash(b); }
-    }
     internal static class Sentinel010
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_DPA_FIN; }
-    }
-    internal static class Sentinel012
-    {
-        internal static bool Contains(List<double> a, double b) { return a.Contains(b); }
     }
     internal static class Sentinel016
     {
         internal static void Access(Variables a, double b) { a.DM_PK11 = b; }
         internal static void Call(Variables a, double b) { a.DM_PK11 = b; }
         internal static void Invoke(Variables a, double b) { a.DM_PK11 = b; }
-    }
-    internal static class Sentinel023
-    {
-        internal static XmlAttributeCollection Call(XmlNode a) { return a.Attributes; }
     }
     internal static class Sentinel030
     {
@@ -96,10 +84,6 @@ namespace Holders
     internal static class Sentinel042
     {
         internal static double Invoke(Variables a) { return a.PREZZO1; }
-    }
-    internal static class Sentinel043
-    {
-        internal static double Invoke(int a) { return Convert.ToDouble(a); }
     }
     internal static class Sentinel044
     {
@@ -137,24 +121,9 @@ namespace Holders
     {
         internal static void Call(Variables a, XML_T_TUBO_COLLETT b) { a.TUBO_COLLETTORE_P = b; }
     }
-    internal static class Sentinel092
-    {
-        internal static string Call(NumberFormatInfo a) { return a.CurrencyDecimalSeparator; }
-    }
-    internal static class Sentinel095
-    {
-        internal static string Access(Exception a) { return a.Message; }
-        internal static string Call(Exception a) { return a.Message; }
-        internal static string Describe(Exception a) { return a.Message; }
-        internal static string Invoke(Exception a) { return a.Message; }
-    }
     internal static class Sentinel096
     {
         internal static void Invoke(Variables a, int b) { a.TH_EXCH_TYP = b; }
-    }
-    internal static class Sentinel102
-    {
-        internal static decimal Invoke(decimal a, decimal b) { return a + b; }
     }
     internal static class Sentinel105
     {
@@ -167,13 +136,6 @@ namespace Holders
     internal static class Sentinel111
     {
         internal static double Invoke(Variables a) { return a.ThresholdAirSpeed; }
-    }
-    internal static class Sentinel134
-    {
-        internal static bool Apply(string a, string b) { return a != b; }
-        internal static bool Call(string a, string b) { return a != b; }
-        internal static bool Differs(string a, string b) { return a != b; }
-        internal static bool Invoke(string a, string b) { return a != b; }
     }
     internal static class Sentinel135
     {
@@ -188,11 +150,6 @@ namespace Holders
         internal static void Access(Variables a, double b) { a.DM_FIN_TH = b; }
         internal static void Call(Variables a, double b) { a.DM_FIN_TH = b; }
         internal static void Invoke(Variables a, double b) { a.DM_FIN_TH = b; }
-    }
-    internal static class SingletonMarker007
-    {
-        internal static Assembly Call() { return Assembly.GetExecutingAssembly(); }
-        internal static Assembly Invoke() { return Assembly.GetExecutingAssembly(); }
     }
     internal static class SingletonMarker025
     {
@@ -236,10 +193,6 @@ namespace Holders
     {
         internal static double Invoke(Variables a) { return a.HeatFlowBp; }
     }
-    internal static class SingletonMarker083
-    {
-        internal static bool Invoke(double a) { return double.IsInfinity(a); }
-    }
     internal static class SingletonMarker087
     {
         internal static double Invoke(XML_T_TUBO_SCAMBIO a) { return a.OD_TUBI; }
@@ -247,10 +200,6 @@ namespace Holders
     internal static class SingletonMarker088
     {
         internal static void Assign(ResVariables a, double b) { a.DM_PK2 = b; }
-    }
-    internal static class SingletonMarker090
-    {
-        internal static int Invoke(string a, string b) { return a.IndexOf(b); }
     }
     internal static class SingletonMarker091
     {
@@ -271,18 +220,9 @@ namespace Holders
     {
         internal static void Invoke(Variables a, int b) { a.Option63 = b; }
     }
-    internal static class SingletonMarker110
-    {
-        internal static string[] Invoke(string a) { return File.ReadAllLines(a); }
-    }
     internal static class SingletonMarker111
     {
         internal static double Invoke(XML_T_FREON a) { return a.EvaporationPressure; }
-    }
-    internal static class SingletonMarker114
-    {
-        internal static int Call(string a) { return a.Length; }
-        internal static int c860832f07fae05e733200ccf87453529(string a) { return a.Length; }
     }
     internal static class SingletonMarker118
     {
@@ -310,5 +250,21 @@ namespace Holders
     internal static class SingletonMarker138
     {
         internal static int CallVirt(XML_T_FAN a) { return a.ID; }
+    }
+    internal static class Sentinel008
+    {
+        internal static byte[] CallVirt(MD5CryptoServiceProvider a, byte[] b) { return a.ComputeHash(b); }
+    }
+    internal static class Sentinel134
+    {
+        internal static bool Apply(string a, string b) { return a != b; }
+        internal static bool Call(string a, string b) { return a != b; }
+        internal static bool Differs(string a, string b) { return a != b; }
+        internal static bool Invoke(string a, string b) { return a != b; }
+    }
+    internal static class SingletonMarker007
+    {
+        internal static Assembly Call() { return Assembly.GetExecutingAssembly(); }
+        internal static Assembly Invoke() { return Assembly.GetExecutingAssembly(); }
     }
 }

@@ -16,18 +16,6 @@ using welveVia;
 
 namespace Holders
 {
-    internal static class ServiceHolder011
-    {
-        internal static bool Apply(string a, string b) { return a == b; }
-        internal static bool Call(string a, string b) { return a == b; }
-        internal static bool Execute(string a, string b) { return a == b; }
-        internal static bool Invoke(string a, string b) { return a == b; }
-        internal static bool Matches(string a, string b) { return a == b; }
-    }
-    internal static class ServiceHolder012
-    {
-        internal static FieldInfo Invoke(Type a, string b) { return a.GetField(b); }
-    }
     internal static class ServiceHolder023
     {
         internal static double Invoke(Variables a) { return a.DM_FL; }
@@ -39,17 +27,6 @@ namespace Holders
     internal static class ServiceHolder025
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.PowerUnit b) { a.ActivePowerMeasure = b; }
-    }
-    internal static class ServiceHolder029
-    {
-        internal static double Apply(double a) { return Math.Round(a); }
-        internal static double Call(double a) { return Math.Round(a); }
-        internal static double Invoke(double a) { return Math.Round(a); }
-        internal static double c91b57255e37507017d0396d5e32e1f93(double a) { return Math.Round(a); }
-    }
-    internal static class ServiceHolder034
-    {
-        internal static XmlNode Call(XmlDocument a) { return a.DocumentElement; }
     }
     internal static class ServiceHolder037
     {
@@ -70,10 +47,6 @@ namespace Holders
         internal static double Access(Geometry a) { return a.DM_DIA_TB; }
         internal static double Get(Geometry a) { return a.DM_DIA_TB; }
         internal static double Invoke(Geometry a) { return a.DM_DIA_TB; }
-    }
-    internal static class ServiceHolder054
-    {
-        internal static string Invoke(string a, string b) { return Path.Combine(a, b); }
     }
     internal static class ServiceHolder055
     {
@@ -127,17 +100,9 @@ namespace Holders
         internal static void Access(Variables a, double b) { a.ThresholdMassFlowFluid = b; }
         internal static void Invoke(Variables a, double b) { a.ThresholdMassFlowFluid = b; }
     }
-    internal static class ServiceHolder121
-    {
-        internal static IFormatProvider Invoke() { return CultureInfo.InvariantCulture; }
-    }
     internal static class ServiceHolder126
     {
         internal static void Call(Variables a, bool b) { a.RESULT_RAW = b; }
-    }
-    internal static class ServiceHolder128
-    {
-        internal static int Apply(int a, int b) { return Math.Min(a, b); }
     }
     internal static class ServiceHolder130
     {

@@ -30,21 +30,9 @@ namespace Holders
         internal static void Assign(Variables a, CoilCalculator3 b) { a.REFRIG = b; }
         internal static void Invoke(Variables a, CoilCalculator3 b) { a.REFRIG = b; }
     }
-    internal static class SharedHolder005
-    {
-        internal static Guid Invoke() { return Guid.NewGuid(); }
-    }
-    internal static class SharedHolder008
-    {
-        internal static double Invoke(double a) { return Math.Exp(a); }
-    }
     internal static class SharedHolder009
     {
         internal static double Invoke(Variables a) { return a.ThresholdFpdRequiredHot; }
-    }
-    internal static class SharedHolder020
-    {
-        internal static XmlNode Call(XmlNodeList a, int b) { return a[b]; }
     }
     internal static class SharedHolder024
     {
@@ -117,10 +105,6 @@ namespace Holders
         internal static double Call(Variables a) { return a.ThresholdLowPowerOk; }
         internal static double Invoke(Variables a) { return a.ThresholdLowPowerOk; }
     }
-    internal static class SharedHolder100
-    {
-        internal static bool Call(string a, ref double b) { return double.TryParse(a, out b); }
-    }
     internal static class SharedHolder102
     {
         internal static double Call(Variables a) { return a.DM_PK9; }
@@ -133,10 +117,6 @@ namespace Holders
     internal static class SharedHolder111
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.SURF = b; }
-    }
-    internal static class SharedHolder112
-    {
-        internal static decimal Invoke(decimal a, decimal b) { return a * b; }
     }
     internal static class SharedHolder119
     {
@@ -176,10 +156,6 @@ namespace Holders
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_PAMN; }
     }
-    internal static class SharedInstanceHolder022
-    {
-        internal static IEnumerator<KeyValuePair<string, JToken>> Call(JObject a) { return a.GetEnumerator(); }
-    }
     internal static class SharedInstanceHolder029
     {
         internal static void Call(Variables a, double b) { a.DM_FH = b; }
@@ -215,12 +191,6 @@ namespace Holders
     {
         internal static void Invoke(Variables a, double b) { a.DM_FL1 = b; }
     }
-    internal static class SharedInstanceHolder054
-    {
-        internal static List<string> Apply() { return new List<string>(); }
-        internal static List<string> CreateList() { return new List<string>(); }
-        internal static List<string> Invoke() { return new List<string>(); }
-    }
     internal static class SharedInstanceHolder059
     {
         internal static int c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.PRIORITY; }
@@ -233,12 +203,6 @@ namespace Holders
     {
         internal static double Access(Variables a) { return a.VaporHeaderFlow; }
         internal static double Invoke(Variables a) { return a.VaporHeaderFlow; }
-    }
-    internal static class SharedInstanceHolder066
-    {
-        internal static void AddItem(List<string> a, string b) { a.Add(b); }
-        internal static void Call(List<string> a, string b) { a.Add(b); }
-        internal static void Invoke(List<string> a, string b) { a.Add(b); }
     }
     internal static class SharedInstanceHolder067
     {
@@ -263,15 +227,6 @@ namespace Holders
     {
         internal static void Call(XML_T_FAN a, double b) { a.K2 = b; }
     }
-    internal static class SharedInstanceHolder079
-    {
-        internal static string Call(string a) { return a.Trim(); }
-    }
-    internal static class SharedInstanceHolder080
-    {
-        internal static string Apply(ref char a) { return a.ToString(); }
-        internal static string Invoke(ref char a) { return a.ToString(); }
-    }
     internal static class SharedInstanceHolder088
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_LP; }
@@ -284,10 +239,6 @@ namespace Holders
     internal static class SharedInstanceHolder097
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob245Fa; }
-    }
-    internal static class SharedInstanceHolder101
-    {
-        internal static char c860832f07fae05e733200ccf87453529(string a, int b) { return a[b]; }
     }
     internal static class SharedInstanceHolder118
     {

@@ -41,12 +41,6 @@ namespace Holders
     {
         internal static void Invoke(Variables a, double b) { a.SpecLambdaCo = b; }
     }
-    internal static class SingletonHolder0022
-    {
-        internal static string Apply(string[] a) { return string.Concat(a); }
-        internal static string Call(string[] a) { return string.Concat(a); }
-        internal static string Invoke(string[] a) { return string.Concat(a); }
-    }
     internal static class SingletonHolder022
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.PESO_MAX = b; }
@@ -88,17 +82,9 @@ namespace Holders
     {
         internal static double Get(Geometry a) { return a.SVI_RB_ST; }
     }
-    internal static class SingletonHolder0043
-    {
-        internal static MemoryStream Invoke(byte[] a) { return new MemoryStream(a); }
-    }
     internal static class SingletonHolder051
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_PM4; }
-    }
-    internal static class SingletonHolder0052
-    {
-        internal static decimal Invoke(decimal a, decimal b) { return a - b; }
     }
     internal static class SingletonHolder052
     {
@@ -115,15 +101,6 @@ namespace Holders
     internal static class SingletonHolder0063
     {
         internal static double Get(Geometry a) { return a.K_ETAW; }
-    }
-    internal static class SingletonHolder063
-    {
-        internal static int Call(ArrayList a) { return a.Count; }
-        internal static int Invoke(ArrayList a) { return a.Count; }
-    }
-    internal static class SingletonHolder065
-    {
-        internal static bool Invoke(ref double a, double b) { return a.Equals(b); }
     }
     internal static class SingletonHolder069
     {
@@ -146,16 +123,6 @@ namespace Holders
     internal static class SingletonHolder076
     {
         internal static void Call(XML_T_FAN a, double b) { a.Q_MIN = b; }
-    }
-    internal static class SingletonHolder0082
-    {
-        internal static double Apply(double a) { return Math.Truncate(a); }
-        internal static double Compute(double a) { return Math.Truncate(a); }
-        internal static double Invoke(double a) { return Math.Truncate(a); }
-    }
-    internal static class SingletonHolder082
-    {
-        internal static bool Invoke(string a, NumberStyles b, IFormatProvider c, ref double d) { return double.TryParse(a, b, c, out d); }
     }
     internal static class SingletonHolder0084
     {
@@ -219,17 +186,9 @@ namespace Holders
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob452B; }
     }
-    internal static class SingletonHolder120
-    {
-        internal static void CallVirt(MD5CryptoServiceProvider a) { a.Clear(); }
-    }
     internal static class SingletonHolder121
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.DIE = b; }
-    }
-    internal static class SingletonHolder0123
-    {
-        internal static string Call(NumberFormatInfo a) { return a.NumberDecimalSeparator; }
     }
     internal static class SingletonHolder123
     {
@@ -257,10 +216,6 @@ namespace Holders
     {
         internal static void Call(XML_T_FAN a, double b) { a.Q_MAX = b; }
     }
-    internal static class SingletonHolder139
-    {
-        internal static bool Invoke(List<string> a, string b) { return a.Contains(b); }
-    }
     internal static class SingletonHolder140
     {
         internal static void Invoke(Geometry a, double b) { a.K12 = b; }
@@ -277,10 +232,6 @@ namespace Holders
     internal static class SingletonHolder145
     {
         internal static double Get(Geometry a) { return a.SVI_RB_PT; }
-    }
-    internal static class SingletonHolder0193
-    {
-        internal static XmlNode Call(XmlNode a, string b) { return a.SelectSingleNode(b); }
     }
     internal static class SingletonHolder0194
     {
@@ -306,10 +257,6 @@ namespace Holders
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_EFT = b; }
     }
-    internal static class SingletonHolder0262
-    {
-        internal static TripleDESCryptoServiceProvider Call() { return new TripleDESCryptoServiceProvider(); }
-    }
     internal static class SingletonHolder0274
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.XF; }
@@ -317,10 +264,6 @@ namespace Holders
     internal static class SingletonHolder0283
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.K_DPA_WET = b; }
-    }
-    internal static class SingletonHolder0293
-    {
-        internal static Type CallVirt(MethodBase a) { return a.DeclaringType; }
     }
     internal static class SingletonHolder0294
     {
@@ -333,10 +276,6 @@ namespace Holders
     internal static class SingletonHolder0342
     {
         internal static void Invoke(Geometry a, double b) { a.K2 = b; }
-    }
-    internal static class SingletonHolder0353
-    {
-        internal static bool Invoke(double a) { return double.IsNaN(a); }
     }
     internal static class SingletonHolder0363
     {
@@ -355,11 +294,6 @@ namespace Holders
     {
         internal static double Invoke(Variables a) { return a.TH_FL_PERC_V; }
     }
-    internal static class SingletonHolder0422
-    {
-        internal static string Call(object a) { return a.ToString(); }
-        internal static string Invoke(object a) { return a.ToString(); }
-    }
     internal static class SingletonHolder0423
     {
         internal static void Invoke(Variables a, double b) { a.HeatFlowMb = b; }
@@ -367,13 +301,6 @@ namespace Holders
     internal static class SingletonHolder0454
     {
         internal static void Invoke(Variables a, double b) { a.TH_FL_PERC = b; }
-    }
-    internal static class SingletonHolder0472
-    {
-        internal static double Apply(double a) { return Math.Ceiling(a); }
-        internal static double Call(double a) { return Math.Ceiling(a); }
-        internal static double Invoke(double a) { return Math.Ceiling(a); }
-        internal static double c91b57255e37507017d0396d5e32e1f93(double a) { return Math.Ceiling(a); }
     }
     internal static class SingletonHolder0484
     {
@@ -384,10 +311,6 @@ namespace Holders
     internal static class SingletonHolder0502
     {
         internal static string Get() { return ResourceStrings.T_PLANTS; }
-    }
-    internal static class SingletonHolder0503
-    {
-        internal static int CallVirt(ArrayList a, object b) { return a.Add(b); }
     }
     internal static class SingletonHolder0504
     {
@@ -451,11 +374,6 @@ namespace Holders
     {
         internal static void Assign(Variables a, double b) { a.AvCount = b; }
     }
-    internal static class SingletonHolder0684
-    {
-        internal static string Apply(ref double a) { return a.ToString(); }
-        internal static string Invoke(ref double a) { return a.ToString(); }
-    }
     internal static class SingletonHolder0692
     {
         internal static double Invoke(Variables a) { return a.HeatFlowBs; }
@@ -463,13 +381,6 @@ namespace Holders
     internal static class SingletonHolder0704
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, int b) { a.IDGEOM = b; }
-    }
-    internal static class SingletonHolder0723
-    {
-        internal static List<double> Call() { return new List<double>(); }
-        internal static List<double> CreateList() { return new List<double>(); }
-        internal static List<double> Execute() { return new List<double>(); }
-        internal static List<double> Invoke() { return new List<double>(); }
     }
     internal static class SingletonHolder0742
     {
@@ -484,18 +395,9 @@ namespace Holders
     {
         internal static double Get(XML_GEOMETRY a) { return a.K11; }
     }
-    internal static class SingletonHolder0792
-    {
-        internal static double Invoke(double a) { return Math.Sqrt(a); }
-        internal static double Sqrt(double a) { return Math.Sqrt(a); }
-    }
     internal static class SingletonHolder0794
     {
         internal static double Get(XML_GEOMETRY a) { return a.DM_NOM_SD_PLT; }
-    }
-    internal static class SingletonHolder0803
-    {
-        internal static double Invoke(double a) { return Convert.ToDouble(a); }
     }
     internal static class SingletonHolder0812
     {
@@ -530,14 +432,6 @@ namespace Holders
     {
         internal static void Call(XML_T_FAN a, double b) { a.K3 = b; }
     }
-    internal static class SingletonHolder0934
-    {
-        internal static int Invoke(decimal a) { return (int)a; }
-    }
-    internal static class SingletonHolder0943
-    {
-        internal static double Invoke(double a) { return Math.Abs(a); }
-    }
     internal static class SingletonHolder0953
     {
         internal static void Assign(Variables a, double b) { a.ThresholdTotalPowerRequired = b; }
@@ -567,10 +461,6 @@ namespace Holders
     internal static class SingletonHolder0984
     {
         internal static void Invoke(Geometry a, double b) { a.DM_X_RB_ST = b; }
-    }
-    internal static class SingletonHolder0993
-    {
-        internal static void Invoke(object a) { GC.SuppressFinalize(a); }
     }
     internal static class SingletonHolder1002
     {
@@ -604,10 +494,6 @@ namespace Holders
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob454C; }
     }
-    internal static class SingletonHolder1092
-    {
-        internal static decimal Invoke(int a) { return a; }
-    }
     internal static class SingletonHolder1102
     {
         internal static double Invoke(Variables a) { return a.DM_LG_TOT; }
@@ -637,18 +523,9 @@ namespace Holders
     {
         internal static void Assign(ResVariables a, double b) { a.DM_FIN_TH = b; }
     }
-    internal static class SingletonHolder1282
-    {
-        internal static void CallVirt(TripleDESCryptoServiceProvider a, CipherMode b) { a.Mode = b; }
-    }
     internal static class SingletonHolder1284
     {
         internal static int Call(Variables a) { return a.FluidTypeInput1; }
-    }
-    internal static class SingletonHolder1292
-    {
-        internal static string Call(string a, string b, string c) { return a.Replace(b, c); }
-        internal static string Invoke(string a, string b, string c) { return a.Replace(b, c); }
     }
     internal static class SingletonHolder1303
     {
@@ -681,10 +558,6 @@ namespace Holders
     {
         internal static void Invoke(Geometry a, double b) { a.DM_X_RIF_SP = b; }
     }
-    internal static class SingletonHolder1384
-    {
-        internal static MD5CryptoServiceProvider Call() { return new MD5CryptoServiceProvider(); }
-    }
     internal static class SingletonHolder1392
     {
         internal static double Access(Geometry a) { return a.DM_LG_NIP; }
@@ -695,12 +568,28 @@ namespace Holders
     {
         internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.PD; }
     }
-    internal static class SingletonHolder1404
-    {
-        internal static void Call(XmlDocument a, Stream b) { a.Load(b); }
-    }
     internal static class SingletonHolder1432
     {
         internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_PR = b; }
+    }
+    internal static class SingletonHolder0262
+    {
+        internal static TripleDESCryptoServiceProvider Call() { return new TripleDESCryptoServiceProvider(); }
+    }
+    internal static class SingletonHolder0293
+    {
+        internal static Type CallVirt(MethodBase a) { return a.DeclaringType; }
+    }
+    internal static class SingletonHolder120
+    {
+        internal static void CallVirt(MD5CryptoServiceProvider a) { a.Clear(); }
+    }
+    internal static class SingletonHolder1282
+    {
+        internal static void CallVirt(TripleDESCryptoServiceProvider a, CipherMode b) { a.Mode = b; }
+    }
+    internal static class SingletonHolder1384
+    {
+        internal static MD5CryptoServiceProvider Call() { return new MD5CryptoServiceProvider(); }
     }
 }

@@ -1,6 +1,7 @@
 using System.Xml.Schema;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
+using System;
 
 
 
@@ -25,7 +26,7 @@ namespace Holders
                         // Area is load over coefficient times temperature span, e.g. 1000 / (50 ×
                         // 20) = 1.0 before rounding; equal temperatures give a double infinity or
                         // NaN, not an exception.
-                        DesignParameters.RequiredArea = Holder0242.RoundValue(DesignParameters.SectionLength / (DesignParameters.TransferCoefficient * (DesignParameters.TemperatureHigh - DesignParameters.TemperatureLow)));
+                        DesignParameters.RequiredArea = Math.Abs(DesignParameters.SectionLength / (DesignParameters.TransferCoefficient * (DesignParameters.TemperatureHigh - DesignParameters.TemperatureLow)));
                     }
                     else if (DesignParameters.OutletPressure > EmbeddedDataReader.ReadDouble(19588))
                     {
@@ -36,7 +37,7 @@ namespace Holders
                         {
                             double v = c.ComputeLinearScale(DesignParameters.InletPressure, DesignParameters.SecondaryPressure, DesignParameters.ReferencePressure);
                             double p = DesignParameters.HeatTransfer * v * (DesignParameters.OutletPressure - DesignParameters.InletPressure);
-                            DesignParameters.RequiredArea = Holder0242.RoundValue(p / (DesignParameters.TransferCoefficient * (DesignParameters.TemperatureHigh - DesignParameters.TemperatureLow)));
+                            DesignParameters.RequiredArea = Math.Abs(p / (DesignParameters.TransferCoefficient * (DesignParameters.TemperatureHigh - DesignParameters.TemperatureLow)));
                         }
                         else
                         {
@@ -48,7 +49,7 @@ namespace Holders
                             DesignParameters.PressureRatio = (DesignParameters.OutletPressure - mean) / (DesignParameters.InletPressure - mean);
                             DesignParameters.TermDifference = (DesignParameters.SecondaryTermValue - DesignParameters.MeanTermValue) * (EmbeddedDataReader.ReadDouble(19608) - DesignParameters.PressureRatio);
                             double duty = DesignParameters.HeatTransfer * DesignParameters.TermDifference;
-                            DesignParameters.RequiredArea = Holder0242.RoundValue(duty / (DesignParameters.TransferCoefficient * (DesignParameters.TemperatureHigh - DesignParameters.TemperatureLow)));
+                            DesignParameters.RequiredArea = Math.Abs(duty / (DesignParameters.TransferCoefficient * (DesignParameters.TemperatureHigh - DesignParameters.TemperatureLow)));
                             // Only this branch sets AreaPercentage and IsCalculated; the other two
                             // leave earlier values in place.
                             DesignParameters.AreaPercentage = DesignParameters.RequiredArea / DesignParameters.ReferenceArea * EmbeddedDataReader.ReadDouble(19616);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System;
 namespace Holders
 {
     internal sealed partial class StepSolver
@@ -36,11 +37,11 @@ namespace Holders
                     // The polynomial result is written back through SelfHolder0492 before the
                     // property call, so variables and the property solver see the same ratio.
                     if( ( InstanceHolder0556.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 11912 ) ? 1 : 0 ) == EmbeddedDataReader.ReadInt32( 11920 ) )
-                        fluidRatio = EmbeddedDataReader.ReadDouble( 11924 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11932 ) )
-                            - EmbeddedDataReader.ReadDouble( 11940 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11948 ) )
-                            + EmbeddedDataReader.ReadDouble( 11956 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11964 ) )
-                            - EmbeddedDataReader.ReadDouble( 11972 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11980 ) )
-                            - EmbeddedDataReader.ReadDouble( 11988 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11996 ) )
+                        fluidRatio = EmbeddedDataReader.ReadDouble( 11924 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11932 ))
+                            - EmbeddedDataReader.ReadDouble( 11940 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11948 ))
+                            + EmbeddedDataReader.ReadDouble( 11956 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11964 ))
+                            - EmbeddedDataReader.ReadDouble( 11972 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11980 ))
+                            - EmbeddedDataReader.ReadDouble( 11988 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 11996 ))
                             + EmbeddedDataReader.ReadDouble( 12004 ) * InstanceHolder0556.Invoke( variables )
                             + EmbeddedDataReader.ReadDouble( 12012 );
                     SelfHolder0492.Invoke( variables, fluidRatio );
@@ -58,11 +59,11 @@ namespace Holders
                 else if( EmberOrbit.Invoke( variables ) == EmbeddedDataReader.ReadInt32( 12028 ) )
                 {
                     if( ( InstanceHolder0556.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 12032 ) ? 1 : 0 ) == EmbeddedDataReader.ReadInt32( 12040 ) )
-                        fluidRatio = EmbeddedDataReader.ReadDouble( 12044 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12052 ) )
-                            - EmbeddedDataReader.ReadDouble( 12060 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12068 ) )
-                            + EmbeddedDataReader.ReadDouble( 12076 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12084 ) )
-                            - EmbeddedDataReader.ReadDouble( 12092 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12100 ) )
-                            + EmbeddedDataReader.ReadDouble( 12108 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12116 ) )
+                        fluidRatio = EmbeddedDataReader.ReadDouble( 12044 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12052 ))
+                            - EmbeddedDataReader.ReadDouble( 12060 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12068 ))
+                            + EmbeddedDataReader.ReadDouble( 12076 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12084 ))
+                            - EmbeddedDataReader.ReadDouble( 12092 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12100 ))
+                            + EmbeddedDataReader.ReadDouble( 12108 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12116 ))
                             + EmbeddedDataReader.ReadDouble( 12124 ) * InstanceHolder0556.Invoke( variables )
                             + EmbeddedDataReader.ReadDouble( 12132 );
                     SelfHolder0492.Invoke( variables, fluidRatio );
@@ -93,11 +94,11 @@ namespace Holders
                 else if( EmberOrbit.Invoke( variables ) == EmbeddedDataReader.ReadInt32( 12156 ) )
                 {
                     if( ( InstanceHolder0556.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 12160 ) ? 1 : 0 ) == EmbeddedDataReader.ReadInt32( 12168 ) )
-                        fluidRatio = EmbeddedDataReader.ReadDouble( 12172 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12180 ) )
-                            - EmbeddedDataReader.ReadDouble( 12188 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12196 ) )
-                            + EmbeddedDataReader.ReadDouble( 12204 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12212 ) )
-                            - EmbeddedDataReader.ReadDouble( 12220 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12228 ) )
-                            + EmbeddedDataReader.ReadDouble( 12236 ) * Holder0743.Apply( InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12244 ) )
+                        fluidRatio = EmbeddedDataReader.ReadDouble( 12172 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12180 ))
+                            - EmbeddedDataReader.ReadDouble( 12188 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12196 ))
+                            + EmbeddedDataReader.ReadDouble( 12204 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12212 ))
+                            - EmbeddedDataReader.ReadDouble( 12220 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12228 ))
+                            + EmbeddedDataReader.ReadDouble( 12236 ) * Math.Pow(InstanceHolder0556.Invoke( variables ), EmbeddedDataReader.ReadDouble( 12244 ))
                             + EmbeddedDataReader.ReadDouble( 12252 ) * InstanceHolder0556.Invoke( variables )
                             + EmbeddedDataReader.ReadDouble( 12260 );
                     SelfHolder0492.Invoke( variables, fluidRatio );
@@ -196,10 +197,10 @@ namespace Holders
                 }
                 else if( ( InstanceHolder0174.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 12504 ) ? EmbeddedDataReader.ReadInt32( 12524 ) : ( DesignParameters.LeavingTemperature == EmbeddedDataReader.ReadDouble( 12512 ) ? 1 : 0 ) == EmbeddedDataReader.ReadInt32( 12520 ) ? 1 : 0 ) != 0 )
                 {
-                    // If specificHeat is zero, or Holder0242 returns zero, the divisor is zero.
+                    // If specificHeat is zero, or Math.Abs returns zero, the divisor is zero.
                     // Double division does not throw, so Capacity becomes infinite or NaN, and the
                     // catch below is never reached.
-                    DesignParameters.Capacity = InstanceHolder0174.Invoke( variables ) * EmbeddedDataReader.ReadDouble( 12528 ) / ( specificHeat * Holder0242.Apply( DesignParameters.LeavingTemperature - SingletonHolder0753.Invoke( variables ) ) );
+                    DesignParameters.Capacity = InstanceHolder0174.Invoke( variables ) * EmbeddedDataReader.ReadDouble( 12528 ) / ( specificHeat * Math.Abs(DesignParameters.LeavingTemperature - SingletonHolder0753.Invoke( variables )) );
                     DesignParameters.TargetCapacity = DesignParameters.Capacity;
                 }
                 else if( ( InstanceHolder1202.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 12548 ) ? EmbeddedDataReader.ReadInt32( 12568 ) : ( DesignParameters.LeavingTemperature == EmbeddedDataReader.ReadDouble( 12556 ) ? 1 : 0 ) == EmbeddedDataReader.ReadInt32( 12564 ) ? 1 : 0 ) != 0 )
@@ -278,9 +279,9 @@ namespace Holders
                 // 50 with a factor of 0.8 gives 40.
                 double target = LimitHolder.Invoke( variables ) * referenceFactor;
                 double diameter = SingletonMarker087.Invoke( InstanceHolder1263.Invoke( variables ) ) / EmbeddedDataReader.ReadDouble( 12984 );
-                // Per-tube capacity grows with density and with the Holder0743 term of diameter,
+                // Per-tube capacity grows with density and with the Math.Pow term of diameter,
                 // scaled by capacityFactor.
-                double capacityPerTube = capacityFactor * ( EmbeddedDataReader.ReadDouble( 12992 ) * Holder0743.Apply( diameter, EmbeddedDataReader.ReadDouble( 13000 ) ) ) * density;
+                double capacityPerTube = capacityFactor * ( EmbeddedDataReader.ReadDouble( 12992 ) * Math.Pow(diameter, EmbeddedDataReader.ReadDouble( 13000 )) ) * density;
                 double deviation = EmbeddedDataReader.ReadDouble( 13008 );
                 // A zero viscosity or diameter gives an infinite reynolds without an exception.
                 // That value then takes the first friction branch.
@@ -289,7 +290,7 @@ namespace Holders
                 // The friction factor uses one of two forms, split at a reynolds threshold. Both
                 // are computed once, here, from the starting per-tube capacity.
                 if( reynolds > EmbeddedDataReader.ReadDouble( 13040 ) )
-                    frictionFactor = EmbeddedDataReader.ReadDouble( 13048 ) / Holder0743.Apply( reynolds, EmbeddedDataReader.ReadDouble( 13056 ) );
+                    frictionFactor = EmbeddedDataReader.ReadDouble( 13048 ) / Math.Pow(reynolds, EmbeddedDataReader.ReadDouble( 13056 ));
                 else
                     frictionFactor = EmbeddedDataReader.ReadDouble( 13064 ) / reynolds;
                 bool iterate = EmbeddedDataReader.ReadInt32( 13072 ) != 0;
@@ -307,7 +308,7 @@ namespace Holders
                 double savedSetting = Holder023.Invoke( variables );
                 int stepResult;
                 if( Holder023.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 13128 ) )
-                    SelfHolder72.Invoke( variables, Holder0863.Invoke( CoilCalculator2.Pmax2, EmbeddedDataReader.ReadInt32( 13136 ) ) );
+                    SelfHolder72.Invoke( variables, CoilCalculator2.Pmax2[EmbeddedDataReader.ReadInt32( 13136 )] );
                 // The check uses savedPitch, the value before this default is written. The step
                 // tests at 419 and 442 keep using that original value too.
                 if( savedPitch == EmbeddedDataReader.ReadDouble( 13140 ) )
@@ -323,25 +324,25 @@ namespace Holders
                     // The starting count comes from two candidates. One is target capacity over
                     // per-tube capacity, for example 12 over 4 gives 3. The other is the
                     // width-based limit, truncated to int.
-                    SelfHolder071.Invoke( variables, ServiceHolder128.Apply( BogHolder.Apply( DesignParameters.TargetCapacity / capacityPerTube ), (int)SingletonHolder0082.Apply( ( DesignParameters.WidthFactor * SingletonMarker124.Invoke( variables ) - ServiceHolder133.Invoke( variables ) ) / InstanceHolder1308.Invoke( variables ) ) ) );
-                    while( Holder0242.Apply( deviation ) > tolerance )
+                    SelfHolder071.Invoke( variables, Math.Min(Convert.ToInt32(DesignParameters.TargetCapacity / capacityPerTube), (int)Math.Truncate(( DesignParameters.WidthFactor * SingletonMarker124.Invoke( variables ) - ServiceHolder133.Invoke( variables ) ) / InstanceHolder1308.Invoke( variables ))) );
+                    while( Math.Abs(deviation) > tolerance )
                     {
                         double spacingTerm = ( DesignParameters.WidthFactor * SingletonMarker124.Invoke( variables ) - ServiceHolder133.Invoke( variables ) ) / SingletonHolder0484.Invoke( variables ) - EmbeddedDataReader.ReadDouble( 13168 );
                         double flowTerm = SelfHolder052.Invoke( variables ) / EmbeddedDataReader.ReadDouble( 13176 ) * ( DesignParameters.WidthFactor * SingletonMarker124.Invoke( variables ) - ServiceHolder133.Invoke( variables ) ) / SingletonHolder0484.Invoke( variables );
                         double combined = flowTerm + spacingTerm * DesignParameters.SpacingFactor * diameter;
-                        double estimate = frictionFactor * combined / diameter * EmbeddedDataReader.ReadDouble( 13184 ) * Holder0743.Apply( capacityPerTube / ( EmbeddedDataReader.ReadDouble( 13192 ) * ( Holder0743.Apply( diameter, EmbeddedDataReader.ReadDouble( 13200 ) ) / EmbeddedDataReader.ReadDouble( 13208 ) ) ), EmbeddedDataReader.ReadDouble( 13216 ) ) / density / EmbeddedDataReader.ReadDouble( 13224 );
+                        double estimate = frictionFactor * combined / diameter * EmbeddedDataReader.ReadDouble( 13184 ) * Math.Pow(capacityPerTube / ( EmbeddedDataReader.ReadDouble( 13192 ) * ( Math.Pow(diameter, EmbeddedDataReader.ReadDouble( 13200 )) / EmbeddedDataReader.ReadDouble( 13208 ) ) ), EmbeddedDataReader.ReadDouble( 13216 )) / density / EmbeddedDataReader.ReadDouble( 13224 );
                         // The deviation is relative to target. For example, an estimate of 110
                         // against a target of 100 gives 0.1. A zero target makes it infinite or
                         // NaN.
                         deviation = ( estimate - target ) / target;
-                        if( Holder0242.Apply( deviation ) > tolerance )
+                        if( Math.Abs(deviation) > tolerance )
                         {
-                            // The count is scaled by a Holder0743 power of estimate over target,
+                            // The count is scaled by a Math.Pow power of estimate over target,
                             // then rounded by RoundingHelper at the read precision and level.
-                            int newCount = (int)RoundingHelper.Round( SingletonHolder0484.Invoke( variables ) * Holder0743.Apply( estimate / target, EmbeddedDataReader.ReadDouble( 13232 ) ), EmbeddedDataReader.ReadDouble( 13240 ), (Level)EmbeddedDataReader.ReadInt32( 13248 ) );
+                            int newCount = (int)RoundingHelper.Round( SingletonHolder0484.Invoke( variables ) * Math.Pow(estimate / target, EmbeddedDataReader.ReadDouble( 13232 )), EmbeddedDataReader.ReadDouble( 13240 ), (Level)EmbeddedDataReader.ReadInt32( 13248 ) );
                             // The width-based limit is applied again so that rescaling stays
                             // within what the current pitch allows.
-                            newCount = ServiceHolder128.Apply( newCount, (int)SingletonHolder0082.Apply( ( DesignParameters.WidthFactor * SingletonMarker124.Invoke( variables ) - ServiceHolder133.Invoke( variables ) ) / InstanceHolder1308.Invoke( variables ) ) );
+                            newCount = Math.Min(newCount, (int)Math.Truncate(( DesignParameters.WidthFactor * SingletonMarker124.Invoke( variables ) - ServiceHolder133.Invoke( variables ) ) / InstanceHolder1308.Invoke( variables )));
                             // The next estimate is worked out from the new per-tube capacity.
                             // frictionFactor is not recomputed here and keeps the value based on
                             // the per-tube capacity from before the loop.
@@ -364,24 +365,24 @@ namespace Holders
                         if( SingletonHolder0072.Invoke( variables ) * SingletonMarker124.Invoke( variables ) / SingletonHolder0484.Invoke( variables ) < EmbeddedDataReader.ReadDouble( 13256 ) )
                             SelfHolder071.Invoke( variables, (int)( SingletonHolder0072.Invoke( variables ) * SingletonMarker124.Invoke( variables ) ) );
                         else if( SingletonHolder0072.Invoke( variables ) * SingletonMarker124.Invoke( variables ) / SingletonHolder0484.Invoke( variables ) < EmbeddedDataReader.ReadDouble( 13264 ) )
-                            SelfHolder071.Invoke( variables, (int)SingletonHolder0082.Apply( SingletonHolder0072.Invoke( variables ) * SingletonMarker124.Invoke( variables ) / EmbeddedDataReader.ReadDouble( 13272 ) ) );
+                            SelfHolder071.Invoke( variables, (int)Math.Truncate(SingletonHolder0072.Invoke( variables ) * SingletonMarker124.Invoke( variables ) / EmbeddedDataReader.ReadDouble( 13272 )) );
                     }
                     else if( InstanceHolder1308.Invoke( variables ) == EmbeddedDataReader.ReadInt32( 13280 ) )
                     {
                         if( SingletonHolder0072.Invoke( variables ) * SingletonMarker124.Invoke( variables ) / SingletonHolder0484.Invoke( variables ) < EmbeddedDataReader.ReadDouble( 13284 ) )
-                            SelfHolder071.Invoke( variables, (int)SingletonHolder0082.Apply( SingletonHolder0072.Invoke( variables ) * SingletonMarker124.Invoke( variables ) / EmbeddedDataReader.ReadDouble( 13292 ) ) );
+                            SelfHolder071.Invoke( variables, (int)Math.Truncate(SingletonHolder0072.Invoke( variables ) * SingletonMarker124.Invoke( variables ) / EmbeddedDataReader.ReadDouble( 13292 )) );
                     }
                     // visited collects one key per pass, built from the pitch text followed by the
                     // count text. The checks at 365 and 391 use it to notice when a rescaled count
                     // brings back a combination already evaluated.
-                    List<string> visited = SharedInstanceHolder054.Apply();
+                    List<string> visited = new List<string>();
                     // Nothing in this method reassigns iterate, so the loop ends only through one
                     // of its break statements or the return at 316.
                     while( ( iterate ? 1 : 0 ) == EmbeddedDataReader.ReadInt32( 13920 ) )
                     {
                         if( SingletonMarker124.Invoke( variables ) > maxPitch ) break;
                         if( SingletonMarker124.Invoke( variables ) < minPitch ) break;
-                        if( ( SingletonHolder0484.Invoke( variables ) >= maxCount ? EmbeddedDataReader.ReadInt32( 13300 ) : SingletonHolder0484.Invoke( variables ) > SingletonHolder0082.Apply( SingletonMarker124.Invoke( variables ) * SingletonHolder0072.Invoke( variables ) / InstanceHolder1308.Invoke( variables ) ) ? 1 : 0 ) != 0 )
+                        if( ( SingletonHolder0484.Invoke( variables ) >= maxCount ? EmbeddedDataReader.ReadInt32( 13300 ) : SingletonHolder0484.Invoke( variables ) > Math.Truncate(SingletonMarker124.Invoke( variables ) * SingletonHolder0072.Invoke( variables ) / InstanceHolder1308.Invoke( variables )) ? 1 : 0 ) != 0 )
                         {
                             // Going past the count limit, or past the count that the pitch and
                             // SingletonHolder0072 allow, puts back the last accepted pair. On the
@@ -395,13 +396,13 @@ namespace Holders
                         DesignParameters.LoadVariables( ref variables );
                         DesignParameters.CheckFlags( EmbeddedDataReader.ReadInt32( 13304 ) != 0, EmbeddedDataReader.ReadInt32( 13308 ) != 0 );
                         double value = SingletonMarker124.Invoke( variables );
-                        string pitchText = SingletonHolder0684.Apply( ref value );
+                        string pitchText = value.ToString();
                         int countValue = SingletonHolder0484.Invoke( variables );
-                        SharedInstanceHolder066.Invoke( visited, InstanceHolder0076.Apply( pitchText, InstanceHolder1234.Apply( ref countValue ) ) );
+                        visited.Add(string.Concat(pitchText, countValue.ToString()));
                         CoilCalculator2.CalculateHeatDuty( variables, ref message );
                         // This test runs before Step and before the restore at 465, so a return
                         // here skips both.
-                        if( Sentinel134.Apply( message, "" ) ) return;
+                        if( message != "" ) return;
                         // Step assigns message through its out parameter on every pass. Any text
                         // set earlier, including the freezing message at 131, survives only when
                         // the loop never reaches this call.
@@ -428,28 +429,28 @@ namespace Holders
                         // Values are copied into value or countValue because the formatter takes
                         // its argument by ref. DesignParameters fields are passed by ref directly.
                         value = InstanceHolder0174.Invoke( variables );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1454 ), SingletonHolder0684.Apply( ref value ) ), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1454 ), value.ToString()), logName );
                         value = LimitHolder.Invoke( variables );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1483 ), SingletonHolder0684.Apply( ref value ) ), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1483 ), value.ToString()), logName );
                         value = InstanceHolder1367.Invoke( variables );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1506 ), SingletonHolder0684.Apply( ref value ) ), logName );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1529 ), SingletonHolder0684.Apply( ref lowerLimit ) ), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1506 ), value.ToString()), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1529 ), lowerLimit.ToString()), logName );
                         value = InstanceHolder1202.Invoke( variables );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1552 ), SingletonHolder0684.Apply( ref value ) ), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1552 ), value.ToString()), logName );
                         value = SingletonMarker124.Invoke( variables );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1581 ), SingletonHolder0684.Apply( ref value ) ), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1581 ), value.ToString()), logName );
                         countValue = SingletonHolder0484.Invoke( variables );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1590 ), InstanceHolder1234.Apply( ref countValue ) ), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1590 ), countValue.ToString()), logName );
                         value = Holder023.Invoke( variables );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1599 ), SingletonHolder0684.Apply( ref value ) ), logName );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1608 ), SingletonHolder0684.Apply( ref totalDrop ) ), logName );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1633 ), SingletonHolder0684.Apply( ref DesignParameters.InletPart ) ), logName );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1658 ), SingletonHolder0684.Apply( ref DesignParameters.OutletPart ) ), logName );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1683 ), SingletonHolder0684.Apply( ref DesignParameters.SectionLength ) ), logName );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1706 ), SingletonHolder0684.Apply( ref DesignParameters.EntryState ) ), logName );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1729 ), SingletonHolder0684.Apply( ref DesignParameters.PreviousResult ) ), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1599 ), value.ToString()), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1608 ), totalDrop.ToString()), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1633 ), DesignParameters.InletPart.ToString()), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1658 ), DesignParameters.OutletPart.ToString()), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1683 ), DesignParameters.SectionLength.ToString()), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1706 ), DesignParameters.EntryState.ToString()), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1729 ), DesignParameters.PreviousResult.ToString()), logName );
                         countValue = Holder0632.Invoke( variables );
-                        log.GetStatusCode( InstanceHolder0076.Apply( StringTable.ReadInternedString( 1756 ), InstanceHolder1234.Apply( ref countValue ) ), logName );
+                        log.GetStatusCode( string.Concat(StringTable.ReadInternedString( 1756 ), countValue.ToString()), logName );
                         log.GetStatusCode( StringTable.ReadInternedString( 1785 ), logName );
                         // The upper test compares totalDrop with LimitHolder's value directly. The
                         // scaled value just stored through InstanceHolder0867 is not used here.
@@ -457,7 +458,7 @@ namespace Holders
                         {
                             if( DesignParameters.SizingMode == EmbeddedDataReader.ReadInt32( 13388 ) )
                                 scale = DesignParameters.UpperExponent != EmbeddedDataReader.ReadDouble( 13392 ) ? DesignParameters.UpperExponent : store.GetParameterValue( StringTable.ReadInternedString( 1830 ) );
-                            SelfHolder071.Invoke( variables, (int)SingletonHolder0472.Apply( SingletonHolder0484.Invoke( variables ) * scale * Holder0743.Apply( ( DesignParameters.InletPart + DesignParameters.DropFactor * EmbeddedDataReader.ReadDouble( 13400 ) / EmbeddedDataReader.ReadDouble( 13408 ) * EmbeddedDataReader.ReadDouble( 13416 ) ) / ( LimitHolder.Invoke( variables ) - ( DesignParameters.LossA + DesignParameters.LossB + DesignParameters.LossC ) * EmbeddedDataReader.ReadDouble( 13424 ) / EmbeddedDataReader.ReadDouble( 13432 ) * EmbeddedDataReader.ReadDouble( 13440 ) ), exponent ) ) );
+                            SelfHolder071.Invoke( variables, (int)Math.Ceiling(SingletonHolder0484.Invoke( variables ) * scale * Math.Pow(( DesignParameters.InletPart + DesignParameters.DropFactor * EmbeddedDataReader.ReadDouble( 13400 ) / EmbeddedDataReader.ReadDouble( 13408 ) * EmbeddedDataReader.ReadDouble( 13416 ) ) / ( LimitHolder.Invoke( variables ) - ( DesignParameters.LossA + DesignParameters.LossB + DesignParameters.LossC ) * EmbeddedDataReader.ReadDouble( 13424 ) / EmbeddedDataReader.ReadDouble( 13432 ) * EmbeddedDataReader.ReadDouble( 13440 ) ), exponent)) );
                             // On this failure the loop exits with the rescaled count still set.
                             // That count is what 464 stores in UnitScale.
                             if( ( SingletonHolder0484.Invoke( variables ) > EmbeddedDataReader.ReadInt32( 13448 ) ? 1 : 0 ) == EmbeddedDataReader.ReadInt32( 13452 ) )
@@ -466,12 +467,12 @@ namespace Holders
                                 break;
                             }
                             value = SingletonMarker124.Invoke( variables );
-                            string keyText = SingletonHolder0684.Apply( ref value );
+                            string keyText = value.ToString();
                             countValue = SingletonHolder0484.Invoke( variables );
                             // A count/pitch pair already tried would repeat an earlier evaluation.
                             // The pitch is nudged instead, unless it sits at the tested value, in
                             // which case the last accepted pair is restored.
-                            if( SingletonHolder139.Invoke( visited, InstanceHolder0076.Apply( keyText, InstanceHolder1234.Apply( ref countValue ) ) ) )
+                            if( visited.Contains(string.Concat(keyText, countValue.ToString())) )
                             {
                                 if( SingletonMarker124.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 13456 ) )
                                 {
@@ -488,16 +489,16 @@ namespace Holders
                         {
                             if( DesignParameters.SizingMode == EmbeddedDataReader.ReadInt32( 13476 ) )
                                 scale = DesignParameters.LowerExponent != EmbeddedDataReader.ReadDouble( 13480 ) ? DesignParameters.LowerExponent : store.GetParameterValue( StringTable.ReadInternedString( 1862 ) );
-                            SelfHolder071.Invoke( variables, (int)InstanceHolder0836.Apply( SingletonHolder0484.Invoke( variables ) * scale * Holder0743.Apply( ( DesignParameters.InletPart + DesignParameters.DropFactor * EmbeddedDataReader.ReadDouble( 13488 ) / EmbeddedDataReader.ReadDouble( 13496 ) * EmbeddedDataReader.ReadDouble( 13504 ) ) / ( LimitHolder.Invoke( variables ) - ( DesignParameters.LossA + DesignParameters.LossB + DesignParameters.LossC ) * EmbeddedDataReader.ReadDouble( 13512 ) / EmbeddedDataReader.ReadDouble( 13520 ) * EmbeddedDataReader.ReadDouble( 13528 ) ), exponent ) ) );
+                            SelfHolder071.Invoke( variables, (int)Math.Floor(SingletonHolder0484.Invoke( variables ) * scale * Math.Pow(( DesignParameters.InletPart + DesignParameters.DropFactor * EmbeddedDataReader.ReadDouble( 13488 ) / EmbeddedDataReader.ReadDouble( 13496 ) * EmbeddedDataReader.ReadDouble( 13504 ) ) / ( LimitHolder.Invoke( variables ) - ( DesignParameters.LossA + DesignParameters.LossB + DesignParameters.LossC ) * EmbeddedDataReader.ReadDouble( 13512 ) / EmbeddedDataReader.ReadDouble( 13520 ) * EmbeddedDataReader.ReadDouble( 13528 ) ), exponent)) );
                             if( ( SingletonHolder0484.Invoke( variables ) > EmbeddedDataReader.ReadInt32( 13536 ) ? 1 : 0 ) == EmbeddedDataReader.ReadInt32( 13540 ) )
                             {
                                 message = StringTable.ReadInternedString( 1839 );
                                 break;
                             }
                             value = SingletonMarker124.Invoke( variables );
-                            string keyText = SingletonHolder0684.Apply( ref value );
+                            string keyText = value.ToString();
                             countValue = SingletonHolder0484.Invoke( variables );
-                            if( SingletonHolder139.Invoke( visited, InstanceHolder0076.Apply( keyText, InstanceHolder1234.Apply( ref countValue ) ) ) )
+                            if( visited.Contains(string.Concat(keyText, countValue.ToString())) )
                             {
                                 if( SingletonMarker124.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 13544 ) )
                                 {
@@ -513,7 +514,7 @@ namespace Holders
                         else
                         {
                             bool stepDown;
-                            if( ( InstanceHolder0174.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 13564 ) || !( Holder0242.Apply( DesignParameters.SectionLength ) >= InstanceHolder0174.Invoke( variables ) ) )
+                            if( ( InstanceHolder0174.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 13564 ) || !( Math.Abs(DesignParameters.SectionLength) >= InstanceHolder0174.Invoke( variables ) ) )
                                 && ( InstanceHolder1202.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 13572 ) || InstanceHolder0167.Invoke( variables ) != EmbeddedDataReader.ReadDouble( 13580 ) || !( DesignParameters.EntryState >= InstanceHolder1202.Invoke( variables ) ) ) )
                             {
                                 if( InstanceHolder1202.Invoke( variables ) != EmbeddedDataReader.ReadDouble( 13588 ) && InstanceHolder0167.Invoke( variables ) == EmbeddedDataReader.ReadDouble( 13596 ) )
@@ -542,10 +543,10 @@ namespace Holders
                                 // DesignParameters exponent equals the tested value, the stored
                                 // parameter is used instead.
                                 if( DesignParameters.SizingMode == EmbeddedDataReader.ReadInt32( 13640 ) )
-                                    downFactor = EmbeddedDataReader.ReadDouble( 13644 ) - EmbeddedDataReader.ReadDouble( 13652 ) / Holder0743.Apply( SingletonMarker124.Invoke( variables ), DesignParameters.StepExponentA != EmbeddedDataReader.ReadDouble( 13660 ) ? DesignParameters.StepExponentA : store.GetParameterValue( StringTable.ReadInternedString( 1871 ) ) );
+                                    downFactor = EmbeddedDataReader.ReadDouble( 13644 ) - EmbeddedDataReader.ReadDouble( 13652 ) / Math.Pow(SingletonMarker124.Invoke( variables ), DesignParameters.StepExponentA != EmbeddedDataReader.ReadDouble( 13660 ) ? DesignParameters.StepExponentA : store.GetParameterValue( StringTable.ReadInternedString( 1871 ) ));
                                 else
-                                    downFactor = EmbeddedDataReader.ReadDouble( 13668 ) - EmbeddedDataReader.ReadDouble( 13676 ) / Holder0743.Apply( SingletonMarker124.Invoke( variables ), DesignParameters.StepExponentB != EmbeddedDataReader.ReadDouble( 13684 ) ? DesignParameters.StepExponentB : store.GetParameterValue( StringTable.ReadInternedString( 1871 ) ) );
-                                SelfHolder071.Invoke( variables, (int)ServiceHolder029.Apply( SingletonHolder0484.Invoke( variables ) * downFactor * Holder0743.Apply( ( DesignParameters.InletPart + DesignParameters.DropFactor * EmbeddedDataReader.ReadDouble( 13692 ) / EmbeddedDataReader.ReadDouble( 13700 ) * EmbeddedDataReader.ReadDouble( 13708 ) ) / ( LimitHolder.Invoke( variables ) - ( DesignParameters.LossA + DesignParameters.LossB + DesignParameters.LossC ) * EmbeddedDataReader.ReadDouble( 13716 ) / EmbeddedDataReader.ReadDouble( 13724 ) * EmbeddedDataReader.ReadDouble( 13732 ) ), exponent ) ) );
+                                    downFactor = EmbeddedDataReader.ReadDouble( 13668 ) - EmbeddedDataReader.ReadDouble( 13676 ) / Math.Pow(SingletonMarker124.Invoke( variables ), DesignParameters.StepExponentB != EmbeddedDataReader.ReadDouble( 13684 ) ? DesignParameters.StepExponentB : store.GetParameterValue( StringTable.ReadInternedString( 1871 ) ));
+                                SelfHolder071.Invoke( variables, (int)Math.Round(SingletonHolder0484.Invoke( variables ) * downFactor * Math.Pow(( DesignParameters.InletPart + DesignParameters.DropFactor * EmbeddedDataReader.ReadDouble( 13692 ) / EmbeddedDataReader.ReadDouble( 13700 ) * EmbeddedDataReader.ReadDouble( 13708 ) ) / ( LimitHolder.Invoke( variables ) - ( DesignParameters.LossA + DesignParameters.LossB + DesignParameters.LossC ) * EmbeddedDataReader.ReadDouble( 13716 ) / EmbeddedDataReader.ReadDouble( 13724 ) * EmbeddedDataReader.ReadDouble( 13732 ) ), exponent)) );
                                 if( ( SingletonHolder0484.Invoke( variables ) > EmbeddedDataReader.ReadInt32( 13740 ) ? 1 : 0 ) == EmbeddedDataReader.ReadInt32( 13744 ) )
                                 {
                                     message = StringTable.ReadInternedString( 1839 );
@@ -573,14 +574,14 @@ namespace Holders
                                 lastPitch = SingletonMarker124.Invoke( variables );
                                 double upFactor;
                                 if( DesignParameters.SizingMode == EmbeddedDataReader.ReadInt32( 13792 ) )
-                                    upFactor = EmbeddedDataReader.ReadDouble( 13796 ) + EmbeddedDataReader.ReadDouble( 13804 ) / Holder0743.Apply( SingletonMarker124.Invoke( variables ) + EmbeddedDataReader.ReadDouble( 13812 ), DesignParameters.StepExponentC != EmbeddedDataReader.ReadDouble( 13820 ) ? DesignParameters.StepExponentC : store.GetParameterValue( StringTable.ReadInternedString( 1871 ) ) );
+                                    upFactor = EmbeddedDataReader.ReadDouble( 13796 ) + EmbeddedDataReader.ReadDouble( 13804 ) / Math.Pow(SingletonMarker124.Invoke( variables ) + EmbeddedDataReader.ReadDouble( 13812 ), DesignParameters.StepExponentC != EmbeddedDataReader.ReadDouble( 13820 ) ? DesignParameters.StepExponentC : store.GetParameterValue( StringTable.ReadInternedString( 1871 ) ));
                                 else
-                                    upFactor = EmbeddedDataReader.ReadDouble( 13828 ) + EmbeddedDataReader.ReadDouble( 13836 ) / Holder0743.Apply( SingletonMarker124.Invoke( variables ) + EmbeddedDataReader.ReadDouble( 13844 ), DesignParameters.StepExponentD != EmbeddedDataReader.ReadDouble( 13852 ) ? DesignParameters.StepExponentD : store.GetParameterValue( StringTable.ReadInternedString( 1871 ) ) );
+                                    upFactor = EmbeddedDataReader.ReadDouble( 13828 ) + EmbeddedDataReader.ReadDouble( 13836 ) / Math.Pow(SingletonMarker124.Invoke( variables ) + EmbeddedDataReader.ReadDouble( 13844 ), DesignParameters.StepExponentD != EmbeddedDataReader.ReadDouble( 13852 ) ? DesignParameters.StepExponentD : store.GetParameterValue( StringTable.ReadInternedString( 1871 ) ));
                                 // In this branch the pitch is raised before the count is rescaled,
                                 // the reverse of the step-down order.
                                 value = SingletonMarker124.Invoke( variables );
                                 SingletonMarker091.Invoke( variables, value + EmbeddedDataReader.ReadDouble( 13860 ) );
-                                SelfHolder071.Invoke( variables, (int)ServiceHolder029.Apply( SingletonHolder0484.Invoke( variables ) * upFactor * Holder0743.Apply( ( DesignParameters.InletPart + DesignParameters.DropFactor * EmbeddedDataReader.ReadDouble( 13868 ) / EmbeddedDataReader.ReadDouble( 13876 ) * EmbeddedDataReader.ReadDouble( 13884 ) ) / ( LimitHolder.Invoke( variables ) - ( DesignParameters.LossA + DesignParameters.LossB + DesignParameters.LossC ) * EmbeddedDataReader.ReadDouble( 13892 ) / EmbeddedDataReader.ReadDouble( 13900 ) * EmbeddedDataReader.ReadDouble( 13908 ) ), exponent ) ) );
+                                SelfHolder071.Invoke( variables, (int)Math.Round(SingletonHolder0484.Invoke( variables ) * upFactor * Math.Pow(( DesignParameters.InletPart + DesignParameters.DropFactor * EmbeddedDataReader.ReadDouble( 13868 ) / EmbeddedDataReader.ReadDouble( 13876 ) * EmbeddedDataReader.ReadDouble( 13884 ) ) / ( LimitHolder.Invoke( variables ) - ( DesignParameters.LossA + DesignParameters.LossB + DesignParameters.LossC ) * EmbeddedDataReader.ReadDouble( 13892 ) / EmbeddedDataReader.ReadDouble( 13900 ) * EmbeddedDataReader.ReadDouble( 13908 ) ), exponent)) );
                                 increased = EmbeddedDataReader.ReadInt32( 13916 ) != 0;
                             }
                         }

@@ -1,4 +1,5 @@
 using System.Collections;
+using System;
 
 namespace Holders
 {
@@ -47,9 +48,9 @@ namespace Holders
 						// otherwise InitialFactor is kept.
 						if ((DesignParameters.PolynomialInput == EmbeddedDataReader.ReadDouble(18576) ? 1 : 0) == EmbeddedDataReader.ReadInt32(18584))
 						{
-							// Mode 2 subtracts its fifth Holder0743.Apply term, while modes 3 and
+							// Mode 2 subtracts its fifth Math.Pow term, while modes 3 and
 							// 4 add it.
-							factor = EmbeddedDataReader.ReadDouble(18588) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18596)) - EmbeddedDataReader.ReadDouble(18604) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18612)) + EmbeddedDataReader.ReadDouble(18620) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18628)) - EmbeddedDataReader.ReadDouble(18636) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18644)) - EmbeddedDataReader.ReadDouble(18652) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18660)) + EmbeddedDataReader.ReadDouble(18668) * DesignParameters.PolynomialInput + EmbeddedDataReader.ReadDouble(18676);
+							factor = EmbeddedDataReader.ReadDouble(18588) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18596)) - EmbeddedDataReader.ReadDouble(18604) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18612)) + EmbeddedDataReader.ReadDouble(18620) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18628)) - EmbeddedDataReader.ReadDouble(18636) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18644)) - EmbeddedDataReader.ReadDouble(18652) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18660)) + EmbeddedDataReader.ReadDouble(18668) * DesignParameters.PolynomialInput + EmbeddedDataReader.ReadDouble(18676);
 						}
 						solver.ComputePropertiesA(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18684)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out secondTerm, out thirdTerm, out fourthTerm, out limitValue);
 					}
@@ -59,7 +60,7 @@ namespace Holders
 						{
 							if ((DesignParameters.PolynomialInput == EmbeddedDataReader.ReadDouble(18696) ? 1 : 0) == EmbeddedDataReader.ReadInt32(18704))
 							{
-								factor = EmbeddedDataReader.ReadDouble(18708) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18716)) - EmbeddedDataReader.ReadDouble(18724) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18732)) + EmbeddedDataReader.ReadDouble(18740) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18748)) - EmbeddedDataReader.ReadDouble(18756) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18764)) + EmbeddedDataReader.ReadDouble(18772) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18780)) + EmbeddedDataReader.ReadDouble(18788) * DesignParameters.PolynomialInput + EmbeddedDataReader.ReadDouble(18796);
+								factor = EmbeddedDataReader.ReadDouble(18708) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18716)) - EmbeddedDataReader.ReadDouble(18724) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18732)) + EmbeddedDataReader.ReadDouble(18740) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18748)) - EmbeddedDataReader.ReadDouble(18756) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18764)) + EmbeddedDataReader.ReadDouble(18772) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18780)) + EmbeddedDataReader.ReadDouble(18788) * DesignParameters.PolynomialInput + EmbeddedDataReader.ReadDouble(18796);
 							}
 							solver.ComputePropertiesB(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18804)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out secondTerm, out thirdTerm, out fourthTerm, out limitValue);
 							// The second call rewrites firstTerm, thirdTerm, fourthTerm and
@@ -72,7 +73,7 @@ namespace Holders
 							{
 								if ((DesignParameters.PolynomialInput == EmbeddedDataReader.ReadDouble(18824) ? 1 : 0) == EmbeddedDataReader.ReadInt32(18832))
 								{
-									factor = EmbeddedDataReader.ReadDouble(18836) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18844)) - EmbeddedDataReader.ReadDouble(18852) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18860)) + EmbeddedDataReader.ReadDouble(18868) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18876)) - EmbeddedDataReader.ReadDouble(18884) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18892)) + EmbeddedDataReader.ReadDouble(18900) * Holder0743.Apply(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18908)) + EmbeddedDataReader.ReadDouble(18916) * DesignParameters.PolynomialInput + EmbeddedDataReader.ReadDouble(18924);
+									factor = EmbeddedDataReader.ReadDouble(18836) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18844)) - EmbeddedDataReader.ReadDouble(18852) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18860)) + EmbeddedDataReader.ReadDouble(18868) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18876)) - EmbeddedDataReader.ReadDouble(18884) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18892)) + EmbeddedDataReader.ReadDouble(18900) * Math.Pow(DesignParameters.PolynomialInput, EmbeddedDataReader.ReadDouble(18908)) + EmbeddedDataReader.ReadDouble(18916) * DesignParameters.PolynomialInput + EmbeddedDataReader.ReadDouble(18924);
 								}
 								solver.ComputePropertiesC(factor, (DesignParameters.PrimaryInput != EmbeddedDataReader.ReadDouble(18932)) ? DesignParameters.PrimaryInput : DesignParameters.FallbackInput, out firstTerm, out secondTerm, out thirdTerm, out fourthTerm, out limitValue);
 							}
@@ -135,19 +136,19 @@ namespace Holders
 					if (needsSearch != 0)
 					{
 						ArrayList candidates = welveVia.XML_T_TUBI_COLLETT.GetDefaultCollection().ListSortedByKind(DesignParameters.TubeKind, StringTable.ReadInternedString(2178), DesignParameters.RequiredValue, DesignParameters.SortOrder);
-						for (int i = EmbeddedDataReader.ReadInt32(19008); i < SingletonHolder063.Invoke(candidates); i += EmbeddedDataReader.ReadInt32(19084))
+						for (int i = EmbeddedDataReader.ReadInt32(19008); i < candidates.Count; i += EmbeddedDataReader.ReadInt32(19084))
 						{
-							welveVia.XML_T_TUBO_COLLETT tube = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(candidates, i);
+							welveVia.XML_T_TUBO_COLLETT tube = (welveVia.XML_T_TUBO_COLLETT)candidates[i];
 							double outerSize = Holder048.Invoke(tube) / EmbeddedDataReader.ReadDouble(19012);
 							double wall = TubeWallReader.Invoke(tube) / EmbeddedDataReader.ReadDouble(19020);
-							double flowArea = EmbeddedDataReader.ReadDouble(19028) * Holder0743.Apply(outerSize - EmbeddedDataReader.ReadDouble(19036) * wall, EmbeddedDataReader.ReadDouble(19044)) / EmbeddedDataReader.ReadDouble(19052);
+							double flowArea = EmbeddedDataReader.ReadDouble(19028) * Math.Pow(outerSize - EmbeddedDataReader.ReadDouble(19036) * wall, EmbeddedDataReader.ReadDouble(19044)) / EmbeddedDataReader.ReadDouble(19052);
 							// A zero flowArea gives an infinite velocity, which never passes the
 							// velocity test.
 							double velocity = DesignParameters.FlowRate / EmbeddedDataReader.ReadDouble(19060) / (flowArea * DesignParameters.FluidDensity);
 							// A tube within the velocity limit is taken per the stored flag;
 							// otherwise only the candidate at count minus a stored offset is
 							// accepted, so the search can end on it.
-							if ((byte)((velocity <= EmbeddedDataReader.ReadDouble(19068)) ? EmbeddedDataReader.ReadInt32(19080) : ((i == SingletonHolder063.Invoke(candidates) - EmbeddedDataReader.ReadInt32(19076)) ? 1 : 0)) != 0)
+							if ((byte)((velocity <= EmbeddedDataReader.ReadDouble(19068)) ? EmbeddedDataReader.ReadInt32(19080) : ((i == candidates.Count - EmbeddedDataReader.ReadInt32(19076)) ? 1 : 0)) != 0)
 							{
 								// If no candidate is accepted, the index, size and wall keep their
 								// earlier values.
@@ -164,9 +165,9 @@ namespace Holders
 					ArrayList sortedTubes = welveVia.XML_T_TUBI_COLLETT.GetDefaultCollection().ListSorted(DesignParameters.Limit, EmbeddedDataReader.ReadDouble(19088), StringTable.ReadInternedString(2178), StringTable.ReadInternedString(978), DesignParameters.SortOrder, EmbeddedDataReader.ReadInt32(19096));
 					// The walk runs from the end with no break, so each accepted tube overwrites
 					// the previous one and the last accepted in walk order wins.
-					for (int j = SingletonHolder063.Invoke(sortedTubes) - EmbeddedDataReader.ReadInt32(19100); (j < EmbeddedDataReader.ReadInt32(19116) ? 1 : 0) == EmbeddedDataReader.ReadInt32(19120); j -= EmbeddedDataReader.ReadInt32(19112))
+					for (int j = sortedTubes.Count - EmbeddedDataReader.ReadInt32(19100); (j < EmbeddedDataReader.ReadInt32(19116) ? 1 : 0) == EmbeddedDataReader.ReadInt32(19120); j -= EmbeddedDataReader.ReadInt32(19112))
 					{
-						welveVia.XML_T_TUBO_COLLETT sortedTube = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(sortedTubes, j);
+						welveVia.XML_T_TUBO_COLLETT sortedTube = (welveVia.XML_T_TUBO_COLLETT)sortedTubes[j];
 						double tubeOuter = Holder048.Invoke(sortedTube);
 						double tubeWall = TubeWallReader.Invoke(sortedTube);
 						if ((!(tubeOuter >= DesignParameters.RequiredValue) ? 1 : 0) == EmbeddedDataReader.ReadInt32(19104))
@@ -186,18 +187,18 @@ namespace Holders
 				DesignParameters.TubeDescription = "";
 				// Velocity and losses are updated only when the lookup returns the stored count;
 				// otherwise they keep old values.
-				if (SingletonHolder063.Invoke(tubes) == EmbeddedDataReader.ReadInt32(19124))
+				if (tubes.Count == EmbeddedDataReader.ReadInt32(19124))
 				{
-					welveVia.XML_T_TUBO_COLLETT selectedTube = (welveVia.XML_T_TUBO_COLLETT)InstanceHolder1112.Invoke(tubes, EmbeddedDataReader.ReadInt32(19128));
+					welveVia.XML_T_TUBO_COLLETT selectedTube = (welveVia.XML_T_TUBO_COLLETT)tubes[EmbeddedDataReader.ReadInt32(19128)];
 					if (DesignParameters.TubeKind == EmbeddedDataReader.ReadInt32(19132))
 					{
-						DesignParameters.TubeDescription = InstanceHolder0076.Apply(StringTable.ReadInternedString(2181), SingletonHolder0144.Invoke(selectedTube));
+						DesignParameters.TubeDescription = string.Concat(StringTable.ReadInternedString(2181), SingletonHolder0144.Invoke(selectedTube));
 					}
 					else if (DesignParameters.TubeKind == EmbeddedDataReader.ReadInt32(19136))
 					{
-						DesignParameters.TubeDescription = InstanceHolder0076.Apply(StringTable.ReadInternedString(2190), InstanceHolder07.Invoke(selectedTube));
+						DesignParameters.TubeDescription = string.Concat(StringTable.ReadInternedString(2190), InstanceHolder07.Invoke(selectedTube));
 					}
-					double innerArea = EmbeddedDataReader.ReadDouble(19140) * Holder0743.Apply(Holder048.Invoke(selectedTube) / EmbeddedDataReader.ReadDouble(19148) - EmbeddedDataReader.ReadDouble(19156) * TubeWallReader.Invoke(selectedTube) / EmbeddedDataReader.ReadDouble(19164), EmbeddedDataReader.ReadDouble(19172));
+					double innerArea = EmbeddedDataReader.ReadDouble(19140) * Math.Pow(Holder048.Invoke(selectedTube) / EmbeddedDataReader.ReadDouble(19148) - EmbeddedDataReader.ReadDouble(19156) * TubeWallReader.Invoke(selectedTube) / EmbeddedDataReader.ReadDouble(19164), EmbeddedDataReader.ReadDouble(19172));
 					AmberMesa.Invoke(DesignParameters.ScaleValue, Holder0753.Invoke(selectedTube));
 					double selectedOuter = Holder048.Invoke(selectedTube);
 					double selectedWall = TubeWallReader.Invoke(selectedTube);
@@ -213,7 +214,7 @@ namespace Holders
 					// selectedWall were captured first, so the loss formulas keep the catalogue
 					// tube's size and only geometryArea uses the geometry tube.
 					selectedTube = welveVia.XML_T_TUBI_COLLETT.GetDefaultCollection().FindByName(SingletonHolder0544.Invoke(geometry));
-					double geometryArea = EmbeddedDataReader.ReadDouble(19184) * Holder0743.Apply(Holder048.Invoke(selectedTube) / EmbeddedDataReader.ReadDouble(19192) - EmbeddedDataReader.ReadDouble(19200) * TubeWallReader.Invoke(selectedTube) / EmbeddedDataReader.ReadDouble(19208), EmbeddedDataReader.ReadDouble(19216));
+					double geometryArea = EmbeddedDataReader.ReadDouble(19184) * Math.Pow(Holder048.Invoke(selectedTube) / EmbeddedDataReader.ReadDouble(19192) - EmbeddedDataReader.ReadDouble(19200) * TubeWallReader.Invoke(selectedTube) / EmbeddedDataReader.ReadDouble(19208), EmbeddedDataReader.ReadDouble(19216));
 					// Velocity divides by FluidDensity, while geometryVelocity below divides by
 					// UnitScale.
 					DesignParameters.Velocity = DesignParameters.FlowRate / EmbeddedDataReader.ReadDouble(19224) / (innerArea * DesignParameters.FluidDensity);
@@ -231,14 +232,14 @@ namespace Holders
 					// the branch that chose the tube.
 					if (DesignParameters.UnitScale / DesignParameters.FluidDensity > EmbeddedDataReader.ReadDouble(19268))
 					{
-						DesignParameters.FirstLoss = EmbeddedDataReader.ReadDouble(19276) * Holder0743.Apply(secondTerm * EmbeddedDataReader.ReadDouble(19284), EmbeddedDataReader.ReadDouble(19292)) * Holder0743.Apply(DesignParameters.Velocity, EmbeddedDataReader.ReadDouble(19300)) * pressureTerm / EmbeddedDataReader.ReadDouble(19308) * Holder0743.Apply(selectedOuter - EmbeddedDataReader.ReadDouble(19316) * selectedWall, EmbeddedDataReader.ReadDouble(19324));
-						DesignParameters.SecondLoss = EmbeddedDataReader.ReadDouble(19332) * fourthTerm / EmbeddedDataReader.ReadDouble(19340) * Holder0743.Apply(geometryVelocity, EmbeddedDataReader.ReadDouble(19348));
-						DesignParameters.ThirdLoss = EmbeddedDataReader.ReadDouble(19356) * fourthTerm / EmbeddedDataReader.ReadDouble(19364) * Holder0743.Apply(DesignParameters.Velocity, EmbeddedDataReader.ReadDouble(19372));
-						DesignParameters.FourthLoss = EmbeddedDataReader.ReadDouble(19380) * Holder0743.Apply(secondTerm * EmbeddedDataReader.ReadDouble(19388), EmbeddedDataReader.ReadDouble(19396)) * Holder0743.Apply(DesignParameters.Velocity, EmbeddedDataReader.ReadDouble(19404)) * Holder0743.Apply(selectedOuter - EmbeddedDataReader.ReadDouble(19412) * selectedWall, EmbeddedDataReader.ReadDouble(19420)) * EmbeddedDataReader.ReadDouble(19428);
+						DesignParameters.FirstLoss = EmbeddedDataReader.ReadDouble(19276) * Math.Pow(secondTerm * EmbeddedDataReader.ReadDouble(19284), EmbeddedDataReader.ReadDouble(19292)) * Math.Pow(DesignParameters.Velocity, EmbeddedDataReader.ReadDouble(19300)) * pressureTerm / EmbeddedDataReader.ReadDouble(19308) * Math.Pow(selectedOuter - EmbeddedDataReader.ReadDouble(19316) * selectedWall, EmbeddedDataReader.ReadDouble(19324));
+						DesignParameters.SecondLoss = EmbeddedDataReader.ReadDouble(19332) * fourthTerm / EmbeddedDataReader.ReadDouble(19340) * Math.Pow(geometryVelocity, EmbeddedDataReader.ReadDouble(19348));
+						DesignParameters.ThirdLoss = EmbeddedDataReader.ReadDouble(19356) * fourthTerm / EmbeddedDataReader.ReadDouble(19364) * Math.Pow(DesignParameters.Velocity, EmbeddedDataReader.ReadDouble(19372));
+						DesignParameters.FourthLoss = EmbeddedDataReader.ReadDouble(19380) * Math.Pow(secondTerm * EmbeddedDataReader.ReadDouble(19388), EmbeddedDataReader.ReadDouble(19396)) * Math.Pow(DesignParameters.Velocity, EmbeddedDataReader.ReadDouble(19404)) * Math.Pow(selectedOuter - EmbeddedDataReader.ReadDouble(19412) * selectedWall, EmbeddedDataReader.ReadDouble(19420)) * EmbeddedDataReader.ReadDouble(19428);
 					}
 					else
 					{
-						DesignParameters.FirstLoss = EmbeddedDataReader.ReadDouble(19436) * Holder0743.Apply(secondTerm * EmbeddedDataReader.ReadDouble(19444), EmbeddedDataReader.ReadDouble(19452)) * Holder0743.Apply(DesignParameters.Velocity, EmbeddedDataReader.ReadDouble(19460)) * EmbeddedDataReader.ReadDouble(19468) / EmbeddedDataReader.ReadDouble(19476) / DesignParameters.FluidDensity * Holder0743.Apply(selectedOuter - EmbeddedDataReader.ReadDouble(19484) * selectedWall, EmbeddedDataReader.ReadDouble(19492));
+						DesignParameters.FirstLoss = EmbeddedDataReader.ReadDouble(19436) * Math.Pow(secondTerm * EmbeddedDataReader.ReadDouble(19444), EmbeddedDataReader.ReadDouble(19452)) * Math.Pow(DesignParameters.Velocity, EmbeddedDataReader.ReadDouble(19460)) * EmbeddedDataReader.ReadDouble(19468) / EmbeddedDataReader.ReadDouble(19476) / DesignParameters.FluidDensity * Math.Pow(selectedOuter - EmbeddedDataReader.ReadDouble(19484) * selectedWall, EmbeddedDataReader.ReadDouble(19492));
 						// In this branch only FirstLoss depends on the tube; the other three come
 						// straight from stored data.
 						DesignParameters.SecondLoss = EmbeddedDataReader.ReadDouble(19500);

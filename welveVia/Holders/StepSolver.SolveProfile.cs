@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 namespace Holders {
     internal sealed partial class StepSolver {
         private void SolveProfile(double airVolume, double startValue, double endValue, double sectionCount, double inletTemperature, double inletHumidity, double fluidFlow, double airFlow, double pressure, double wetFraction, double dryFraction, double finSpacing, double finThickness, double rowSpacing, double tubeDiameter, double referenceCharge, double targetCharge, double baseValue, double pitch, double lengthOffset, double baseLength, double headerLength, double headerWidth, double designLoad, double finEfficiency, double wallResistance, double foulingFactor, double loadLimit, out double heatTransferCoefficient, out double loadBalance, out double scaledLoad, out double resultEnd, out double outletTemperature, out double outletHumidity, out double airCapacity, out double totalCapacity, out double capacityRatio, out double fluidCapacity, ref double volume, ref double pressureLoss, ref string message) {
@@ -43,9 +45,9 @@ namespace Holders {
                 double sectionCapacity = EmbeddedDataReader.ReadDouble(17416);
                 // New lists are made on every pass, so a restarted pass drops any partial
                 // sections. Index i refers to the same section in all three lists.
-                System.Collections.Generic.List<double> sectionCharges = SingletonHolder0723.CreateList();
-                System.Collections.Generic.List<double> cumulativeCharges = SingletonHolder0723.CreateList();
-                System.Collections.Generic.List<double> cumulativeCapacities = SingletonHolder0723.CreateList();
+                System.Collections.Generic.List<double> sectionCharges = new List<double>();
+                System.Collections.Generic.List<double> cumulativeCharges = new List<double>();
+                System.Collections.Generic.List<double> cumulativeCapacities = new List<double>();
                 // SolveStep reads resultEnd during the march, so it must hold this pass's endValue
                 // before the loop starts.
                 resultEnd = endValue;
@@ -79,11 +81,11 @@ namespace Holders {
                     accumulatedCharge += sectionVapor + sectionLiquid;
                     vaporCharge += sectionVapor;
                     liquidCharge += sectionLiquid;
-                    SelfHolder1282.AppendItem(sectionCharges, sectionVapor + sectionLiquid);
-                    SelfHolder1282.AppendItem(cumulativeCharges, accumulatedCharge);
+                    sectionCharges.Add(sectionVapor + sectionLiquid);
+                    cumulativeCharges.Add(accumulatedCharge);
                     // Cumulative capacities are stored in the same scaled units that TargetValue
                     // is compared against.
-                    SelfHolder1282.AppendItem(cumulativeCapacities, capacitySum * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(17476));
+                    cumulativeCapacities.Add(capacitySum * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(17476));
                     if (DesignParameters.FlowDirection == EmbeddedDataReader.ReadDouble(17484)) {
                         sectionEnd = sectionStart;
                         sectionStart = sectionEnd - step;
@@ -102,7 +104,7 @@ namespace Holders {
                 deviation = (targetCharge - accumulatedCharge) / targetCharge * EmbeddedDataReader.ReadDouble(17500);
                 // Outside the tolerance, the result still depends on iteration compared with a
                 // fixed limit, so the pass count can also end the search.
-                if (Holder0242.Abs(deviation) <= DesignParameters.ConvergenceTolerance ? EmbeddedDataReader.ReadInt32(17516) != 0 : (iteration < EmbeddedDataReader.ReadInt32(17508) ? 1 : 0) == EmbeddedDataReader.ReadInt32(17512)) {
+                if (Math.Abs(deviation) <= DesignParameters.ConvergenceTolerance ? EmbeddedDataReader.ReadInt32(17516) != 0 : (iteration < EmbeddedDataReader.ReadInt32(17508) ? 1 : 0) == EmbeddedDataReader.ReadInt32(17512)) {
                     DesignParameters.Quality = EmbeddedDataReader.ReadDouble(17520);
                     // Above the threshold, quality comes from the section where cumulative
                     // capacity reaches TargetValue. Otherwise it comes from the overall charge
@@ -110,26 +112,26 @@ namespace Holders {
                     if (DesignParameters.TargetValue > EmbeddedDataReader.ReadDouble(17528)) {
                         // The loop never breaks, so if several sections qualify, the last one sets
                         // Quality.
-                        for (int index = EmbeddedDataReader.ReadInt32(17536); index < InstanceHolder0246.GetCount(cumulativeCapacities); index += EmbeddedDataReader.ReadInt32(17596)) {
+                        for (int index = EmbeddedDataReader.ReadInt32(17536); index < cumulativeCapacities.Count; index += EmbeddedDataReader.ReadInt32(17596)) {
                             // The first section has no earlier boundary to interpolate from, so it
                             // uses its own cumulative charge.
                             if (index == EmbeddedDataReader.ReadInt32(17540)) {
-                                if ((!(Holder0242.Abs(Holder0863.GetItem(cumulativeCapacities, index)) >= Holder0242.Abs(DesignParameters.TargetValue)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(17544)) {
-                                    DesignParameters.Quality = EmbeddedDataReader.ReadDouble(17548) * (referenceCharge / Holder0863.GetItem(cumulativeCharges, index));
+                                if ((!(Math.Abs(cumulativeCapacities[index]) >= Math.Abs(DesignParameters.TargetValue)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(17544)) {
+                                    DesignParameters.Quality = EmbeddedDataReader.ReadDouble(17548) * (referenceCharge / cumulativeCharges[index]);
                                 }
                             } else {
-                                if (!(Holder0242.Abs(Holder0863.GetItem(cumulativeCapacities, index)) >= Holder0242.Abs(DesignParameters.TargetValue)) ? EmbeddedDataReader.ReadInt32(17564) != 0 : (!(Holder0242.Abs(Holder0863.GetItem(cumulativeCapacities, index - EmbeddedDataReader.ReadInt32(17556))) <= Holder0242.Abs(DesignParameters.TargetValue)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(17560)) {
+                                if (!(Math.Abs(cumulativeCapacities[index]) >= Math.Abs(DesignParameters.TargetValue)) ? EmbeddedDataReader.ReadInt32(17564) != 0 : (!(Math.Abs(cumulativeCapacities[index - EmbeddedDataReader.ReadInt32(17556)]) <= Math.Abs(DesignParameters.TargetValue)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(17560)) {
                                     // This interpolates linearly inside section i. For example,
                                     // with capacities 80 and 120 at the two boundaries, a target
                                     // of 100, a prior cumulative charge of 10 and a section charge
                                     // of 4, the result is 10 + 4 * 0.5 = 12.
-                                    double interpolatedCharge = Holder0863.GetItem(cumulativeCharges, index - EmbeddedDataReader.ReadInt32(17568)) + Holder0863.GetItem(sectionCharges, index) * (DesignParameters.TargetValue - Holder0242.Abs(Holder0863.GetItem(cumulativeCapacities, index - EmbeddedDataReader.ReadInt32(17572)))) / (Holder0242.Abs(Holder0863.GetItem(cumulativeCapacities, index)) - Holder0242.Abs(Holder0863.GetItem(cumulativeCapacities, index - EmbeddedDataReader.ReadInt32(17576))));
-                                    DesignParameters.Quality = Holder0242.Abs((referenceCharge / interpolatedCharge - EmbeddedDataReader.ReadDouble(17580)) * EmbeddedDataReader.ReadDouble(17588));
+                                    double interpolatedCharge = cumulativeCharges[index - EmbeddedDataReader.ReadInt32(17568)] + sectionCharges[index] * (DesignParameters.TargetValue - Math.Abs(cumulativeCapacities[index - EmbeddedDataReader.ReadInt32(17572)])) / (Math.Abs(cumulativeCapacities[index]) - Math.Abs(cumulativeCapacities[index - EmbeddedDataReader.ReadInt32(17576)]));
+                                    DesignParameters.Quality = Math.Abs((referenceCharge / interpolatedCharge - EmbeddedDataReader.ReadDouble(17580)) * EmbeddedDataReader.ReadDouble(17588));
                                 }
                             }
                         }
                     } else {
-                        DesignParameters.Quality = Holder0242.Abs((EmbeddedDataReader.ReadDouble(17600) - targetCharge / referenceCharge) * EmbeddedDataReader.ReadDouble(17608));
+                        DesignParameters.Quality = Math.Abs((EmbeddedDataReader.ReadDouble(17600) - targetCharge / referenceCharge) * EmbeddedDataReader.ReadDouble(17608));
                     }
                     // resultEnd is set to the accepted endValue before the outputs are derived
                     // from it.
@@ -210,7 +212,7 @@ namespace Holders {
             double frictionFactor;
             // Above the transition Reynolds number a power law is used. Below it, the laminar form
             // proportional to 1/Re applies.
-            if (reynolds > EmbeddedDataReader.ReadDouble(17812)) frictionFactor = EmbeddedDataReader.ReadDouble(17820) / Holder0743.Pow(reynolds, EmbeddedDataReader.ReadDouble(17828)); else frictionFactor = EmbeddedDataReader.ReadDouble(17836) / reynolds;
+            if (reynolds > EmbeddedDataReader.ReadDouble(17812)) frictionFactor = EmbeddedDataReader.ReadDouble(17820) / Math.Pow(reynolds, EmbeddedDataReader.ReadDouble(17828)); else frictionFactor = EmbeddedDataReader.ReadDouble(17836) / reynolds;
             double span = DesignParameters.PrimaryFactor * DesignParameters.SecondaryFactor;
             double netSpan = span - lengthOffset;
             // For example, span 5, offset 1 and UnitScale 1 give netSpan 4 and spanRatio 3.
@@ -221,7 +223,7 @@ namespace Holders {
             DesignParameters.EffectiveLength = scaledBase + spanRatio * DesignParameters.LengthCoefficient * DesignParameters.TubeCount;
             // The loss grows with friction factor, length per tube and a power of flow per flow
             // area, and is split across circuits.
-            double loss = frictionFactor * DesignParameters.EffectiveLength / DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(17844) * Holder0743.Pow(fluidFlow / (EmbeddedDataReader.ReadDouble(17852) * (Holder0743.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(17860)) / EmbeddedDataReader.ReadDouble(17868))), EmbeddedDataReader.ReadDouble(17876)) / DesignParameters.CircuitCount;
+            double loss = frictionFactor * DesignParameters.EffectiveLength / DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(17844) * Math.Pow(fluidFlow / (EmbeddedDataReader.ReadDouble(17852) * (Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(17860)) / EmbeddedDataReader.ReadDouble(17868))), EmbeddedDataReader.ReadDouble(17876)) / DesignParameters.CircuitCount;
             DesignParameters.PressureLoss = loss / EmbeddedDataReader.ReadDouble(17884);
             DesignParameters.OutletTerm = calculator.ComputeLinearTerm(DesignParameters.EntryState, DesignParameters.ExitState, DesignParameters.ReferencePressure);
             scaledLoad = vaporCharge * DesignParameters.UnitScale * DesignParameters.Efficiency;
@@ -231,7 +233,7 @@ namespace Holders {
             // Both listed modes use the variant that also takes total and fluid capacity. Any
             // other mode falls back to the basic form.
             if (DesignParameters.CalculationMode == EmbeddedDataReader.ReadInt32(17908)) calculator.ComputePressureLoss(capacityRatio, inletTemperature, inletHumidity, pressure, designLoad, finSpacing, finThickness, tubeDiameter, DesignParameters.FluidProperty, finEfficiency, wallResistance, foulingFactor, scaledTotal, fluidCapacity, out heatTransferCoefficient); else if (DesignParameters.CalculationMode == EmbeddedDataReader.ReadInt32(17912)) calculator.ComputePressureLoss(capacityRatio, inletTemperature, inletHumidity, pressure, designLoad, finSpacing, finThickness, tubeDiameter, DesignParameters.FluidProperty, finEfficiency, wallResistance, foulingFactor, scaledTotal, fluidCapacity, out heatTransferCoefficient); else calculator.ComputeDefaultPressureLoss(capacityRatio, inletTemperature, inletHumidity, pressure, designLoad, finSpacing, finThickness, tubeDiameter, DesignParameters.FluidProperty, finEfficiency, wallResistance, foulingFactor, out heatTransferCoefficient);
-            DesignParameters.FlowVelocity = fluidFlow / DesignParameters.CircuitCount / (Holder0743.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(17916)) * EmbeddedDataReader.ReadDouble(17924) / EmbeddedDataReader.ReadDouble(17932));
+            DesignParameters.FlowVelocity = fluidFlow / DesignParameters.CircuitCount / (Math.Pow(DesignParameters.TubeCount, EmbeddedDataReader.ReadDouble(17916)) * EmbeddedDataReader.ReadDouble(17924) / EmbeddedDataReader.ReadDouble(17932));
             // When the air-side capacity falls below a threshold, or the inlet pressure exceeds
             // its limit, fixed fallback values replace the derived ones.
             if (airSideCapacity <= EmbeddedDataReader.ReadDouble(17940) ? EmbeddedDataReader.ReadInt32(17952) != 0 : (!(DesignParameters.InletPressure <= DesignParameters.PressureLimit) ? 1 : 0) == EmbeddedDataReader.ReadInt32(17948)) {

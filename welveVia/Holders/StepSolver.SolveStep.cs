@@ -1,3 +1,4 @@
+using System;
 namespace Holders
 {
     internal sealed partial class StepSolver
@@ -32,8 +33,8 @@ namespace Holders
                     // allowance. It is compared with the previous estimate to test convergence.
                     double newArea = (dryArea + wetArea) / EmbeddedDataReader.ReadDouble(19708) + areaAllowance;
                     // Stops when fluidResult exceeds the stored limit, or when the relative area
-                    // change, passed through Holder0242, falls below tolerance.
-                    if ((fluidResult > EmbeddedDataReader.ReadDouble(19716) ? EmbeddedDataReader.ReadInt32(19732) : (Holder0242.Invoke((estimatedArea - newArea) / estimatedArea) < EmbeddedDataReader.ReadDouble(19724) ? 1 : 0)) != 0)
+                    // change, passed through Math.Abs, falls below tolerance.
+                    if ((fluidResult > EmbeddedDataReader.ReadDouble(19716) ? EmbeddedDataReader.ReadInt32(19732) : (Math.Abs((estimatedArea - newArea) / estimatedArea) < EmbeddedDataReader.ReadDouble(19724) ? 1 : 0)) != 0)
                     {
                         return;
                     }
@@ -41,13 +42,13 @@ namespace Holders
                 }
                 coefficientSolver.Evaluate(fluidIndex, meanFluidTemperature, fluidMassFlow, estimatedArea, out fluidResult, ref errorMessage);
                 // Any error text from Evaluate ends the step without touching the outputs further.
-                if (Sentinel134.Invoke(errorMessage, ""))
+                if (errorMessage != "")
                     return;
                 double dewPoint = calculator.ComputeOutputFraction(airInletTemperature, airInletWetBulb, ambientPressure);
                 double airHeatCapacity = calculator.ComputeLinearScale(airInletTemperature, airInletWetBulb, ambientPressure);
                 double enthalpy = calculator.ComputeSeriesTerm(airInletWetBulb, ambientPressure);
                 inletEnthalpy = enthalpy;
-                inletHumidity = InstanceHolder0712.Invoke(DesignParameters.HumidityBound, calculator.ComputeLinearTerm(airInletTemperature, airInletWetBulb, ambientPressure));
+                inletHumidity = Math.Min(DesignParameters.HumidityBound, calculator.ComputeLinearTerm(airInletTemperature, airInletWetBulb, ambientPressure));
                 // Energy balance: heat gained by the fluid equals heat lost by the air. Example:
                 // rise 5, FluidHeatCapacity 4.2, fluid flow 2, air flow 3, airHeatCapacity 1.0
                 // give an air drop of 5*4.2*2/3/1.0 = 14.
@@ -83,7 +84,7 @@ namespace Holders
                     }
                     // Overall coefficient is the reciprocal of the summed resistances: tube side,
                     // fouling, tube wall, coating, contact, and air side with surface efficiency.
-                    DesignParameters.OverallCoefficient = EmbeddedDataReader.ReadDouble(19836) / (EmbeddedDataReader.ReadDouble(19844) / DesignParameters.TubeSideCoefficient + DesignParameters.FoulingResistance + HalfArgumentMath.Invoke(DesignParameters.OuterDiameter / DesignParameters.TubeCount) * DesignParameters.TubeCount / (EmbeddedDataReader.ReadDouble(19852) * DesignParameters.TubeConductivity) + HalfArgumentMath.Invoke((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) * DesignParameters.OuterDiameter / (EmbeddedDataReader.ReadDouble(19860) * DesignParameters.CoatingConductivity) + DesignParameters.ContactResistance / DesignParameters.Efficiency + EmbeddedDataReader.ReadDouble(19868) / (DesignParameters.Efficiency * airSideCoefficient * DesignParameters.SurfaceEfficiency));
+                    DesignParameters.OverallCoefficient = EmbeddedDataReader.ReadDouble(19836) / (EmbeddedDataReader.ReadDouble(19844) / DesignParameters.TubeSideCoefficient + DesignParameters.FoulingResistance + Math.Log(DesignParameters.OuterDiameter / DesignParameters.TubeCount) * DesignParameters.TubeCount / (EmbeddedDataReader.ReadDouble(19852) * DesignParameters.TubeConductivity) + Math.Log((DesignParameters.OuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.OuterDiameter) * DesignParameters.OuterDiameter / (EmbeddedDataReader.ReadDouble(19860) * DesignParameters.CoatingConductivity) + DesignParameters.ContactResistance / DesignParameters.Efficiency + EmbeddedDataReader.ReadDouble(19868) / (DesignParameters.Efficiency * airSideCoefficient * DesignParameters.SurfaceEfficiency));
                     finBaseTemperature = airOutletTemperature - (airOutletTemperature - fluidInletTemperature) * DesignParameters.OverallCoefficient / airSideCoefficient / DesignParameters.Efficiency / DesignParameters.SurfaceEfficiency;
                     surfaceTemperature = airOutletTemperature - DesignParameters.SurfaceEfficiency * (airOutletTemperature - finBaseTemperature);
                     // Wet handling starts when the outlet-end surface is colder than the dew point
@@ -132,11 +133,11 @@ namespace Holders
                                 return;
                             }
                             // When the ratio differs enough from the stored reference, the plain
-                            // average is replaced by (deltaA - deltaB) over HalfArgumentMath of
+                            // average is replaced by (deltaA - deltaB) over Math.Log of
                             // their ratio.
-                            if (Holder0242.Invoke(deltaA / deltaB - EmbeddedDataReader.ReadDouble(20152)) > EmbeddedDataReader.ReadDouble(20160))
+                            if (Math.Abs(deltaA / deltaB - EmbeddedDataReader.ReadDouble(20152)) > EmbeddedDataReader.ReadDouble(20160))
                             {
-                                meanDelta = (deltaA - deltaB) / HalfArgumentMath.Invoke(deltaA / deltaB);
+                                meanDelta = (deltaA - deltaB) / Math.Log(deltaA / deltaB);
                             }
                             dryHeatLoad = (fluidOutletTemperature - splitFluidTemperature) * fluidMassFlow * DesignParameters.FluidHeatCapacity;
                             area = dryHeatLoad / meanDelta / DesignParameters.OverallCoefficient;
@@ -168,9 +169,9 @@ namespace Holders
                             DesignParameters.StepStatus = EmbeddedDataReader.ReadDouble(20088);
                             return;
                         }
-                        if (Holder0242.Invoke(deltaA / deltaB - EmbeddedDataReader.ReadDouble(19920)) > EmbeddedDataReader.ReadDouble(19928))
+                        if (Math.Abs(deltaA / deltaB - EmbeddedDataReader.ReadDouble(19920)) > EmbeddedDataReader.ReadDouble(19928))
                         {
-                            meanDelta = (deltaA - deltaB) / HalfArgumentMath.Invoke(deltaA / deltaB);
+                            meanDelta = (deltaA - deltaB) / Math.Log(deltaA / deltaB);
                         }
                         heatLoad = (fluidOutletTemperature - fluidInletTemperature) * DesignParameters.FluidHeatCapacity * fluidMassFlow;
                         area = heatLoad / meanDelta / DesignParameters.OverallCoefficient;
@@ -222,7 +223,7 @@ namespace Holders
                     condensateRate = airMassFlow * (inletHumidity - outletHumidity) * EmbeddedDataReader.ReadDouble(20012);
                     // The inner loop repeats until the condensate rate stops changing relative to
                     // the previous pass.
-                    if (Holder0242.Invoke((condensateRate - previousCondensate) / condensateRate) < EmbeddedDataReader.ReadDouble(20020))
+                    if (Math.Abs((condensateRate - previousCondensate) / condensateRate) < EmbeddedDataReader.ReadDouble(20020))
                     {
                         break;
                     }
@@ -250,9 +251,9 @@ namespace Holders
                     DesignParameters.StepStatus = EmbeddedDataReader.ReadDouble(20088);
                     return;
                 }
-                if (Holder0242.Invoke(enthalpyDeltaA / enthalpyDeltaB - EmbeddedDataReader.ReadDouble(20072)) > EmbeddedDataReader.ReadDouble(20080))
+                if (Math.Abs(enthalpyDeltaA / enthalpyDeltaB - EmbeddedDataReader.ReadDouble(20072)) > EmbeddedDataReader.ReadDouble(20080))
                 {
-                    meanEnthalpyDelta = (enthalpyDeltaA - enthalpyDeltaB) / HalfArgumentMath.Invoke(enthalpyDeltaA / enthalpyDeltaB);
+                    meanEnthalpyDelta = (enthalpyDeltaA - enthalpyDeltaB) / Math.Log(enthalpyDeltaA / enthalpyDeltaB);
                 }
                 heatLoad = (fluidOutletTemperature - fluidInletTemperature) * DesignParameters.FluidHeatCapacity * fluidMassFlow;
                 // Wet area uses wetCoefficient from SolveProfileRoot, not OverallCoefficient.

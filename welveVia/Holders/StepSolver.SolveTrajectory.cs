@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System;
+using System.IO;
 
 namespace Holders
 {
@@ -29,8 +31,8 @@ namespace Holders
             double amountB = EmbeddedDataReader.ReadDouble(18012);
             double amountA = EmbeddedDataReader.ReadDouble(18020);
             MessageLog log = new MessageLog();
-            if (InstanceHolder1217.Invoke(StringTable.ReadInternedString(1918)))
-                Holder0083.Invoke(StringTable.ReadInternedString(1918));
+            if (File.Exists(StringTable.ReadInternedString(1918)))
+                File.Delete(StringTable.ReadInternedString(1918));
             log.AddMessage(StringTable.ReadInternedString(1969));
             log.AddMessage(StringTable.ReadInternedString(1974));
             log.AddMessage(StringTable.ReadInternedString(1977));
@@ -83,9 +85,9 @@ namespace Holders
                 double nextSecond = EmbeddedDataReader.ReadDouble(18128);
                 double stepSecondary = EmbeddedDataReader.ReadDouble(18136);
                 double stepPrimary = EmbeddedDataReader.ReadDouble(18144);
-                List<double> segmentAmounts = SingletonHolder0723.Invoke();
-                List<double> cumulativeAmounts = SingletonHolder0723.Invoke();
-                List<double> scaledValues = SingletonHolder0723.Invoke();
+                List<double> segmentAmounts = new List<double>();
+                List<double> cumulativeAmounts = new List<double>();
+                List<double> scaledValues = new List<double>();
                 double error;
                 bool restart = false;
                 int segment = EmbeddedDataReader.ReadInt32(18152);
@@ -115,8 +117,8 @@ namespace Holders
                     // totals below are advanced, which is why the running total is logged as an
                     // explicit sum.
                     log = new MessageLog();
-                    log.AddMessage(InstanceHolder1234.Invoke(ref attempt));
-                    log.AddMessage(InstanceHolder1234.Invoke(ref segment));
+                    log.AddMessage(attempt.ToString());
+                    log.AddMessage(segment.ToString());
                     AddRounded(log, segmentLow, EmbeddedDataReader.ReadInt32(18192));
                     AddRounded(log, segmentHigh, EmbeddedDataReader.ReadInt32(18196));
                     AddRounded(log, stateFirst, EmbeddedDataReader.ReadInt32(18200));
@@ -142,11 +144,11 @@ namespace Holders
                     totalAmount += amountB + amountA;
                     totalB += amountB;
                     totalA += amountA;
-                    SelfHolder1282.AppendItem(segmentAmounts, amountB + amountA);
-                    SelfHolder1282.AppendItem(cumulativeAmounts, totalAmount);
+                    segmentAmounts.Add(amountB + amountA);
+                    cumulativeAmounts.Add(totalAmount);
                     // scaledValues, cumulativeAmounts and segmentAmounts stay index-aligned, one
                     // entry per segment, for the quality search.
-                    SelfHolder1282.AppendItem(scaledValues, sumPrimary * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(18284));
+                    scaledValues.Add(sumPrimary * DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(18284));
                     if (DesignParameters.Direction == EmbeddedDataReader.ReadDouble(18292)) {
                         segmentHigh = segmentLow;
                         segmentLow = segmentHigh - segmentLength;
@@ -166,37 +168,37 @@ namespace Holders
                 error = (targetTotal - totalAmount) / targetTotal * EmbeddedDataReader.ReadDouble(18308);
                 // The tolerance check and the iteration count decide when the search stops. This
                 // is the only exit that calls ComputeStepOutputs.
-                if ((Holder0242.Invoke(error) <= DesignParameters.Tolerance
+                if ((Math.Abs(error) <= DesignParameters.Tolerance
                     ? EmbeddedDataReader.ReadInt32(18324)
                     : ((iterations < EmbeddedDataReader.ReadInt32(18316) ? 1 : 0) == EmbeddedDataReader.ReadInt32(18320) ? 1 : 0)) != 0) {
                     DesignParameters.Quality = EmbeddedDataReader.ReadDouble(18328);
                     if (DesignParameters.ThresholdLevel > EmbeddedDataReader.ReadDouble(18336)) {
                         // The loop never breaks, so when several segments qualify, the last one
                         // found sets Quality.
-                        for (int index = EmbeddedDataReader.ReadInt32(18344); index < InstanceHolder0246.Apply(scaledValues); index += EmbeddedDataReader.ReadInt32(18404)) {
+                        for (int index = EmbeddedDataReader.ReadInt32(18344); index < scaledValues.Count; index += EmbeddedDataReader.ReadInt32(18404)) {
                             if (index == EmbeddedDataReader.ReadInt32(18348)) {
-                                if ((!(Holder0242.Invoke(Holder0863.Apply(scaledValues, index)) >= Holder0242.Invoke(DesignParameters.ThresholdLevel)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(18352)) {
-                                    DesignParameters.Quality = EmbeddedDataReader.ReadDouble(18356) * (referenceTotal / Holder0863.Apply(cumulativeAmounts, index));
+                                if ((!(Math.Abs(scaledValues[index]) >= Math.Abs(DesignParameters.ThresholdLevel)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(18352)) {
+                                    DesignParameters.Quality = EmbeddedDataReader.ReadDouble(18356) * (referenceTotal / cumulativeAmounts[index]);
                                 }
                             } else {
-                                if ((!(Holder0242.Invoke(Holder0863.Apply(scaledValues, index)) >= Holder0242.Invoke(DesignParameters.ThresholdLevel))
+                                if ((!(Math.Abs(scaledValues[index]) >= Math.Abs(DesignParameters.ThresholdLevel))
                                     ? EmbeddedDataReader.ReadInt32(18372)
-                                    : ((!(Holder0242.Invoke(Holder0863.Apply(scaledValues, index - EmbeddedDataReader.ReadInt32(18364))) <= Holder0242.Invoke(DesignParameters.ThresholdLevel)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(18368) ? 1 : 0)) != 0) {
+                                    : ((!(Math.Abs(scaledValues[index - EmbeddedDataReader.ReadInt32(18364)]) <= Math.Abs(DesignParameters.ThresholdLevel)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(18368) ? 1 : 0)) != 0) {
                                     // The earlier cumulative amount plus the share of this
                                     // segment's amount at which the scaled value reaches
                                     // ThresholdLevel. For example, 100 + 20 × (5 − 4) / (6 − 4) =
-                                    // 110 for Holder0242 values 4 and 6.
-                                    double crossing = Holder0863.Apply(cumulativeAmounts, index - EmbeddedDataReader.ReadInt32(18376))
-                                        + Holder0863.Apply(segmentAmounts, index)
-                                        * (DesignParameters.ThresholdLevel - Holder0242.Invoke(Holder0863.Apply(scaledValues, index - EmbeddedDataReader.ReadInt32(18380))))
-                                        / (Holder0242.Invoke(Holder0863.Apply(scaledValues, index)) - Holder0242.Invoke(Holder0863.Apply(scaledValues, index - EmbeddedDataReader.ReadInt32(18384))));
-                                    DesignParameters.Quality = Holder0242.Invoke((referenceTotal / crossing - EmbeddedDataReader.ReadDouble(18388)) * EmbeddedDataReader.ReadDouble(18396));
+                                    // 110 for Math.Abs values 4 and 6.
+                                    double crossing = cumulativeAmounts[index - EmbeddedDataReader.ReadInt32(18376)]
+                                        + segmentAmounts[index]
+                                        * (DesignParameters.ThresholdLevel - Math.Abs(scaledValues[index - EmbeddedDataReader.ReadInt32(18380)]))
+                                        / (Math.Abs(scaledValues[index]) - Math.Abs(scaledValues[index - EmbeddedDataReader.ReadInt32(18384)]));
+                                    DesignParameters.Quality = Math.Abs((referenceTotal / crossing - EmbeddedDataReader.ReadDouble(18388)) * EmbeddedDataReader.ReadDouble(18396));
                                 }
                             }
                         }
                     } else {
                         // A referenceTotal of zero makes this ratio infinite.
-                        DesignParameters.Quality = Holder0242.Invoke((EmbeddedDataReader.ReadDouble(18408) - targetTotal / referenceTotal) * EmbeddedDataReader.ReadDouble(18416));
+                        DesignParameters.Quality = Math.Abs((EmbeddedDataReader.ReadDouble(18408) - targetTotal / referenceTotal) * EmbeddedDataReader.ReadDouble(18416));
                     }
                     ComputeStepOutputs(initialFirst, initialSecond, factorB, sumPrimary, nextFirst, nextSecond, factorA, guess,
                     sumSecondary, finalFirst, finalSecond, totalA, totalB, lowerBound, upperBound, factorI, factorJ,
@@ -251,8 +253,8 @@ namespace Holders
         /// Rounds value to the given digits before adding it to the log.
         /// </summary>
         private static void AddRounded(MessageLog log, double value, int digits) {
-            double rounded = VolcanoHolder.Invoke(value, digits);
-            log.AddMessage(SingletonHolder0684.Invoke(ref rounded));
+            double rounded = Math.Round(value, digits);
+            log.AddMessage(rounded.ToString());
         }
     }
 }

@@ -54,11 +54,11 @@ namespace Holders
 					// Volume concentration is derived from mass concentration through a fitted
 					// expression. Each fluid and each direction has its own coefficient set, so
 					// editing one fit does not update the others.
-					DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(14012) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14020)) + EmbeddedDataReader.ReadDouble(14028) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14036)) - EmbeddedDataReader.ReadDouble(14044) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14052)) + EmbeddedDataReader.ReadDouble(14060) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14068)) - EmbeddedDataReader.ReadDouble(14076) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14084)) + EmbeddedDataReader.ReadDouble(14092) * DesignParameters.MassConcentration - EmbeddedDataReader.ReadDouble(14100);
+					DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(14012) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14020)) + EmbeddedDataReader.ReadDouble(14028) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14036)) - EmbeddedDataReader.ReadDouble(14044) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14052)) + EmbeddedDataReader.ReadDouble(14060) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14068)) - EmbeddedDataReader.ReadDouble(14076) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14084)) + EmbeddedDataReader.ReadDouble(14092) * DesignParameters.MassConcentration - EmbeddedDataReader.ReadDouble(14100);
 				}
 				else if ((DesignParameters.VolumeConcentration == EmbeddedDataReader.ReadDouble(14108) ? 1 : 0) == EmbeddedDataReader.ReadInt32(14116))
 				{
-					DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(14120) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14128)) - EmbeddedDataReader.ReadDouble(14136) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14144)) + EmbeddedDataReader.ReadDouble(14152) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14160)) - EmbeddedDataReader.ReadDouble(14168) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14176)) - EmbeddedDataReader.ReadDouble(14184) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14192)) + EmbeddedDataReader.ReadDouble(14200) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(14208);
+					DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(14120) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14128)) - EmbeddedDataReader.ReadDouble(14136) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14144)) + EmbeddedDataReader.ReadDouble(14152) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14160)) - EmbeddedDataReader.ReadDouble(14168) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14176)) - EmbeddedDataReader.ReadDouble(14184) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14192)) + EmbeddedDataReader.ReadDouble(14200) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(14208);
 				}
 				coefficients.ComputePropertiesA(DesignParameters.MassConcentration, DesignParameters.OutletTemperature != EmbeddedDataReader.ReadDouble(14216) ? DesignParameters.OutletTemperature : DesignParameters.InletTemperature, out DesignParameters.FluidViscosity, out DesignParameters.FluidSpecificHeat, out DesignParameters.FluidConductivity, out DesignParameters.FluidDensity, out DesignParameters.FreezingTemperature);
 			}
@@ -66,11 +66,11 @@ namespace Holders
 			{
 				if ((DesignParameters.MassConcentration == EmbeddedDataReader.ReadDouble(14228) ? 1 : 0) == EmbeddedDataReader.ReadInt32(14236))
 				{
-					DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(14240) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14248)) + EmbeddedDataReader.ReadDouble(14256) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14264)) - EmbeddedDataReader.ReadDouble(14272) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14280)) + EmbeddedDataReader.ReadDouble(14288) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14296)) - EmbeddedDataReader.ReadDouble(14304) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14312)) + EmbeddedDataReader.ReadDouble(14320) * DesignParameters.MassConcentration - EmbeddedDataReader.ReadDouble(14328);
+					DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(14240) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14248)) + EmbeddedDataReader.ReadDouble(14256) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14264)) - EmbeddedDataReader.ReadDouble(14272) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14280)) + EmbeddedDataReader.ReadDouble(14288) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14296)) - EmbeddedDataReader.ReadDouble(14304) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14312)) + EmbeddedDataReader.ReadDouble(14320) * DesignParameters.MassConcentration - EmbeddedDataReader.ReadDouble(14328);
 				}
 				else if ((DesignParameters.VolumeConcentration == EmbeddedDataReader.ReadDouble(14336) ? 1 : 0) == EmbeddedDataReader.ReadInt32(14344))
 				{
-					DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(14348) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14356)) - EmbeddedDataReader.ReadDouble(14364) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14372)) + EmbeddedDataReader.ReadDouble(14380) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14388)) - EmbeddedDataReader.ReadDouble(14396) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14404)) + EmbeddedDataReader.ReadDouble(14412) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14420)) + EmbeddedDataReader.ReadDouble(14428) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(14436);
+					DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(14348) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14356)) - EmbeddedDataReader.ReadDouble(14364) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14372)) + EmbeddedDataReader.ReadDouble(14380) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14388)) - EmbeddedDataReader.ReadDouble(14396) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14404)) + EmbeddedDataReader.ReadDouble(14412) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14420)) + EmbeddedDataReader.ReadDouble(14428) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(14436);
 				}
 				coefficients.ComputePropertiesB(DesignParameters.MassConcentration, DesignParameters.OutletTemperature != EmbeddedDataReader.ReadDouble(14444) ? DesignParameters.OutletTemperature : DesignParameters.InletTemperature, out DesignParameters.FluidViscosity, out DesignParameters.FluidSpecificHeat, out DesignParameters.FluidConductivity, out DesignParameters.FluidDensity, out DesignParameters.FreezingTemperature);
 				// The second call overwrites viscosity, conductivity, density and freezing
@@ -83,11 +83,11 @@ namespace Holders
 			{
 				if ((DesignParameters.MassConcentration == EmbeddedDataReader.ReadDouble(14456) ? 1 : 0) == EmbeddedDataReader.ReadInt32(14464))
 				{
-					DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(14468) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14476)) + EmbeddedDataReader.ReadDouble(14484) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14492)) - EmbeddedDataReader.ReadDouble(14500) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14508)) - EmbeddedDataReader.ReadDouble(14516) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14524)) - EmbeddedDataReader.ReadDouble(14532) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14540)) + EmbeddedDataReader.ReadDouble(14548) * DesignParameters.MassConcentration + EmbeddedDataReader.ReadDouble(14556);
+					DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(14468) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14476)) + EmbeddedDataReader.ReadDouble(14484) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14492)) - EmbeddedDataReader.ReadDouble(14500) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14508)) - EmbeddedDataReader.ReadDouble(14516) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14524)) - EmbeddedDataReader.ReadDouble(14532) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(14540)) + EmbeddedDataReader.ReadDouble(14548) * DesignParameters.MassConcentration + EmbeddedDataReader.ReadDouble(14556);
 				}
 				else if ((DesignParameters.VolumeConcentration == EmbeddedDataReader.ReadDouble(14564) ? 1 : 0) == EmbeddedDataReader.ReadInt32(14572))
 				{
-					DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(14576) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14584)) - EmbeddedDataReader.ReadDouble(14592) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14600)) + EmbeddedDataReader.ReadDouble(14608) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14616)) - EmbeddedDataReader.ReadDouble(14624) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14632)) + EmbeddedDataReader.ReadDouble(14640) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14648)) + EmbeddedDataReader.ReadDouble(14656) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(14664);
+					DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(14576) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14584)) - EmbeddedDataReader.ReadDouble(14592) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14600)) + EmbeddedDataReader.ReadDouble(14608) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14616)) - EmbeddedDataReader.ReadDouble(14624) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14632)) + EmbeddedDataReader.ReadDouble(14640) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(14648)) + EmbeddedDataReader.ReadDouble(14656) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(14664);
 				}
 				// This fluid always uses OutletTemperature, with no fallback to the inlet.
 				coefficients.ComputePropertiesC(DesignParameters.MassConcentration, DesignParameters.OutletTemperature, out DesignParameters.FluidViscosity, out DesignParameters.FluidSpecificHeat, out DesignParameters.FluidConductivity, out DesignParameters.FluidDensity, out DesignParameters.FreezingTemperature);
@@ -162,9 +162,9 @@ namespace Holders
 			DesignParameters.RowPitchMeters = DesignParameters.RowPitch / EmbeddedDataReader.ReadDouble(14920);
 			DesignParameters.FinThicknessMeters = DesignParameters.FinThickness / EmbeddedDataReader.ReadDouble(14928);
 			DesignParameters.FinPitchMeters = DesignParameters.FinPitch / EmbeddedDataReader.ReadDouble(14936);
-			DesignParameters.EquivalentRadius = Holder0743.Invoke(EmbeddedDataReader.ReadDouble(14944) * DesignParameters.TubePitchMeters * DesignParameters.RowPitchMeters / EmbeddedDataReader.ReadDouble(14952), EmbeddedDataReader.ReadDouble(14960));
+			DesignParameters.EquivalentRadius = Math.Pow(EmbeddedDataReader.ReadDouble(14944) * DesignParameters.TubePitchMeters * DesignParameters.RowPitchMeters / EmbeddedDataReader.ReadDouble(14952), EmbeddedDataReader.ReadDouble(14960));
 			double seriesTerm = thermal.ComputeSeriesTerm(DesignParameters.InletHumidity, DesignParameters.ReferencePressure);
-			double airFlow = InstanceHolder0712.Invoke(DesignParameters.AirFlowRate, thermal.ComputeLinearTerm(DesignParameters.InletPressure, DesignParameters.InletHumidity, DesignParameters.ReferencePressure));
+			double airFlow = Math.Min(DesignParameters.AirFlowRate, thermal.ComputeLinearTerm(DesignParameters.InletPressure, DesignParameters.InletHumidity, DesignParameters.ReferencePressure));
 			// For the first fin type the condition is an embedded flag. The second fin type takes
 			// this branch directly. This branch leaves FreeAreaRatio unchanged from before.
 			if ((byte)(DesignParameters.FinType == EmbeddedDataReader.ReadInt32(14968) ? EmbeddedDataReader.ReadInt32(14976) : DesignParameters.FinType == EmbeddedDataReader.ReadInt32(14972) ? 1 : 0) != 0)
@@ -176,8 +176,8 @@ namespace Holders
 			}
 			else
 			{
-				DesignParameters.Efficiency = (EmbeddedDataReader.ReadDouble(14988) * (DesignParameters.TubePitchMeters * DesignParameters.RowPitchMeters - EmbeddedDataReader.ReadDouble(14996) * Holder0743.Invoke(DesignParameters.EffectiveHeight, EmbeddedDataReader.ReadDouble(15004))) + (DesignParameters.FinPitchMeters - DesignParameters.FinThicknessMeters) * DesignParameters.EffectiveHeight * EmbeddedDataReader.ReadDouble(15012)) / (DesignParameters.FinPitchMeters * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(15020));
-				DesignParameters.AreaRatio = EmbeddedDataReader.ReadDouble(15028) * (DesignParameters.TubePitchMeters * DesignParameters.RowPitchMeters - EmbeddedDataReader.ReadDouble(15036) * Holder0743.Invoke(DesignParameters.EffectiveHeight, EmbeddedDataReader.ReadDouble(15044))) / (DesignParameters.FinPitchMeters * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(15052));
+				DesignParameters.Efficiency = (EmbeddedDataReader.ReadDouble(14988) * (DesignParameters.TubePitchMeters * DesignParameters.RowPitchMeters - EmbeddedDataReader.ReadDouble(14996) * Math.Pow(DesignParameters.EffectiveHeight, EmbeddedDataReader.ReadDouble(15004))) + (DesignParameters.FinPitchMeters - DesignParameters.FinThicknessMeters) * DesignParameters.EffectiveHeight * EmbeddedDataReader.ReadDouble(15012)) / (DesignParameters.FinPitchMeters * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(15020));
+				DesignParameters.AreaRatio = EmbeddedDataReader.ReadDouble(15028) * (DesignParameters.TubePitchMeters * DesignParameters.RowPitchMeters - EmbeddedDataReader.ReadDouble(15036) * Math.Pow(DesignParameters.EffectiveHeight, EmbeddedDataReader.ReadDouble(15044))) / (DesignParameters.FinPitchMeters * DesignParameters.TubeCount * EmbeddedDataReader.ReadDouble(15052));
 				// Free area is the open fraction between fins times the open fraction between
 				// rows. A fin pitch of 2.0 with thickness 0.1 gives 0.95, a row pitch of 25 with
 				// effective height 10 gives 0.6, and the product is 0.57.
@@ -208,8 +208,8 @@ namespace Holders
 			int iteration = EmbeddedDataReader.ReadInt32(15140);
 			double airFlowGuess = EmbeddedDataReader.ReadDouble(15144);
 			// New lists on every call, so the stall history never carries over between calls.
-			List<double> capacityErrors = SingletonHolder0723.Invoke();
-			List<double> sectionLengths = SingletonHolder0723.Invoke();
+			List<double> capacityErrors = new List<double>();
+			List<double> sectionLengths = new List<double>();
 			if (DesignParameters.ExchangeMode > EmbeddedDataReader.ReadDouble(15152))
 			{
 				// The starting guess is built from MinAirVelocity and MaxAirVelocity and scaled by
@@ -267,11 +267,11 @@ namespace Holders
 					{
 						if ((DesignParameters.MassConcentration == EmbeddedDataReader.ReadDouble(15260) ? 1 : 0) == EmbeddedDataReader.ReadInt32(15268))
 						{
-							DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(15272) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15280)) + EmbeddedDataReader.ReadDouble(15288) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15296)) - EmbeddedDataReader.ReadDouble(15304) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15312)) + EmbeddedDataReader.ReadDouble(15320) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15328)) - EmbeddedDataReader.ReadDouble(15336) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15344)) + EmbeddedDataReader.ReadDouble(15352) * DesignParameters.MassConcentration - EmbeddedDataReader.ReadDouble(15360);
+							DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(15272) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15280)) + EmbeddedDataReader.ReadDouble(15288) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15296)) - EmbeddedDataReader.ReadDouble(15304) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15312)) + EmbeddedDataReader.ReadDouble(15320) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15328)) - EmbeddedDataReader.ReadDouble(15336) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15344)) + EmbeddedDataReader.ReadDouble(15352) * DesignParameters.MassConcentration - EmbeddedDataReader.ReadDouble(15360);
 						}
 						else if ((DesignParameters.VolumeConcentration == EmbeddedDataReader.ReadDouble(15368) ? 1 : 0) == EmbeddedDataReader.ReadInt32(15376))
 						{
-							DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(15380) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15388)) - EmbeddedDataReader.ReadDouble(15396) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15404)) + EmbeddedDataReader.ReadDouble(15412) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15420)) - EmbeddedDataReader.ReadDouble(15428) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15436)) - EmbeddedDataReader.ReadDouble(15444) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15452)) + EmbeddedDataReader.ReadDouble(15460) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(15468);
+							DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(15380) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15388)) - EmbeddedDataReader.ReadDouble(15396) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15404)) + EmbeddedDataReader.ReadDouble(15412) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15420)) - EmbeddedDataReader.ReadDouble(15428) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15436)) - EmbeddedDataReader.ReadDouble(15444) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15452)) + EmbeddedDataReader.ReadDouble(15460) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(15468);
 						}
 						coefficients.ComputePropertiesA(DesignParameters.MassConcentration, DesignParameters.OutletTemperature != EmbeddedDataReader.ReadDouble(15476) ? DesignParameters.OutletTemperature : DesignParameters.InletTemperature, out DesignParameters.FluidViscosity, out DesignParameters.FluidSpecificHeat, out DesignParameters.FluidConductivity, out DesignParameters.FluidDensity, out DesignParameters.FreezingTemperature);
 					}
@@ -279,11 +279,11 @@ namespace Holders
 					{
 						if ((DesignParameters.MassConcentration == EmbeddedDataReader.ReadDouble(15488) ? 1 : 0) == EmbeddedDataReader.ReadInt32(15496))
 						{
-							DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(15500) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15508)) + EmbeddedDataReader.ReadDouble(15516) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15524)) - EmbeddedDataReader.ReadDouble(15532) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15540)) + EmbeddedDataReader.ReadDouble(15548) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15556)) - EmbeddedDataReader.ReadDouble(15564) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15572)) + EmbeddedDataReader.ReadDouble(15580) * DesignParameters.MassConcentration - EmbeddedDataReader.ReadDouble(15588);
+							DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(15500) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15508)) + EmbeddedDataReader.ReadDouble(15516) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15524)) - EmbeddedDataReader.ReadDouble(15532) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15540)) + EmbeddedDataReader.ReadDouble(15548) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15556)) - EmbeddedDataReader.ReadDouble(15564) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15572)) + EmbeddedDataReader.ReadDouble(15580) * DesignParameters.MassConcentration - EmbeddedDataReader.ReadDouble(15588);
 						}
 						else if ((DesignParameters.VolumeConcentration == EmbeddedDataReader.ReadDouble(15596) ? 1 : 0) == EmbeddedDataReader.ReadInt32(15604))
 						{
-							DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(15608) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15616)) - EmbeddedDataReader.ReadDouble(15624) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15632)) + EmbeddedDataReader.ReadDouble(15640) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15648)) - EmbeddedDataReader.ReadDouble(15656) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15664)) + EmbeddedDataReader.ReadDouble(15672) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15680)) + EmbeddedDataReader.ReadDouble(15688) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(15696);
+							DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(15608) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15616)) - EmbeddedDataReader.ReadDouble(15624) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15632)) + EmbeddedDataReader.ReadDouble(15640) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15648)) - EmbeddedDataReader.ReadDouble(15656) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15664)) + EmbeddedDataReader.ReadDouble(15672) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15680)) + EmbeddedDataReader.ReadDouble(15688) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(15696);
 						}
 						coefficients.ComputePropertiesB(DesignParameters.MassConcentration, DesignParameters.OutletTemperature != EmbeddedDataReader.ReadDouble(15704) ? DesignParameters.OutletTemperature : DesignParameters.InletTemperature, out DesignParameters.FluidViscosity, out DesignParameters.FluidSpecificHeat, out DesignParameters.FluidConductivity, out DesignParameters.FluidDensity, out DesignParameters.FreezingTemperature);
 						coefficients.ComputePropertiesB(DesignParameters.MassConcentration, DesignParameters.AverageTemperature, out DesignParameters.FluidViscosity, out DesignParameters.OutletSpecificHeat, out DesignParameters.FluidConductivity, out DesignParameters.FluidDensity, out DesignParameters.FreezingTemperature);
@@ -292,11 +292,11 @@ namespace Holders
 					{
 						if ((DesignParameters.MassConcentration == EmbeddedDataReader.ReadDouble(15716) ? 1 : 0) == EmbeddedDataReader.ReadInt32(15724))
 						{
-							DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(15728) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15736)) + EmbeddedDataReader.ReadDouble(15744) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15752)) - EmbeddedDataReader.ReadDouble(15760) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15768)) - EmbeddedDataReader.ReadDouble(15776) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15784)) - EmbeddedDataReader.ReadDouble(15792) * Holder0743.Invoke(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15800)) + EmbeddedDataReader.ReadDouble(15808) * DesignParameters.MassConcentration + EmbeddedDataReader.ReadDouble(15816);
+							DesignParameters.VolumeConcentration = EmbeddedDataReader.ReadDouble(15728) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15736)) + EmbeddedDataReader.ReadDouble(15744) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15752)) - EmbeddedDataReader.ReadDouble(15760) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15768)) - EmbeddedDataReader.ReadDouble(15776) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15784)) - EmbeddedDataReader.ReadDouble(15792) * Math.Pow(DesignParameters.MassConcentration, EmbeddedDataReader.ReadDouble(15800)) + EmbeddedDataReader.ReadDouble(15808) * DesignParameters.MassConcentration + EmbeddedDataReader.ReadDouble(15816);
 						}
 						else if ((DesignParameters.VolumeConcentration == EmbeddedDataReader.ReadDouble(15824) ? 1 : 0) == EmbeddedDataReader.ReadInt32(15832))
 						{
-							DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(15836) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15844)) - EmbeddedDataReader.ReadDouble(15852) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15860)) + EmbeddedDataReader.ReadDouble(15868) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15876)) - EmbeddedDataReader.ReadDouble(15884) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15892)) + EmbeddedDataReader.ReadDouble(15900) * Holder0743.Invoke(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15908)) + EmbeddedDataReader.ReadDouble(15916) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(15924);
+							DesignParameters.MassConcentration = EmbeddedDataReader.ReadDouble(15836) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15844)) - EmbeddedDataReader.ReadDouble(15852) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15860)) + EmbeddedDataReader.ReadDouble(15868) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15876)) - EmbeddedDataReader.ReadDouble(15884) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15892)) + EmbeddedDataReader.ReadDouble(15900) * Math.Pow(DesignParameters.VolumeConcentration, EmbeddedDataReader.ReadDouble(15908)) + EmbeddedDataReader.ReadDouble(15916) * DesignParameters.VolumeConcentration + EmbeddedDataReader.ReadDouble(15924);
 						}
 						coefficients.ComputePropertiesC(DesignParameters.MassConcentration, DesignParameters.OutletTemperature, out DesignParameters.FluidViscosity, out DesignParameters.FluidSpecificHeat, out DesignParameters.FluidConductivity, out DesignParameters.FluidDensity, out DesignParameters.FreezingTemperature);
 					}
@@ -335,7 +335,7 @@ namespace Holders
 					// This mode derives the fluid flow from the finned height, a velocity factor
 					// and density rather than from an input flow. The solver then returns
 					// InletTemperature through ref.
-					double fluidFlow = velocityFactor * DesignParameters.UnitScale * (EmbeddedDataReader.ReadDouble(15996) * Holder0743.Invoke(DesignParameters.FinnedHeight / EmbeddedDataReader.ReadDouble(16004), EmbeddedDataReader.ReadDouble(16012)) / EmbeddedDataReader.ReadDouble(16020)) * EmbeddedDataReader.ReadDouble(16028) * DesignParameters.FluidDensity;
+					double fluidFlow = velocityFactor * DesignParameters.UnitScale * (EmbeddedDataReader.ReadDouble(15996) * Math.Pow(DesignParameters.FinnedHeight / EmbeddedDataReader.ReadDouble(16004), EmbeddedDataReader.ReadDouble(16012)) / EmbeddedDataReader.ReadDouble(16020)) * EmbeddedDataReader.ReadDouble(16028) * DesignParameters.FluidDensity;
 					fluidRate = fluidFlow / DesignParameters.UnitScale / EmbeddedDataReader.ReadDouble(16036);
 					SolveTrajectory(DesignParameters.MassConcentration, ref DesignParameters.InletTemperature, DesignParameters.OutletTemperature, DesignParameters.InletPressure, DesignParameters.InletHumidity, DesignParameters.PassCount, fluidRate, airMassRate, DesignParameters.ReferencePressure, airFlow, seriesTerm, DesignParameters.FinPitch / EmbeddedDataReader.ReadDouble(16044), DesignParameters.TubeLength / EmbeddedDataReader.ReadDouble(16052), DesignParameters.SheetThickness / EmbeddedDataReader.ReadDouble(16060), DesignParameters.FinConductivity, scaledArea, dryArea, DesignParameters.CircuitCount, DesignParameters.TubeRows, netArea, DesignParameters.MassFlow, DesignParameters.TubeConductivity, DesignParameters.TubeWallThickness / EmbeddedDataReader.ReadDouble(16068), DesignParameters.TubeInnerDiameter / EmbeddedDataReader.ReadDouble(16076), DesignParameters.HeatRate, out DesignParameters.OutletAirTemperature, out DesignParameters.ErrorMargin, out DesignParameters.PreviousHeatRate, out DesignParameters.EntryState, out DesignParameters.ExitState, out DesignParameters.PressureDrop, out DesignParameters.SectionLength, out DesignParameters.EnthalpyDelta, out DesignParameters.FluidPressureDrop, ref DesignParameters.FluidMassFlow, ref DesignParameters.CurrentQuality, ref message);
 				}
@@ -364,11 +364,11 @@ namespace Holders
 				{
 					DesignParameters.FluidVolumeFlow = DesignParameters.FluidMassFlow / DesignParameters.FluidDensity * EmbeddedDataReader.ReadDouble(14812);
 				}
-				// The solver outputs are passed through Holder0242 and rescaled before they are
+				// The solver outputs are passed through Math.Abs and rescaled before they are
 				// used below. They must not be read before this point.
-				DesignParameters.SectionLength = Holder0242.Invoke(DesignParameters.SectionLength) / EmbeddedDataReader.ReadDouble(16196);
-				DesignParameters.EnthalpyDelta = Holder0242.Invoke(DesignParameters.EnthalpyDelta) / EmbeddedDataReader.ReadDouble(16204);
-				DesignParameters.PressureDrop = Holder0242.Invoke(DesignParameters.PressureDrop) / EmbeddedDataReader.ReadDouble(16212);
+				DesignParameters.SectionLength = Math.Abs(DesignParameters.SectionLength) / EmbeddedDataReader.ReadDouble(16196);
+				DesignParameters.EnthalpyDelta = Math.Abs(DesignParameters.EnthalpyDelta) / EmbeddedDataReader.ReadDouble(16204);
+				DesignParameters.PressureDrop = Math.Abs(DesignParameters.PressureDrop) / EmbeddedDataReader.ReadDouble(16212);
 				// Linear interpolation between InterpolationStart and InterpolationEnd by
 				// PressureDrop / SectionLength. With start 10, end 20 and a ratio of 0.25, the
 				// result is 12.5. A zero SectionLength yields NaN or infinity.
@@ -388,7 +388,7 @@ namespace Holders
 						// Fan pressure is a curve in airFlowGuess / AirflowScale with five
 						// coefficients. The residual is how far AvailablePressure is from that
 						// curve at the current guess.
-						fanPressure = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (airFlowGuess / DesignParameters.AirflowScale) + DesignParameters.FanCoefficient2 * Holder0743.Invoke(airFlowGuess / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16292)) + DesignParameters.FanCoefficient3 * Holder0743.Invoke(airFlowGuess / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16300)) + DesignParameters.FanCoefficient4 * Holder0743.Invoke(airFlowGuess / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16308));
+						fanPressure = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (airFlowGuess / DesignParameters.AirflowScale) + DesignParameters.FanCoefficient2 * Math.Pow(airFlowGuess / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16292)) + DesignParameters.FanCoefficient3 * Math.Pow(airFlowGuess / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16300)) + DesignParameters.FanCoefficient4 * Math.Pow(airFlowGuess / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16308));
 						residual = DesignParameters.AvailablePressure - fanPressure;
 						// Above the scaled minimum velocity, the test result is an embedded flag
 						// rather than a comparison. At or below it, the run fails when the coil's
@@ -399,9 +399,9 @@ namespace Holders
 							status = EmbeddedDataReader.ReadInt32(16328);
 							return;
 						}
-						// Converged once Holder0242 of the residual is below PressureTolerance. No
+						// Converged once Math.Abs of the residual is below PressureTolerance. No
 						// further secant step is taken.
-						if (Holder0242.Invoke(residual) < DesignParameters.PressureTolerance)
+						if (Math.Abs(residual) < DesignParameters.PressureTolerance)
 						{
 							break;
 						}
@@ -460,7 +460,7 @@ namespace Holders
 						thermal.ComputePressureLoss(EmbeddedDataReader.ReadDouble(16428), DesignParameters.InletPressure, DesignParameters.InletHumidity, DesignParameters.ReferencePressure, DesignParameters.MassFlow, DesignParameters.FinPitch / EmbeddedDataReader.ReadDouble(16436), DesignParameters.TubeLength / EmbeddedDataReader.ReadDouble(16444), DesignParameters.FinConductivity, DesignParameters.FinType, DesignParameters.TubeConductivity, DesignParameters.TubeWallThickness / EmbeddedDataReader.ReadDouble(16452), DesignParameters.TubeInnerDiameter / EmbeddedDataReader.ReadDouble(16460), DesignParameters.SectionLength, DesignParameters.EnthalpyDelta, out airPressureDrop);
 						// In this mode MassFlow follows airFlowGuess, but the fan curve and the
 						// minimum-velocity test use the flow derived from Capacity.
-						fanPressure = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (capacityFlow / DesignParameters.AirflowScale) + DesignParameters.FanCoefficient2 * Holder0743.Invoke(capacityFlow / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16468)) + DesignParameters.FanCoefficient3 * Holder0743.Invoke(capacityFlow / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16476)) + DesignParameters.FanCoefficient4 * Holder0743.Invoke(capacityFlow / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16484));
+						fanPressure = DesignParameters.FanCoefficient0 + DesignParameters.FanCoefficient1 * (capacityFlow / DesignParameters.AirflowScale) + DesignParameters.FanCoefficient2 * Math.Pow(capacityFlow / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16468)) + DesignParameters.FanCoefficient3 * Math.Pow(capacityFlow / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16476)) + DesignParameters.FanCoefficient4 * Math.Pow(capacityFlow / DesignParameters.AirflowScale, EmbeddedDataReader.ReadDouble(16484));
 						residual = DesignParameters.AvailablePressure - fanPressure;
 						if ((byte)(!(capacityFlow / DesignParameters.AirflowScale <= DesignParameters.MinAirVelocity / EmbeddedDataReader.ReadDouble(16492)) ? EmbeddedDataReader.ReadInt32(16500) : airPressureDrop > fanPressure ? 1 : 0) != 0)
 						{
@@ -468,7 +468,7 @@ namespace Holders
 							status = EmbeddedDataReader.ReadInt32(16504);
 							return;
 						}
-						if (Holder0242.Invoke(residual) < DesignParameters.PressureTolerance)
+						if (Math.Abs(residual) < DesignParameters.PressureTolerance)
 						{
 							break;
 						}
@@ -516,11 +516,11 @@ namespace Holders
 				{
 					// Both lists gain exactly one entry per target pass and stay the same length.
 					// The indexing below depends on that.
-					SelfHolder1282.AppendItem(capacityErrors, Holder0242.Invoke(DesignParameters.Capacity - DesignParameters.TargetCapacity));
-					SelfHolder1282.AppendItem(sectionLengths, DesignParameters.SectionLength);
+					capacityErrors.Add(Math.Abs(DesignParameters.Capacity - DesignParameters.TargetCapacity));
+					sectionLengths.Add(DesignParameters.SectionLength);
 					// The allowed capacity error grows with the number of passes recorded in
 					// sectionLengths. Later passes accept a larger miss.
-					if (Holder0242.Invoke(DesignParameters.Capacity - DesignParameters.TargetCapacity) > EmbeddedDataReader.ReadDouble(16604) + EmbeddedDataReader.ReadDouble(16612) * Enumerable.Count<double>(sectionLengths) / EmbeddedDataReader.ReadDouble(16620))
+					if (Math.Abs(DesignParameters.Capacity - DesignParameters.TargetCapacity) > EmbeddedDataReader.ReadDouble(16604) + EmbeddedDataReader.ReadDouble(16612) * Enumerable.Count<double>(sectionLengths) / EmbeddedDataReader.ReadDouble(16620))
 					{
 						// Until enough errors are recorded, the pattern test below has too few
 						// entries to index, so the pass is simply repeated.
@@ -529,12 +529,12 @@ namespace Holders
 							continue;
 						}
 						int stalled;
-						// When all three VolcanoHolder pairs over recent errors match, the
+						// When all three Math.Round pairs over recent errors match, the
 						// decision moves to the last two section lengths. Otherwise it comes from
 						// an embedded value. A nonzero result runs another pass.
-						if (VolcanoHolder.Invoke(Holder0863.GetItem(capacityErrors, Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16636)), EmbeddedDataReader.ReadInt32(16640)) == VolcanoHolder.Invoke(Holder0863.GetItem(capacityErrors, Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16644)), EmbeddedDataReader.ReadInt32(16648)) && VolcanoHolder.Invoke(Holder0863.GetItem(capacityErrors, Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16652)), EmbeddedDataReader.ReadInt32(16656)) == VolcanoHolder.Invoke(Holder0863.GetItem(capacityErrors, Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16660)), EmbeddedDataReader.ReadInt32(16664)) && VolcanoHolder.Invoke(Holder0863.GetItem(capacityErrors, Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16668)), EmbeddedDataReader.ReadInt32(16672)) == VolcanoHolder.Invoke(Holder0863.GetItem(capacityErrors, Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16676)), EmbeddedDataReader.ReadInt32(16680)))
+						if (Math.Round(capacityErrors[Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16636)], EmbeddedDataReader.ReadInt32(16640)) == Math.Round(capacityErrors[Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16644)], EmbeddedDataReader.ReadInt32(16648)) && Math.Round(capacityErrors[Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16652)], EmbeddedDataReader.ReadInt32(16656)) == Math.Round(capacityErrors[Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16660)], EmbeddedDataReader.ReadInt32(16664)) && Math.Round(capacityErrors[Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16668)], EmbeddedDataReader.ReadInt32(16672)) == Math.Round(capacityErrors[Enumerable.Count<double>(capacityErrors) - EmbeddedDataReader.ReadInt32(16676)], EmbeddedDataReader.ReadInt32(16680)))
 						{
-							stalled = (Holder0863.GetItem(sectionLengths, Enumerable.Count<double>(sectionLengths) - EmbeddedDataReader.ReadInt32(16684)) < Holder0863.GetItem(sectionLengths, Enumerable.Count<double>(sectionLengths) - EmbeddedDataReader.ReadInt32(16688)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(16692) ? 1 : 0;
+							stalled = (sectionLengths[Enumerable.Count<double>(sectionLengths) - EmbeddedDataReader.ReadInt32(16684)] < sectionLengths[Enumerable.Count<double>(sectionLengths) - EmbeddedDataReader.ReadInt32(16688)] ? 1 : 0) == EmbeddedDataReader.ReadInt32(16692) ? 1 : 0;
 						}
 						else
 						{

@@ -1,3 +1,4 @@
+using System;
 namespace Holders {
 internal sealed partial class ThermalCalculator
 {
@@ -8,17 +9,17 @@ internal sealed partial class ThermalCalculator
     // branches have the same form and differ only in their constants. c must be nonzero because of
     // the c divisor.
     double c = a + EmbeddedDataReader.ReadDouble(516);
-    return c > EmbeddedDataReader.ReadDouble(524) ? Holder0743.Invoke(c, EmbeddedDataReader.ReadDouble(532)) / (EmbeddedDataReader.ReadDouble(540) + EmbeddedDataReader.ReadDouble(548) / c - EmbeddedDataReader.ReadDouble(556) / Holder0743.Invoke(c, EmbeddedDataReader.ReadDouble(564)) + EmbeddedDataReader.ReadDouble(572) / Holder0743.Invoke(c, EmbeddedDataReader.ReadDouble(580))) : Holder0743.Invoke(c, EmbeddedDataReader.ReadDouble(588)) / (EmbeddedDataReader.ReadDouble(596) + EmbeddedDataReader.ReadDouble(604) / c - EmbeddedDataReader.ReadDouble(612) / Holder0743.Invoke(c, EmbeddedDataReader.ReadDouble(620)) + EmbeddedDataReader.ReadDouble(628) / Holder0743.Invoke(c, EmbeddedDataReader.ReadDouble(636)));
+    return c > EmbeddedDataReader.ReadDouble(524) ? Math.Pow(c, EmbeddedDataReader.ReadDouble(532)) / (EmbeddedDataReader.ReadDouble(540) + EmbeddedDataReader.ReadDouble(548) / c - EmbeddedDataReader.ReadDouble(556) / Math.Pow(c, EmbeddedDataReader.ReadDouble(564)) + EmbeddedDataReader.ReadDouble(572) / Math.Pow(c, EmbeddedDataReader.ReadDouble(580))) : Math.Pow(c, EmbeddedDataReader.ReadDouble(588)) / (EmbeddedDataReader.ReadDouble(596) + EmbeddedDataReader.ReadDouble(604) / c - EmbeddedDataReader.ReadDouble(612) / Math.Pow(c, EmbeddedDataReader.ReadDouble(620)) + EmbeddedDataReader.ReadDouble(628) / Math.Pow(c, EmbeddedDataReader.ReadDouble(636)));
   }
   internal double EvaluateLinearFraction(double a)
   {
-    return (EmbeddedDataReader.ReadDouble(880) * Holder0743.Invoke(a, EmbeddedDataReader.ReadDouble(888)) - EmbeddedDataReader.ReadDouble(896) * a + EmbeddedDataReader.ReadDouble(904)) / EmbeddedDataReader.ReadDouble(912) * EmbeddedDataReader.ReadDouble(920);
+    return (EmbeddedDataReader.ReadDouble(880) * Math.Pow(a, EmbeddedDataReader.ReadDouble(888)) - EmbeddedDataReader.ReadDouble(896) * a + EmbeddedDataReader.ReadDouble(904)) / EmbeddedDataReader.ReadDouble(912) * EmbeddedDataReader.ReadDouble(920);
   }
   internal double EvaluatePiecewisePolynomial(double a)
   {
-    // HalfArgumentMath is evaluated even when the constant branch is taken; its result only feeds
+    // Math.Log is evaluated even when the constant branch is taken; its result only feeds
     // the two quadratics.
-    double c = HalfArgumentMath.Invoke(a);
+    double c = Math.Log(a);
     // There are three regions on a. Below the first stored bound the result is a constant; above
     // the second it is a quadratic in c; between them it is a second quadratic with its own
     // coefficients. The bounds are tested in that order, so the lower test wins if they overlap.
@@ -66,7 +67,7 @@ internal sealed partial class ThermalCalculator
       p = ah;
       u = ComputeSaturationTerm(t, c);
       ah = a - u;
-      ai = Holder0242.Invoke(ah);
+      ai = Math.Abs(ah);
       aj = EmbeddedDataReader.ReadDouble(1072);
     }
     while (ai > aj);
@@ -76,12 +77,12 @@ internal sealed partial class ThermalCalculator
   {
     double al = ComputeSaturationPressure(c);
     double am = EmbeddedDataReader.ReadDouble(1080) * al / (f - al);
-    // Unlike ComputeLinearTerm, this p is not passed through MaxMerger, so the two can differ for
+    // Unlike ComputeLinearTerm, this p is not passed through Math.Max, so the two can differ for
     // the same inputs.
     p = (EmbeddedDataReader.ReadDouble(1088) * (c - a) + (EmbeddedDataReader.ReadDouble(1096) + EmbeddedDataReader.ReadDouble(1104) * c) * am) / (EmbeddedDataReader.ReadDouble(1112) + EmbeddedDataReader.ReadDouble(1120) * a);
     ah = f * p / (EmbeddedDataReader.ReadDouble(1128) + p);
-    if (SingletonHolder065.Invoke(ref a, c)) p = am;
-    if (SingletonHolder065.Invoke(ref a, c)) ah = al;
+    if (a.Equals(c)) p = am;
+    if (a.Equals(c)) ah = al;
     g = EvaluatePiecewisePolynomial(ah);
     u = ah / ComputeSaturationPressure(a);
     ai = EmbeddedDataReader.ReadDouble(1136) + EmbeddedDataReader.ReadDouble(1144) * p;
@@ -99,7 +100,7 @@ internal sealed partial class ThermalCalculator
     double g = ComputeSaturationPressure(c);
     double p = ComputeLinearTerm(a, c, f);
     double t = f * p / (EmbeddedDataReader.ReadDouble(1256) + p);
-    if (SingletonHolder065.Invoke(ref a, c)) t = g;
+    if (a.Equals(c)) t = g;
     return EvaluatePiecewisePolynomial(t);
   }
   public double ComputeLinearTerm(double a, double c, double f)
@@ -107,10 +108,10 @@ internal sealed partial class ThermalCalculator
     double g = ComputeSaturationPressure(c);
     double p = EmbeddedDataReader.ReadDouble(1264) * g / (f - g);
     double t = (EmbeddedDataReader.ReadDouble(1272) * (c - a) + (EmbeddedDataReader.ReadDouble(1280) + EmbeddedDataReader.ReadDouble(1288) * c) * p) / (EmbeddedDataReader.ReadDouble(1296) + EmbeddedDataReader.ReadDouble(1304) * a);
-    if (SingletonHolder065.Invoke(ref a, c)) t = p;
-    // The result goes through MaxMerger with a stored bound. ComputeLinearScale,
+    if (a.Equals(c)) t = p;
+    // The result goes through Math.Max with a stored bound. ComputeLinearScale,
     // ComputeBlendedValue and everything built on them inherit that bounded value.
-    return MaxMerger.Invoke(t, EmbeddedDataReader.ReadDouble(1312));
+    return Math.Max(t, EmbeddedDataReader.ReadDouble(1312));
   }
   internal double ComputeSeriesTerm(double a, double c)
   {
@@ -130,7 +131,7 @@ internal sealed partial class ThermalCalculator
     double p = f * g / (EmbeddedDataReader.ReadDouble(1360) + g);
     // a is passed by ref here as well. When the call returns true, the saturation value at c
     // replaces the inverted value.
-    if (SingletonHolder065.Invoke(ref a, c))
+    if (a.Equals(c))
     {
       double u = ComputeSaturationPressure(c);
       p = u;
@@ -192,9 +193,9 @@ internal sealed partial class ThermalCalculator
     double si = (t - aq * DesignParameters.FinThickness) * (DesignParameters.TransversePitch - DesignParameters.TubeOuterDiameter) * u;
     double at = si / ar;
     // au is the tube surface left between fins. av is the fin surface: the pitch rectangle minus a
-    // stored multiple of a Holder0743 term in the tube diameter. aw is their sum.
+    // stored multiple of a Math.Pow term in the tube diameter. aw is their sum.
     double au = DesignParameters.RowCount * u * EmbeddedDataReader.ReadDouble(1536) * DesignParameters.TubeOuterDiameter * (t - DesignParameters.FinThickness * aq);
-    double av = DesignParameters.RowCount * u * aq * EmbeddedDataReader.ReadDouble(1544) * (DesignParameters.TransversePitch * DesignParameters.LongitudinalPitch - EmbeddedDataReader.ReadDouble(1552) * Holder0743.Invoke(DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(1560)) / EmbeddedDataReader.ReadDouble(1568));
+    double av = DesignParameters.RowCount * u * aq * EmbeddedDataReader.ReadDouble(1544) * (DesignParameters.TransversePitch * DesignParameters.LongitudinalPitch - EmbeddedDataReader.ReadDouble(1552) * Math.Pow(DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(1560)) / EmbeddedDataReader.ReadDouble(1568));
     double aw = av + au;
     // ax is a stored factor times si times flow depth (RowCount*LongitudinalPitch) over total
     // surface aw. It is the length in the p/ax and ba/ax ratios below.
@@ -256,15 +257,15 @@ internal sealed partial class ThermalCalculator
     if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(1920))
       bv = EmbeddedDataReader.ReadDouble(1928) * bv;
     else
-      bv = EmbeddedDataReader.ReadDouble(1936) * bv * (EmbeddedDataReader.ReadDouble(1944) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(1952)) + EmbeddedDataReader.ReadDouble(1960) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(1968)) - EmbeddedDataReader.ReadDouble(1976) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(1984)) + EmbeddedDataReader.ReadDouble(1992) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(2000));
+      bv = EmbeddedDataReader.ReadDouble(1936) * bv * (EmbeddedDataReader.ReadDouble(1944) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(1952)) + EmbeddedDataReader.ReadDouble(1960) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(1968)) - EmbeddedDataReader.ReadDouble(1976) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(1984)) + EmbeddedDataReader.ReadDouble(1992) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(2000));
     bs = ComputeLinearScale(a, c, f) * ap / ao;
-    double bx = bv * Holder0743.Invoke(bu, bw) * Holder0743.Invoke(bs, EmbeddedDataReader.ReadDouble(2008));
-    // bi divides bx by bu and by a Holder0743 term in bs; it is the first-pass result.
-    bi = bx / bu / Holder0743.Invoke(bs, EmbeddedDataReader.ReadDouble(2016));
+    double bx = bv * Math.Pow(bu, bw) * Math.Pow(bs, EmbeddedDataReader.ReadDouble(2008));
+    // bi divides bx by bu and by a Math.Pow term in bs; it is the first-pass result.
+    bi = bx / bu / Math.Pow(bs, EmbeddedDataReader.ReadDouble(2016));
     // Second pass: by combines LongitudinalPitch with a stored fraction of TransversePitch. When
     // by falls below the stored fraction of (Pt + Do), the gap value is taken over by - Do instead
     // of Pt - Do, so by must then exceed TubeOuterDiameter.
-    double by = Holder0743.Invoke(Holder0743.Invoke(DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(2024)) + Holder0743.Invoke(DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(2032), EmbeddedDataReader.ReadDouble(2040)), EmbeddedDataReader.ReadDouble(2048));
+    double by = Math.Pow(Math.Pow(DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(2024)) + Math.Pow(DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(2032), EmbeddedDataReader.ReadDouble(2040)), EmbeddedDataReader.ReadDouble(2048));
     if (by < (DesignParameters.TransversePitch + DesignParameters.TubeOuterDiameter) / EmbeddedDataReader.ReadDouble(2056))
       bt = g * DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(2064) / (by - DesignParameters.TubeOuterDiameter);
     else
@@ -282,9 +283,9 @@ internal sealed partial class ThermalCalculator
       if (!(bu > EmbeddedDataReader.ReadDouble(2128)) ? EmbeddedDataReader.ReadInt32(2148) != 0 : (!(bu <= EmbeddedDataReader.ReadDouble(2136)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(2144))
       {
         // In this band bv depends on Pt/Pl. Judged against the stored ratio and flag, it either
-        // follows a Holder0743 term in Pt/Pl or takes a constant.
+        // follows a Math.Pow term in Pt/Pl or takes a constant.
         if ((!(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch <= EmbeddedDataReader.ReadDouble(2152)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(2160))
-          bv = EmbeddedDataReader.ReadDouble(2164) * Holder0743.Invoke(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(2172));
+          bv = EmbeddedDataReader.ReadDouble(2164) * Math.Pow(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(2172));
         else
           bv = EmbeddedDataReader.ReadDouble(2180);
         bw = EmbeddedDataReader.ReadDouble(2188);
@@ -301,10 +302,10 @@ internal sealed partial class ThermalCalculator
     if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(2220))
       bv = EmbeddedDataReader.ReadDouble(2228) * bv;
     else
-      bv = EmbeddedDataReader.ReadDouble(2236) * bv * (EmbeddedDataReader.ReadDouble(2244) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2252)) + EmbeddedDataReader.ReadDouble(2260) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2268)) - EmbeddedDataReader.ReadDouble(2276) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2284)) + EmbeddedDataReader.ReadDouble(2292) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(2300));
+      bv = EmbeddedDataReader.ReadDouble(2236) * bv * (EmbeddedDataReader.ReadDouble(2244) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2252)) + EmbeddedDataReader.ReadDouble(2260) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2268)) - EmbeddedDataReader.ReadDouble(2276) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2284)) + EmbeddedDataReader.ReadDouble(2292) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(2300));
     bs = ComputeLinearScale(a, c, f) * ap / ao;
-    bx = bv * Holder0743.Invoke(bu, bw) * Holder0743.Invoke(bs, EmbeddedDataReader.ReadDouble(2308));
-    bj = bx / bu / Holder0743.Invoke(bs, EmbeddedDataReader.ReadDouble(2316));
+    bx = bv * Math.Pow(bu, bw) * Math.Pow(bs, EmbeddedDataReader.ReadDouble(2308));
+    bj = bx / bu / Math.Pow(bs, EmbeddedDataReader.ReadDouble(2316));
     double bz = bi / bj;
     // ba is the tube diameter grown by a stored multiple of FinThickness. bb combines the
     // through-gap value g/at with ba and an/ap, and it feeds both the bases and the exponents of
@@ -312,39 +313,39 @@ internal sealed partial class ThermalCalculator
     ba = DesignParameters.TubeOuterDiameter + EmbeddedDataReader.ReadDouble(2324) * DesignParameters.FinThickness;
     bb = g / at * ba * an / ap;
     // bc, bd and be are exponents that depend on bb and RowCount, so bh does not follow a single
-    // power of bb. HalfArgumentMath(bb) divides them and must be nonzero.
-    bc = EmbeddedDataReader.ReadDouble(2332) - EmbeddedDataReader.ReadDouble(2340) * DesignParameters.RowCount / HalfArgumentMath.Invoke(bb) + EmbeddedDataReader.ReadDouble(2348) * HalfArgumentMath.Invoke(DesignParameters.RowCount * Holder0743.Invoke(p / ba, EmbeddedDataReader.ReadDouble(2356)));
-    bd = EmbeddedDataReader.ReadDouble(2364) - EmbeddedDataReader.ReadDouble(2372) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / ba, EmbeddedDataReader.ReadDouble(2380)) / HalfArgumentMath.Invoke(bb);
-    be = EmbeddedDataReader.ReadDouble(2388) + EmbeddedDataReader.ReadDouble(2396) * DesignParameters.RowCount / HalfArgumentMath.Invoke(bb);
-    bf = EmbeddedDataReader.ReadDouble(2404) + EmbeddedDataReader.ReadDouble(2412) * HalfArgumentMath.Invoke(bb / DesignParameters.RowCount);
-    bh = EmbeddedDataReader.ReadDouble(2420) * Holder0743.Invoke(bb, bc) * Holder0743.Invoke(DesignParameters.RowCount, bd) * Holder0743.Invoke(p / ba, be) * Holder0743.Invoke(p / ax, bf) * Holder0743.Invoke(p / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2428));
+    // power of bb. Math.Log(bb) divides them and must be nonzero.
+    bc = EmbeddedDataReader.ReadDouble(2332) - EmbeddedDataReader.ReadDouble(2340) * DesignParameters.RowCount / Math.Log(bb) + EmbeddedDataReader.ReadDouble(2348) * Math.Log(DesignParameters.RowCount * Math.Pow(p / ba, EmbeddedDataReader.ReadDouble(2356)));
+    bd = EmbeddedDataReader.ReadDouble(2364) - EmbeddedDataReader.ReadDouble(2372) * Math.Pow(DesignParameters.LongitudinalPitch / ba, EmbeddedDataReader.ReadDouble(2380)) / Math.Log(bb);
+    be = EmbeddedDataReader.ReadDouble(2388) + EmbeddedDataReader.ReadDouble(2396) * DesignParameters.RowCount / Math.Log(bb);
+    bf = EmbeddedDataReader.ReadDouble(2404) + EmbeddedDataReader.ReadDouble(2412) * Math.Log(bb / DesignParameters.RowCount);
+    bh = EmbeddedDataReader.ReadDouble(2420) * Math.Pow(bb, bc) * Math.Pow(DesignParameters.RowCount, bd) * Math.Pow(p / ba, be) * Math.Pow(p / ax, bf) * Math.Pow(p / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2428));
     // be and bf are reused as exponents for bk, which overwrites the values bh used. bh therefore
     // has to be computed first.
-    be = EmbeddedDataReader.ReadDouble(2436) + EmbeddedDataReader.ReadDouble(2444) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / ax, EmbeddedDataReader.ReadDouble(2452)) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2460)) * HalfArgumentMath.Invoke(aj / ak);
-    // HalfArgumentMath(bb) must differ from the stored value subtracted here.
-    bf = EmbeddedDataReader.ReadDouble(2468) + EmbeddedDataReader.ReadDouble(2476) * (Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2484)) / (HalfArgumentMath.Invoke(bb) - EmbeddedDataReader.ReadDouble(2492)));
-    bm = EmbeddedDataReader.ReadDouble(2500) * Holder0743.Invoke(p / ax, EmbeddedDataReader.ReadDouble(2508)) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2516)) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2524));
-    bn = EmbeddedDataReader.ReadDouble(2532) * (HalfArgumentMath.Invoke(bb) - EmbeddedDataReader.ReadDouble(2540)) / bb;
-    bk = EmbeddedDataReader.ReadDouble(2548) * Holder0743.Invoke(bb, be) * Holder0743.Invoke(p / DesignParameters.LongitudinalPitch, bf) * Holder0743.Invoke(aj / ak, bm) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, bn) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2556));
+    be = EmbeddedDataReader.ReadDouble(2436) + EmbeddedDataReader.ReadDouble(2444) * Math.Pow(DesignParameters.LongitudinalPitch / ax, EmbeddedDataReader.ReadDouble(2452)) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2460)) * Math.Log(aj / ak);
+    // Math.Log(bb) must differ from the stored value subtracted here.
+    bf = EmbeddedDataReader.ReadDouble(2468) + EmbeddedDataReader.ReadDouble(2476) * (Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2484)) / (Math.Log(bb) - EmbeddedDataReader.ReadDouble(2492)));
+    bm = EmbeddedDataReader.ReadDouble(2500) * Math.Pow(p / ax, EmbeddedDataReader.ReadDouble(2508)) * Math.Pow(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2516)) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2524));
+    bn = EmbeddedDataReader.ReadDouble(2532) * (Math.Log(bb) - EmbeddedDataReader.ReadDouble(2540)) / bb;
+    bk = EmbeddedDataReader.ReadDouble(2548) * Math.Pow(bb, be) * Math.Pow(p / DesignParameters.LongitudinalPitch, bf) * Math.Pow(aj / ak, bm) * Math.Pow(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, bn) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2556));
     // bp and bo come from the fin descriptor ai. bo is p reduced by FinThickness times a
-    // SelfHolder132 term.
-    bp = InstanceHolder0943.Invoke(ai);
-    bo = p - DesignParameters.FinThickness * SelfHolder132.Invoke(ai);
-    bq = EmbeddedDataReader.ReadDouble(2564) - EmbeddedDataReader.ReadDouble(2572) * bp - EmbeddedDataReader.ReadDouble(2580) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2588)) * Holder0743.Invoke(bo / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(2596)) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2604)) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / ax, EmbeddedDataReader.ReadDouble(2612)) * Holder0743.Invoke(bp, EmbeddedDataReader.ReadDouble(2620));
-    br = EmbeddedDataReader.ReadDouble(2628) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2636) - EmbeddedDataReader.ReadDouble(2644) * bp) * Holder0743.Invoke(ba / ax, EmbeddedDataReader.ReadDouble(2652) - EmbeddedDataReader.ReadDouble(2660) * bp) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2668) - EmbeddedDataReader.ReadDouble(2676) * bp) * Holder0743.Invoke(bo / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2684) * HalfArgumentMath.Invoke(EmbeddedDataReader.ReadDouble(2692) * DesignParameters.RowCount));
-    bl = EmbeddedDataReader.ReadDouble(2700) * Holder0743.Invoke(bb, bq) * Holder0743.Invoke(ba / ax, br) * Holder0743.Invoke(bo / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2708)) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / ba, EmbeddedDataReader.ReadDouble(2716)) * Holder0743.Invoke(bp, EmbeddedDataReader.ReadDouble(2724)) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2732));
+    // Math.Cos term.
+    bp = Math.Cos(ai);
+    bo = p - DesignParameters.FinThickness * Math.Cos(ai);
+    bq = EmbeddedDataReader.ReadDouble(2564) - EmbeddedDataReader.ReadDouble(2572) * bp - EmbeddedDataReader.ReadDouble(2580) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2588)) * Math.Pow(bo / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(2596)) * Math.Pow(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2604)) * Math.Pow(DesignParameters.LongitudinalPitch / ax, EmbeddedDataReader.ReadDouble(2612)) * Math.Pow(bp, EmbeddedDataReader.ReadDouble(2620));
+    br = EmbeddedDataReader.ReadDouble(2628) * Math.Pow(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2636) - EmbeddedDataReader.ReadDouble(2644) * bp) * Math.Pow(ba / ax, EmbeddedDataReader.ReadDouble(2652) - EmbeddedDataReader.ReadDouble(2660) * bp) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2668) - EmbeddedDataReader.ReadDouble(2676) * bp) * Math.Pow(bo / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2684) * Math.Log(EmbeddedDataReader.ReadDouble(2692) * DesignParameters.RowCount));
+    bl = EmbeddedDataReader.ReadDouble(2700) * Math.Pow(bb, bq) * Math.Pow(ba / ax, br) * Math.Pow(bo / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(2708)) * Math.Pow(DesignParameters.LongitudinalPitch / ba, EmbeddedDataReader.ReadDouble(2716)) * Math.Pow(bp, EmbeddedDataReader.ReadDouble(2724)) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2732));
     // ca repeats bb with TubeOuterDiameter in place of ba. This bg is the wave-fin form in
     // WaveHeight/WaveLength, so WaveLength must be nonzero.
     double ca = g / at * DesignParameters.TubeOuterDiameter * an / ap;
-    bg = EmbeddedDataReader.ReadDouble(2780) * Holder0743.Invoke(ca, EmbeddedDataReader.ReadDouble(2788)) * Holder0743.Invoke(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(2796)) * Holder0743.Invoke(p / DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(2804)) * Holder0743.Invoke(DesignParameters.WaveHeight / DesignParameters.WaveLength, EmbeddedDataReader.ReadDouble(2812));
+    bg = EmbeddedDataReader.ReadDouble(2780) * Math.Pow(ca, EmbeddedDataReader.ReadDouble(2788)) * Math.Pow(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(2796)) * Math.Pow(p / DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(2804)) * Math.Pow(DesignParameters.WaveHeight / DesignParameters.WaveLength, EmbeddedDataReader.ReadDouble(2812));
     double cd = EmbeddedDataReader.ReadDouble(2820);
     // cd keeps its stored value unless RowCount is below the stored limit. It only reaches
     // RowCorrectedResult and is never folded into bg.
     if (DesignParameters.RowCount < EmbeddedDataReader.ReadDouble(2828))
     {
-      double cv = EmbeddedDataReader.ReadDouble(2836) * Holder0743.Invoke(ca, EmbeddedDataReader.ReadDouble(2844));
-      double cw = Holder0743.Invoke(DesignParameters.RowCount / EmbeddedDataReader.ReadDouble(2852), EmbeddedDataReader.ReadDouble(2860));
-      double cx = Holder0743.Invoke(cv * cw, EmbeddedDataReader.ReadDouble(2868) * (EmbeddedDataReader.ReadDouble(2876) - DesignParameters.RowCount));
+      double cv = EmbeddedDataReader.ReadDouble(2836) * Math.Pow(ca, EmbeddedDataReader.ReadDouble(2844));
+      double cw = Math.Pow(DesignParameters.RowCount / EmbeddedDataReader.ReadDouble(2852), EmbeddedDataReader.ReadDouble(2860));
+      double cx = Math.Pow(cv * cw, EmbeddedDataReader.ReadDouble(2868) * (EmbeddedDataReader.ReadDouble(2876) - DesignParameters.RowCount));
       double cy = EmbeddedDataReader.ReadDouble(2884) * cx;
       cd = bg * cy;
     }
@@ -354,11 +355,11 @@ internal sealed partial class ThermalCalculator
     // constants.
     if (ah == EmbeddedDataReader.ReadInt32(2892))
     {
-      bv = EmbeddedDataReader.ReadDouble(2900) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2908)) + EmbeddedDataReader.ReadDouble(2916) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2924)) - EmbeddedDataReader.ReadDouble(2932) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2940)) + EmbeddedDataReader.ReadDouble(2948) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(2956);
+      bv = EmbeddedDataReader.ReadDouble(2900) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2908)) + EmbeddedDataReader.ReadDouble(2916) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2924)) - EmbeddedDataReader.ReadDouble(2932) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(2940)) + EmbeddedDataReader.ReadDouble(2948) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(2956);
       if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(2964))
         bv = EmbeddedDataReader.ReadDouble(2972);
-      double da = EmbeddedDataReader.ReadDouble(2980) * (EmbeddedDataReader.ReadDouble(2988) / (a - DesignParameters.ReferenceTemperature)) * EmbeddedDataReader.ReadDouble(2996) * Holder0743.Invoke(u * DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(3004)) * Holder0743.Invoke(an, EmbeddedDataReader.ReadDouble(3012)) * ComputeLinearScale(a, c, f) / ap / ao;
-      bx = EmbeddedDataReader.ReadDouble(3020) * Holder0743.Invoke(da, EmbeddedDataReader.ReadDouble(3028)) * Holder0743.Invoke(aw / au, EmbeddedDataReader.ReadDouble(3036)) * bv;
+      double da = EmbeddedDataReader.ReadDouble(2980) * (EmbeddedDataReader.ReadDouble(2988) / (a - DesignParameters.ReferenceTemperature)) * EmbeddedDataReader.ReadDouble(2996) * Math.Pow(u * DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(3004)) * Math.Pow(an, EmbeddedDataReader.ReadDouble(3012)) * ComputeLinearScale(a, c, f) / ap / ao;
+      bx = EmbeddedDataReader.ReadDouble(3020) * Math.Pow(da, EmbeddedDataReader.ReadDouble(3028)) * Math.Pow(aw / au, EmbeddedDataReader.ReadDouble(3036)) * bv;
       // The result is referred back to the face by dividing by u*TransversePitch and scaling by
       // ao.
       al = bx * ao / (u * DesignParameters.TransversePitch);
@@ -366,11 +367,11 @@ internal sealed partial class ThermalCalculator
     }
     if (ah == EmbeddedDataReader.ReadInt32(2896))
     {
-      bv = EmbeddedDataReader.ReadDouble(3044) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3052)) + EmbeddedDataReader.ReadDouble(3060) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3068)) - EmbeddedDataReader.ReadDouble(3076) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3084)) - EmbeddedDataReader.ReadDouble(3092) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(3100);
+      bv = EmbeddedDataReader.ReadDouble(3044) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3052)) + EmbeddedDataReader.ReadDouble(3060) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3068)) - EmbeddedDataReader.ReadDouble(3076) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3084)) - EmbeddedDataReader.ReadDouble(3092) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(3100);
       if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(3108))
         bv = EmbeddedDataReader.ReadDouble(3116);
-      double da = EmbeddedDataReader.ReadDouble(3124) * (EmbeddedDataReader.ReadDouble(3132) / (a - DesignParameters.ReferenceTemperature)) * EmbeddedDataReader.ReadDouble(3140) * Holder0743.Invoke(u * DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(3148)) * Holder0743.Invoke(an, EmbeddedDataReader.ReadDouble(3156)) * ComputeLinearScale(a, c, f) / ap / ao;
-      bx = EmbeddedDataReader.ReadDouble(3164) * Holder0743.Invoke(da, EmbeddedDataReader.ReadDouble(3172)) * Holder0743.Invoke(aw / au, EmbeddedDataReader.ReadDouble(3180)) * bv;
+      double da = EmbeddedDataReader.ReadDouble(3124) * (EmbeddedDataReader.ReadDouble(3132) / (a - DesignParameters.ReferenceTemperature)) * EmbeddedDataReader.ReadDouble(3140) * Math.Pow(u * DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(3148)) * Math.Pow(an, EmbeddedDataReader.ReadDouble(3156)) * ComputeLinearScale(a, c, f) / ap / ao;
+      bx = EmbeddedDataReader.ReadDouble(3164) * Math.Pow(da, EmbeddedDataReader.ReadDouble(3172)) * Math.Pow(aw / au, EmbeddedDataReader.ReadDouble(3180)) * bv;
       al = bx * ao / (u * DesignParameters.TransversePitch);
       return;
     }
@@ -395,7 +396,7 @@ internal sealed partial class ThermalCalculator
           // fetched value.
           if (DesignParameters.CorrectionFactorA == EmbeddedDataReader.ReadDouble(3204))
             DesignParameters.CorrectionFactorA = ce.GetParameterValue(StringTable.ReadInternedString(930));
-          bg = MaxMerger.Invoke(bk * DesignParameters.HeatTransferFactor, bh * DesignParameters.CorrectionFactorA);
+          bg = Math.Max(bk * DesignParameters.HeatTransferFactor, bh * DesignParameters.CorrectionFactorA);
           // Between BlendStartPitch and BlendEndPitch, bg slides linearly toward bh. For example,
           // with start 1.5, end 2.0 and p 1.8, the weight is 0.4 and bg becomes bh + 0.4*(bg -
           // bh). Above the end bh is used. At p equal to the end, bg keeps its unblended value.
@@ -415,8 +416,8 @@ internal sealed partial class ThermalCalculator
               DesignParameters.CorrectionFactorB = ce.GetParameterValue(StringTable.ReadInternedString(939));
             // EnhancementFactor is written to DesignParameters as a side effect and stays set
             // after the call.
-            DesignParameters.EnhancementFactor = SingletonHolder0792.Invoke(Holder0743.Invoke(DesignParameters.WaveLength, EmbeddedDataReader.ReadDouble(3228)) + Holder0743.Invoke(DesignParameters.WaveHeight, EmbeddedDataReader.ReadDouble(3236))) / DesignParameters.WaveLength;
-            bg = MaxMerger.Invoke(bl * DesignParameters.HeatTransferFactor * DesignParameters.EnhancementFactor, bh * DesignParameters.CorrectionFactorB);
+            DesignParameters.EnhancementFactor = Math.Sqrt(Math.Pow(DesignParameters.WaveLength, EmbeddedDataReader.ReadDouble(3228)) + Math.Pow(DesignParameters.WaveHeight, EmbeddedDataReader.ReadDouble(3236))) / DesignParameters.WaveLength;
+            bg = Math.Max(bl * DesignParameters.HeatTransferFactor * DesignParameters.EnhancementFactor, bh * DesignParameters.CorrectionFactorB);
             if (!(p > DesignParameters.BlendStartPitch) ? EmbeddedDataReader.ReadInt32(3244) != 0 : p < DesignParameters.BlendEndPitch)
               bg = bh + (bg - bh) / (DesignParameters.BlendEndPitch - DesignParameters.BlendStartPitch) * (DesignParameters.BlendEndPitch - p);
             else
@@ -430,9 +431,9 @@ internal sealed partial class ThermalCalculator
               if (DesignParameters.CorrectionFactorC == EmbeddedDataReader.ReadDouble(3252))
                 DesignParameters.CorrectionFactorC = ce.GetParameterValue(StringTable.ReadInternedString(948));
               // This also overwrites the shared EnhancementFactor, here with a form in WaveHeight
-              // and WaveLength through FunctionHolder. WaveHeight must be nonzero.
-              DesignParameters.EnhancementFactor = EmbeddedDataReader.ReadDouble(3260) * FunctionHolder.Invoke(DesignParameters.WaveLength * DesignParameters.WaveHeight / (EmbeddedDataReader.ReadDouble(3268) * (Holder0743.Invoke(DesignParameters.WaveHeight / EmbeddedDataReader.ReadDouble(3276), EmbeddedDataReader.ReadDouble(3284)) + Holder0743.Invoke(DesignParameters.WaveLength / EmbeddedDataReader.ReadDouble(3292), EmbeddedDataReader.ReadDouble(3300))))) * (Holder0743.Invoke(DesignParameters.WaveHeight / EmbeddedDataReader.ReadDouble(3308), EmbeddedDataReader.ReadDouble(3316)) + Holder0743.Invoke(DesignParameters.WaveLength / EmbeddedDataReader.ReadDouble(3324), EmbeddedDataReader.ReadDouble(3332))) / DesignParameters.WaveHeight / DesignParameters.WaveLength;
-              bg = MaxMerger.Invoke(bl * DesignParameters.HeatTransferFactor * DesignParameters.EnhancementFactor, bh * DesignParameters.CorrectionFactorC);
+              // and WaveLength through Math.Sqrt. WaveHeight must be nonzero.
+              DesignParameters.EnhancementFactor = EmbeddedDataReader.ReadDouble(3260) * Math.Sqrt(DesignParameters.WaveLength * DesignParameters.WaveHeight / (EmbeddedDataReader.ReadDouble(3268) * (Math.Pow(DesignParameters.WaveHeight / EmbeddedDataReader.ReadDouble(3276), EmbeddedDataReader.ReadDouble(3284)) + Math.Pow(DesignParameters.WaveLength / EmbeddedDataReader.ReadDouble(3292), EmbeddedDataReader.ReadDouble(3300))))) * (Math.Pow(DesignParameters.WaveHeight / EmbeddedDataReader.ReadDouble(3308), EmbeddedDataReader.ReadDouble(3316)) + Math.Pow(DesignParameters.WaveLength / EmbeddedDataReader.ReadDouble(3324), EmbeddedDataReader.ReadDouble(3332))) / DesignParameters.WaveHeight / DesignParameters.WaveLength;
+              bg = Math.Max(bl * DesignParameters.HeatTransferFactor * DesignParameters.EnhancementFactor, bh * DesignParameters.CorrectionFactorC);
               if (!(p > DesignParameters.BlendStartPitch) ? EmbeddedDataReader.ReadInt32(3340) != 0 : p < DesignParameters.BlendEndPitch)
                 bg = bh + (bg - bh) / (DesignParameters.BlendEndPitch - DesignParameters.BlendStartPitch) * (DesignParameters.BlendEndPitch - p);
               else
@@ -445,7 +446,7 @@ internal sealed partial class ThermalCalculator
     }
     // The CorrectionMode match applies bz to whichever branch chose bg, including the case where
     // bg is already bj.
-    if (ServiceHolder011.Invoke(DesignParameters.CorrectionMode, StringTable.ReadInternedString(957)))
+    if (DesignParameters.CorrectionMode == StringTable.ReadInternedString(957))
       bg *= bz;
     double cf = ParameterStore.GetInstance()
         .GetParameterValue(StringTable.ReadInternedString(960));
@@ -461,8 +462,8 @@ internal sealed partial class ThermalCalculator
         bg = bh * (cg - g) / (cg - cf) + bg * (g - cf) / (cg - cf);
     bs = ComputeLinearScale(a, c, f) * ap / ao;
     // Final coefficient: bg times the through-gap value g/at, times an and ComputeLinearScale,
-    // divided by a Holder0743 term in bs.
-    al = bg * (g / at) * an * ComputeLinearScale(a, c, f) / Holder0743.Invoke(bs, EmbeddedDataReader.ReadDouble(3344));
+    // divided by a Math.Pow term in bs.
+    al = bg * (g / at) * an * ComputeLinearScale(a, c, f) / Math.Pow(bs, EmbeddedDataReader.ReadDouble(3344));
     // These fields are only written on this general path.
     DesignParameters.FirstCorrelationResult = bh;
     DesignParameters.SecondCorrelationResult = bk;
@@ -473,7 +474,7 @@ internal sealed partial class ThermalCalculator
   }
   /// <summary>
   /// be comes from the first-pass band correlation for two ah values, or from the geometry
-  /// coefficients when CorrelationType passes the Sentinel134 check. The result is al = be*bb.
+  /// coefficients when CorrelationType differs from the stored string. The result is al = be*bb.
   /// </summary>
   public void ComputeTransitionA(double a, double c, double f, double g, double p, double t, double u, int ah, double ai, double aj, double ak, out double al)
   {
@@ -489,12 +490,12 @@ internal sealed partial class ThermalCalculator
       ar = EmbeddedDataReader.ReadInt32(3396);
     double at = (t - ar * DesignParameters.FinThickness) * (DesignParameters.TransversePitch - DesignParameters.TubeOuterDiameter) * u;
     double av = DesignParameters.RowCount * u * EmbeddedDataReader.ReadDouble(3400) * DesignParameters.TubeOuterDiameter * (t - DesignParameters.FinThickness * ar);
-    double aw = DesignParameters.RowCount * u * ar * EmbeddedDataReader.ReadDouble(3408) * (DesignParameters.TransversePitch * DesignParameters.LongitudinalPitch - EmbeddedDataReader.ReadDouble(3416) * Holder0743.Invoke(DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(3424)) / EmbeddedDataReader.ReadDouble(3432));
+    double aw = DesignParameters.RowCount * u * ar * EmbeddedDataReader.ReadDouble(3408) * (DesignParameters.TransversePitch * DesignParameters.LongitudinalPitch - EmbeddedDataReader.ReadDouble(3416) * Math.Pow(DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(3424)) / EmbeddedDataReader.ReadDouble(3432));
     double ax = aw + av;
     double ay = EmbeddedDataReader.ReadDouble(3440) * at * DesignParameters.RowCount * DesignParameters.LongitudinalPitch / ax;
     double az = g * ay * an / aq;
     double ba = ap * aq / ao;
-    double bb = g * an * ap / Holder0743.Invoke(ba, EmbeddedDataReader.ReadDouble(3448));
+    double bb = g * an * ap / Math.Pow(ba, EmbeddedDataReader.ReadDouble(3448));
     double be = EmbeddedDataReader.ReadDouble(3488);
     double bf = EmbeddedDataReader.ReadDouble(3496);
     double bg = EmbeddedDataReader.ReadDouble(3504);
@@ -531,14 +532,14 @@ internal sealed partial class ThermalCalculator
       if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(3680))
         bh = EmbeddedDataReader.ReadDouble(3688) * bh;
       else
-        bh = EmbeddedDataReader.ReadDouble(3696) * bh * (EmbeddedDataReader.ReadDouble(3704) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3712)) + EmbeddedDataReader.ReadDouble(3720) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3728)) - EmbeddedDataReader.ReadDouble(3736) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3744)) + EmbeddedDataReader.ReadDouble(3752) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(3760));
+        bh = EmbeddedDataReader.ReadDouble(3696) * bh * (EmbeddedDataReader.ReadDouble(3704) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3712)) + EmbeddedDataReader.ReadDouble(3720) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3728)) - EmbeddedDataReader.ReadDouble(3736) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(3744)) + EmbeddedDataReader.ReadDouble(3752) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(3760));
       ba = ComputeLinearScale(a, c, f) * aq / ao;
-      double bo = bh * Holder0743.Invoke(bg, bi) * Holder0743.Invoke(ba, EmbeddedDataReader.ReadDouble(3768));
-      be = bo / bg / Holder0743.Invoke(ba, EmbeddedDataReader.ReadDouble(3776));
+      double bo = bh * Math.Pow(bg, bi) * Math.Pow(ba, EmbeddedDataReader.ReadDouble(3768));
+      be = bo / bg / Math.Pow(ba, EmbeddedDataReader.ReadDouble(3776));
     }
     else if (ah == EmbeddedDataReader.ReadInt32(3532))
     {
-      double bp = Holder0743.Invoke(Holder0743.Invoke(DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(3808)) + Holder0743.Invoke(DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(3816), EmbeddedDataReader.ReadDouble(3824)), EmbeddedDataReader.ReadDouble(3832));
+      double bp = Math.Pow(Math.Pow(DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(3808)) + Math.Pow(DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(3816), EmbeddedDataReader.ReadDouble(3824)), EmbeddedDataReader.ReadDouble(3832));
       if (bp < (DesignParameters.TransversePitch + DesignParameters.TubeOuterDiameter) / EmbeddedDataReader.ReadDouble(3840))
         bf = g * DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(3848) / (bp - DesignParameters.TubeOuterDiameter);
       else
@@ -556,7 +557,7 @@ internal sealed partial class ThermalCalculator
         if (!(bg > EmbeddedDataReader.ReadDouble(3912)) ? EmbeddedDataReader.ReadInt32(3932) != 0 : (!(bg <= EmbeddedDataReader.ReadDouble(3920)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(3928))
         {
           if ((!(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch <= EmbeddedDataReader.ReadDouble(3936)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(3944))
-            bh = EmbeddedDataReader.ReadDouble(3948) * Holder0743.Invoke(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(3956));
+            bh = EmbeddedDataReader.ReadDouble(3948) * Math.Pow(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(3956));
           else
             bh = EmbeddedDataReader.ReadDouble(3964);
           bi = EmbeddedDataReader.ReadDouble(3972);
@@ -573,10 +574,10 @@ internal sealed partial class ThermalCalculator
       if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(4004))
         bh = EmbeddedDataReader.ReadDouble(4012) * bh;
       else
-        bh = EmbeddedDataReader.ReadDouble(4020) * bh * (EmbeddedDataReader.ReadDouble(4028) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4036)) + EmbeddedDataReader.ReadDouble(4044) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4052)) - EmbeddedDataReader.ReadDouble(4060) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4068)) + EmbeddedDataReader.ReadDouble(4076) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(4084));
+        bh = EmbeddedDataReader.ReadDouble(4020) * bh * (EmbeddedDataReader.ReadDouble(4028) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4036)) + EmbeddedDataReader.ReadDouble(4044) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4052)) - EmbeddedDataReader.ReadDouble(4060) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4068)) + EmbeddedDataReader.ReadDouble(4076) * DesignParameters.RowCount + EmbeddedDataReader.ReadDouble(4084));
       ba = ComputeLinearScale(a, c, f) * aq / ao;
-      double bo = bh * Holder0743.Invoke(bg, bi) * Holder0743.Invoke(ba, EmbeddedDataReader.ReadDouble(4092));
-      be = bo / bg / Holder0743.Invoke(ba, EmbeddedDataReader.ReadDouble(4100));
+      double bo = bh * Math.Pow(bg, bi) * Math.Pow(ba, EmbeddedDataReader.ReadDouble(4092));
+      be = bo / bg / Math.Pow(ba, EmbeddedDataReader.ReadDouble(4100));
     }
     bool reload;
     // The cached geometry coefficients are reloaded from welveVia.Geometries when the first five
@@ -600,16 +601,16 @@ internal sealed partial class ThermalCalculator
       DesignParameters.GeometryCoefficient4 = InstanceHolder0826.GetValue(cf);
       DesignParameters.GeometryCoefficient5 = InstanceHolder1016.GetValue(cf);
       DesignParameters.GeometryCoefficient6 = InstanceHolder1346.GetValue(cf);
-      if (ServiceHolder011.Invoke(DesignParameters.CorrelationType, ""))
+      if (DesignParameters.CorrelationType == "")
         DesignParameters.CorrelationType =
           InstanceHolder0114.GetValue(cf);
     }
     bj = EmbeddedDataReader.ReadDouble(4160);
     // When CorrelationType fails this check, be keeps whatever the ah branches or the stored
     // default left.
-    if (Sentinel134.Invoke(DesignParameters.CorrelationType, StringTable.ReadInternedString(978)))
+    if (DesignParameters.CorrelationType != StringTable.ReadInternedString(978))
     {
-      if (ServiceHolder011.Invoke(DesignParameters.CorrelationType, StringTable.ReadInternedString(981)))
+      if (DesignParameters.CorrelationType == StringTable.ReadInternedString(981))
       {
         // The row factor uses exact equality on RowCount to pick GeometryCoefficient5 or
         // GeometryCoefficient6. Any other row count falls back to a stored value.
@@ -626,20 +627,19 @@ internal sealed partial class ThermalCalculator
       else
       {
         // This variant passes g raised by the row coefficient, together with a stored value, to
-        // InstanceHolder0712 instead of using the coefficient directly.
+        // Math.Min instead of using the coefficient directly.
         if (DesignParameters.RowCount == EmbeddedDataReader.ReadDouble(4192))
-          bj = InstanceHolder0712.Invoke(EmbeddedDataReader.ReadDouble(4200), Holder0743.Invoke(g, DesignParameters.GeometryCoefficient5));
+          bj = Math.Min(EmbeddedDataReader.ReadDouble(4200), Math.Pow(g, DesignParameters.GeometryCoefficient5));
         else
         {
           if (DesignParameters.RowCount == EmbeddedDataReader.ReadDouble(4208))
-            bj = InstanceHolder0712.Invoke(
-              EmbeddedDataReader.ReadDouble(4216), Holder0743.Invoke(g, DesignParameters.GeometryCoefficient6));
+            bj = Math.Min(EmbeddedDataReader.ReadDouble(4216), Math.Pow(g, DesignParameters.GeometryCoefficient6));
           else
             bj = EmbeddedDataReader.ReadDouble(4224);
         }
       }
-      be = DesignParameters.GeometryCoefficient1 * Holder0743.Invoke(g, DesignParameters.GeometryCoefficient2) *
-          Holder0743.Invoke(DesignParameters.CharacteristicLength / EmbeddedDataReader.ReadDouble(4232), DesignParameters.GeometryCoefficient3) * Holder0743.Invoke(az, DesignParameters.GeometryCoefficient4) * bj;
+      be = DesignParameters.GeometryCoefficient1 * Math.Pow(g, DesignParameters.GeometryCoefficient2) *
+          Math.Pow(DesignParameters.CharacteristicLength / EmbeddedDataReader.ReadDouble(4232), DesignParameters.GeometryCoefficient3) * Math.Pow(az, DesignParameters.GeometryCoefficient4) * bj;
     }
     al = be * bb;
   }
@@ -656,7 +656,7 @@ internal sealed partial class ThermalCalculator
     double @as = (t - aq * DesignParameters.FinThickness) * (DesignParameters.TransversePitch - DesignParameters.TubeOuterDiameter) * u;
     double at = @as / ar;
     double au = DesignParameters.RowCount * u * EmbeddedDataReader.ReadDouble(4288) * DesignParameters.TubeOuterDiameter * (t - DesignParameters.FinThickness * aq);
-    double av = DesignParameters.RowCount * u * aq * EmbeddedDataReader.ReadDouble(4296) * (DesignParameters.TransversePitch * DesignParameters.LongitudinalPitch - EmbeddedDataReader.ReadDouble(4304) * Holder0743.Invoke(DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(4312)) / EmbeddedDataReader.ReadDouble(4320));
+    double av = DesignParameters.RowCount * u * aq * EmbeddedDataReader.ReadDouble(4296) * (DesignParameters.TransversePitch * DesignParameters.LongitudinalPitch - EmbeddedDataReader.ReadDouble(4304) * Math.Pow(DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(4312)) / EmbeddedDataReader.ReadDouble(4320));
     double aw = av + au;
     double ax = EmbeddedDataReader.ReadDouble(4328) * @as * DesignParameters.RowCount * DesignParameters.LongitudinalPitch / aw;
     double ba = EmbeddedDataReader.ReadDouble(4344);
@@ -685,11 +685,11 @@ internal sealed partial class ThermalCalculator
     double bz = EmbeddedDataReader.ReadDouble(4544);
     ba = DesignParameters.TubeOuterDiameter + EmbeddedDataReader.ReadDouble(4552) * DesignParameters.FinThickness;
     bb = g / at * ba * an / ap;
-    bc = EmbeddedDataReader.ReadDouble(4560) - EmbeddedDataReader.ReadDouble(4568) * DesignParameters.RowCount / HalfArgumentMath.Invoke(bb) + EmbeddedDataReader.ReadDouble(4576) * HalfArgumentMath.Invoke(DesignParameters.RowCount * Holder0743.Invoke(p / ba, EmbeddedDataReader.ReadDouble(4584)));
-    bd = EmbeddedDataReader.ReadDouble(4592) - EmbeddedDataReader.ReadDouble(4600) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / ba, EmbeddedDataReader.ReadDouble(4608)) / HalfArgumentMath.Invoke(bb);
-    be = EmbeddedDataReader.ReadDouble(4616) + EmbeddedDataReader.ReadDouble(4624) * DesignParameters.RowCount / HalfArgumentMath.Invoke(bb);
-    bf = EmbeddedDataReader.ReadDouble(4632) + EmbeddedDataReader.ReadDouble(4640) * HalfArgumentMath.Invoke(bb / DesignParameters.RowCount);
-    bh = EmbeddedDataReader.ReadDouble(4648) * Holder0743.Invoke(bb, bc) * Holder0743.Invoke(DesignParameters.RowCount, bd) * Holder0743.Invoke(p / ba, be) * Holder0743.Invoke(p / ax, bf) * Holder0743.Invoke(p / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(4656));
+    bc = EmbeddedDataReader.ReadDouble(4560) - EmbeddedDataReader.ReadDouble(4568) * DesignParameters.RowCount / Math.Log(bb) + EmbeddedDataReader.ReadDouble(4576) * Math.Log(DesignParameters.RowCount * Math.Pow(p / ba, EmbeddedDataReader.ReadDouble(4584)));
+    bd = EmbeddedDataReader.ReadDouble(4592) - EmbeddedDataReader.ReadDouble(4600) * Math.Pow(DesignParameters.LongitudinalPitch / ba, EmbeddedDataReader.ReadDouble(4608)) / Math.Log(bb);
+    be = EmbeddedDataReader.ReadDouble(4616) + EmbeddedDataReader.ReadDouble(4624) * DesignParameters.RowCount / Math.Log(bb);
+    bf = EmbeddedDataReader.ReadDouble(4632) + EmbeddedDataReader.ReadDouble(4640) * Math.Log(bb / DesignParameters.RowCount);
+    bh = EmbeddedDataReader.ReadDouble(4648) * Math.Pow(bb, bc) * Math.Pow(DesignParameters.RowCount, bd) * Math.Pow(p / ba, be) * Math.Pow(p / ax, bf) * Math.Pow(p / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(4656));
     double cc;
     double cd;
     double ce;
@@ -706,39 +706,39 @@ internal sealed partial class ThermalCalculator
         // can differ from the pair used for bh above.
         ba = DesignParameters.TubeOuterDiameter + EmbeddedDataReader.ReadDouble(4716) * DesignParameters.FinThickness;
         bb = g / at * ba * an / ap;
-        be = EmbeddedDataReader.ReadDouble(4724) + EmbeddedDataReader.ReadDouble(4732) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / ax, EmbeddedDataReader.ReadDouble(4740)) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4748)) * HalfArgumentMath.Invoke(aj / ak);
-        bf = EmbeddedDataReader.ReadDouble(4756) + EmbeddedDataReader.ReadDouble(4764) * (Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4772)) / (HalfArgumentMath.Invoke(bb) - EmbeddedDataReader.ReadDouble(4780)));
-        bi = EmbeddedDataReader.ReadDouble(4788) * Holder0743.Invoke(p / ax, EmbeddedDataReader.ReadDouble(4796)) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(4804)) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4812));
-        bj = EmbeddedDataReader.ReadDouble(4820) * (HalfArgumentMath.Invoke(bb) - EmbeddedDataReader.ReadDouble(4828)) / bb;
-        bg = EmbeddedDataReader.ReadDouble(4836) * Holder0743.Invoke(bb, be) * Holder0743.Invoke(p / DesignParameters.LongitudinalPitch, bf) * Holder0743.Invoke(aj / ak, bi) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, bj) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4844));
+        be = EmbeddedDataReader.ReadDouble(4724) + EmbeddedDataReader.ReadDouble(4732) * Math.Pow(DesignParameters.LongitudinalPitch / ax, EmbeddedDataReader.ReadDouble(4740)) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4748)) * Math.Log(aj / ak);
+        bf = EmbeddedDataReader.ReadDouble(4756) + EmbeddedDataReader.ReadDouble(4764) * (Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4772)) / (Math.Log(bb) - EmbeddedDataReader.ReadDouble(4780)));
+        bi = EmbeddedDataReader.ReadDouble(4788) * Math.Pow(p / ax, EmbeddedDataReader.ReadDouble(4796)) * Math.Pow(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(4804)) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4812));
+        bj = EmbeddedDataReader.ReadDouble(4820) * (Math.Log(bb) - EmbeddedDataReader.ReadDouble(4828)) / bb;
+        bg = EmbeddedDataReader.ReadDouble(4836) * Math.Pow(bb, be) * Math.Pow(p / DesignParameters.LongitudinalPitch, bf) * Math.Pow(aj / ak, bi) * Math.Pow(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, bj) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4844));
         break;
       case 2:
-        bs = InstanceHolder0943.Invoke(ai);
-        br = p - DesignParameters.FinThickness * SelfHolder132.Invoke(ai);
+        bs = Math.Cos(ai);
+        br = p - DesignParameters.FinThickness * Math.Cos(ai);
         ba = DesignParameters.TubeOuterDiameter + EmbeddedDataReader.ReadDouble(4876) * DesignParameters.FinThickness;
         bb = g / at * ba * an / ap;
-        bt = EmbeddedDataReader.ReadDouble(4884) - EmbeddedDataReader.ReadDouble(4892) * bs - EmbeddedDataReader.ReadDouble(4900) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4908)) * Holder0743.Invoke(br / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(4916)) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(4924)) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / ax, EmbeddedDataReader.ReadDouble(4932)) * Holder0743.Invoke(bs, EmbeddedDataReader.ReadDouble(4940));
-        bu = EmbeddedDataReader.ReadDouble(4948) * Holder0743.Invoke(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(4956) - EmbeddedDataReader.ReadDouble(4964) * bs) *
-        Holder0743.Invoke(ba / ax, EmbeddedDataReader.ReadDouble(4972) - EmbeddedDataReader.ReadDouble(4980) * bs) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4988) - EmbeddedDataReader.ReadDouble(4996) * bs) *
-        Holder0743.Invoke(br / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(5004) * HalfArgumentMath.Invoke(EmbeddedDataReader.ReadDouble(5012) * DesignParameters.RowCount));
+        bt = EmbeddedDataReader.ReadDouble(4884) - EmbeddedDataReader.ReadDouble(4892) * bs - EmbeddedDataReader.ReadDouble(4900) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4908)) * Math.Pow(br / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(4916)) * Math.Pow(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(4924)) * Math.Pow(DesignParameters.LongitudinalPitch / ax, EmbeddedDataReader.ReadDouble(4932)) * Math.Pow(bs, EmbeddedDataReader.ReadDouble(4940));
+        bu = EmbeddedDataReader.ReadDouble(4948) * Math.Pow(DesignParameters.LongitudinalPitch / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(4956) - EmbeddedDataReader.ReadDouble(4964) * bs) *
+        Math.Pow(ba / ax, EmbeddedDataReader.ReadDouble(4972) - EmbeddedDataReader.ReadDouble(4980) * bs) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(4988) - EmbeddedDataReader.ReadDouble(4996) * bs) *
+        Math.Pow(br / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(5004) * Math.Log(EmbeddedDataReader.ReadDouble(5012) * DesignParameters.RowCount));
         bg = EmbeddedDataReader.ReadDouble(5020) *
-             Holder0743.Invoke(bb, bt) *
-             Holder0743.Invoke(ba / ax, bu) *
-             Holder0743.Invoke(br / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(5028)) *
-             Holder0743.Invoke(DesignParameters.LongitudinalPitch / ba, EmbeddedDataReader.ReadDouble(5036)) *
-             Holder0743.Invoke(bs, EmbeddedDataReader.ReadDouble(5044)) *
-             Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5052));
+             Math.Pow(bb, bt) *
+             Math.Pow(ba / ax, bu) *
+             Math.Pow(br / DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(5028)) *
+             Math.Pow(DesignParameters.LongitudinalPitch / ba, EmbeddedDataReader.ReadDouble(5036)) *
+             Math.Pow(bs, EmbeddedDataReader.ReadDouble(5044)) *
+             Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5052));
         break;
       case 3:
         // bk repeats bb with the bare tube diameter. Below the stored row count, the row factor
         // multiplies bg here, whereas ComputeDetailedState only stores it.
         bk = g / at * DesignParameters.TubeOuterDiameter * an / ap;
-        bg = EmbeddedDataReader.ReadDouble(5124) * Holder0743.Invoke(bk, EmbeddedDataReader.ReadDouble(5132)) * Holder0743.Invoke(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(5140)) * Holder0743.Invoke(p / DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(5148)) * Holder0743.Invoke(DesignParameters.WaveHeight / DesignParameters.WaveLength, EmbeddedDataReader.ReadDouble(5156));
+        bg = EmbeddedDataReader.ReadDouble(5124) * Math.Pow(bk, EmbeddedDataReader.ReadDouble(5132)) * Math.Pow(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(5140)) * Math.Pow(p / DesignParameters.TubeOuterDiameter, EmbeddedDataReader.ReadDouble(5148)) * Math.Pow(DesignParameters.WaveHeight / DesignParameters.WaveLength, EmbeddedDataReader.ReadDouble(5156));
         if (DesignParameters.RowCount < EmbeddedDataReader.ReadDouble(5164))
         {
-          bn = EmbeddedDataReader.ReadDouble(5172) * Holder0743.Invoke(bk, EmbeddedDataReader.ReadDouble(5180));
-          bo = Holder0743.Invoke(DesignParameters.RowCount / EmbeddedDataReader.ReadDouble(5188), EmbeddedDataReader.ReadDouble(5196));
-          bp = Holder0743.Invoke(bn * bo, EmbeddedDataReader.ReadDouble(5204) * (EmbeddedDataReader.ReadDouble(5212) - DesignParameters.RowCount));
+          bn = EmbeddedDataReader.ReadDouble(5172) * Math.Pow(bk, EmbeddedDataReader.ReadDouble(5180));
+          bo = Math.Pow(DesignParameters.RowCount / EmbeddedDataReader.ReadDouble(5188), EmbeddedDataReader.ReadDouble(5196));
+          bp = Math.Pow(bn * bo, EmbeddedDataReader.ReadDouble(5204) * (EmbeddedDataReader.ReadDouble(5212) - DesignParameters.RowCount));
           bq = EmbeddedDataReader.ReadDouble(5220) * bp;
           bg *= bq;
         }
@@ -772,17 +772,17 @@ internal sealed partial class ThermalCalculator
         if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(5372))
           by = EmbeddedDataReader.ReadDouble(5380) * by;
         else
-          by = EmbeddedDataReader.ReadDouble(5388) * by * (EmbeddedDataReader.ReadDouble(5396) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5404)) +
-                                                          EmbeddedDataReader.ReadDouble(5412) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5420)) -
-                                                          EmbeddedDataReader.ReadDouble(5428) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5436)) +
+          by = EmbeddedDataReader.ReadDouble(5388) * by * (EmbeddedDataReader.ReadDouble(5396) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5404)) +
+                                                          EmbeddedDataReader.ReadDouble(5412) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5420)) -
+                                                          EmbeddedDataReader.ReadDouble(5428) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5436)) +
                                                           EmbeddedDataReader.ReadDouble(5444) * DesignParameters.RowCount +
                                                           EmbeddedDataReader.ReadDouble(5452));
         bv = ComputeLinearScale(a, c, f) * ap / ao;
-        cc = by * Holder0743.Invoke(bx, bz) * Holder0743.Invoke(bv, EmbeddedDataReader.ReadDouble(5460));
-        bg = cc / bx / Holder0743.Invoke(bv, EmbeddedDataReader.ReadDouble(5468));
+        cc = by * Math.Pow(bx, bz) * Math.Pow(bv, EmbeddedDataReader.ReadDouble(5460));
+        bg = cc / bx / Math.Pow(bv, EmbeddedDataReader.ReadDouble(5468));
         break;
       case 5:
-        cd = Holder0743.Invoke(Holder0743.Invoke(DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(5500)) + Holder0743.Invoke(DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(5508), EmbeddedDataReader.ReadDouble(5516)), EmbeddedDataReader.ReadDouble(5524));
+        cd = Math.Pow(Math.Pow(DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(5500)) + Math.Pow(DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(5508), EmbeddedDataReader.ReadDouble(5516)), EmbeddedDataReader.ReadDouble(5524));
         if (cd < (DesignParameters.TransversePitch + DesignParameters.TubeOuterDiameter) / EmbeddedDataReader.ReadDouble(5532))
           bw = g * DesignParameters.TransversePitch / EmbeddedDataReader.ReadDouble(5540) / (cd - DesignParameters.TubeOuterDiameter);
         else
@@ -800,7 +800,7 @@ internal sealed partial class ThermalCalculator
           if (!(bx > EmbeddedDataReader.ReadDouble(5604)) ? EmbeddedDataReader.ReadInt32(5624) != 0 : (!(bx <= EmbeddedDataReader.ReadDouble(5612)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(5620))
           {
             if ((!(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch <= EmbeddedDataReader.ReadDouble(5628)) ? 1 : 0) == EmbeddedDataReader.ReadInt32(5636))
-              by = EmbeddedDataReader.ReadDouble(5640) * Holder0743.Invoke(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(5648));
+              by = EmbeddedDataReader.ReadDouble(5640) * Math.Pow(DesignParameters.TransversePitch / DesignParameters.LongitudinalPitch, EmbeddedDataReader.ReadDouble(5648));
             else
               by = EmbeddedDataReader.ReadDouble(5656);
             bz = EmbeddedDataReader.ReadDouble(5664);
@@ -817,51 +817,49 @@ internal sealed partial class ThermalCalculator
         if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(5696))
           by = EmbeddedDataReader.ReadDouble(5704) * by;
         else
-          by = EmbeddedDataReader.ReadDouble(5712) * by * (EmbeddedDataReader.ReadDouble(5720) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5728)) +
-                                                          EmbeddedDataReader.ReadDouble(5736) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5744)) -
-                                                          EmbeddedDataReader.ReadDouble(5752) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5760)) +
+          by = EmbeddedDataReader.ReadDouble(5712) * by * (EmbeddedDataReader.ReadDouble(5720) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5728)) +
+                                                          EmbeddedDataReader.ReadDouble(5736) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5744)) -
+                                                          EmbeddedDataReader.ReadDouble(5752) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5760)) +
                                                           EmbeddedDataReader.ReadDouble(5768) * DesignParameters.RowCount +
                                                           EmbeddedDataReader.ReadDouble(5776));
         bv = ComputeLinearScale(a, c, f) * ap / ao;
-        cc = by * Holder0743.Invoke(bx, bz) * Holder0743.Invoke(bv, EmbeddedDataReader.ReadDouble(5784));
-        bg = cc / bx / Holder0743.Invoke(bv, EmbeddedDataReader.ReadDouble(5792));
+        cc = by * Math.Pow(bx, bz) * Math.Pow(bv, EmbeddedDataReader.ReadDouble(5784));
+        bg = cc / bx / Math.Pow(bv, EmbeddedDataReader.ReadDouble(5792));
         break;
       case 6:
         by = EmbeddedDataReader.ReadDouble(5800) *
-             Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5808)) +
-             EmbeddedDataReader.ReadDouble(5816) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5824)) -
-             EmbeddedDataReader.ReadDouble(5832) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5840)) +
+             Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5808)) +
+             EmbeddedDataReader.ReadDouble(5816) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5824)) -
+             EmbeddedDataReader.ReadDouble(5832) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5840)) +
              EmbeddedDataReader.ReadDouble(5848) * DesignParameters.RowCount +
              EmbeddedDataReader.ReadDouble(5856);
         if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(5864))
           by = EmbeddedDataReader.ReadDouble(5872);
         // a must differ from ReferenceTemperature.
         ce = EmbeddedDataReader.ReadDouble(5880) * (EmbeddedDataReader.ReadDouble(5888) / (a - DesignParameters.ReferenceTemperature))
-           * EmbeddedDataReader.ReadDouble(5896) * Holder0743.Invoke(u * DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(5904)) * Holder0743.Invoke(an, EmbeddedDataReader.ReadDouble(5912)) * ComputeLinearScale(a, c, f) / ap / ao;
-        cc = EmbeddedDataReader.ReadDouble(5920) * Holder0743.Invoke(ce, EmbeddedDataReader.ReadDouble(5928)) * Holder0743.Invoke(
-        aw / au, EmbeddedDataReader.ReadDouble(5936)) * by;
+           * EmbeddedDataReader.ReadDouble(5896) * Math.Pow(u * DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(5904)) * Math.Pow(an, EmbeddedDataReader.ReadDouble(5912)) * ComputeLinearScale(a, c, f) / ap / ao;
+        cc = EmbeddedDataReader.ReadDouble(5920) * Math.Pow(ce, EmbeddedDataReader.ReadDouble(5928)) * Math.Pow(aw / au, EmbeddedDataReader.ReadDouble(5936)) * by;
         al = cc * ao / (u * DesignParameters.TransversePitch);
         return;
       case 7:
         by = EmbeddedDataReader.ReadDouble(5944) *
-             Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5952)) +
-             EmbeddedDataReader.ReadDouble(5960) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5968)) -
-             EmbeddedDataReader.ReadDouble(5976) * Holder0743.Invoke(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5984)) -
+             Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5952)) +
+             EmbeddedDataReader.ReadDouble(5960) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5968)) -
+             EmbeddedDataReader.ReadDouble(5976) * Math.Pow(DesignParameters.RowCount, EmbeddedDataReader.ReadDouble(5984)) -
              EmbeddedDataReader.ReadDouble(5992) * DesignParameters.RowCount +
              EmbeddedDataReader.ReadDouble(6000);
         if (DesignParameters.RowCount > EmbeddedDataReader.ReadDouble(6008))
           by = EmbeddedDataReader.ReadDouble(6016);
         ce = EmbeddedDataReader.ReadDouble(6024) * (EmbeddedDataReader.ReadDouble(6032) / (a - DesignParameters.ReferenceTemperature))
-           * EmbeddedDataReader.ReadDouble(6040) * Holder0743.Invoke(u * DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(6048)) * Holder0743.Invoke(an, EmbeddedDataReader.ReadDouble(6056)) * ComputeLinearScale(a, c, f) / ap / ao;
-        cc = EmbeddedDataReader.ReadDouble(6064) * Holder0743.Invoke(ce, EmbeddedDataReader.ReadDouble(6072)) * Holder0743.Invoke(
-        aw / au, EmbeddedDataReader.ReadDouble(6080)) * by;
+           * EmbeddedDataReader.ReadDouble(6040) * Math.Pow(u * DesignParameters.TransversePitch, EmbeddedDataReader.ReadDouble(6048)) * Math.Pow(an, EmbeddedDataReader.ReadDouble(6056)) * ComputeLinearScale(a, c, f) / ap / ao;
+        cc = EmbeddedDataReader.ReadDouble(6064) * Math.Pow(ce, EmbeddedDataReader.ReadDouble(6072)) * Math.Pow(aw / au, EmbeddedDataReader.ReadDouble(6080)) * by;
         al = cc * ao / (u * DesignParameters.TransversePitch);
         return;
     }
     bv = ComputeLinearScale(a, c, f) * ap / ao;
     DesignParameters.SelectedCoefficient = bg;
     DesignParameters.BaseCoefficient = bh;
-    al = bg * (g / at) * an * ComputeLinearScale(a, c, f) / Holder0743.Invoke(bv, EmbeddedDataReader.ReadDouble(6088));
+    al = bg * (g / at) * an * ComputeLinearScale(a, c, f) / Math.Pow(bv, EmbeddedDataReader.ReadDouble(6088));
   }
   /// <summary>
   /// Fixed-point loop. ah and ai start at stored offsets from a and are replaced each pass by bc
@@ -908,10 +906,8 @@ internal sealed partial class ThermalCalculator
       // ComputeSeriesTerm between a and ai. The outside terms are g*ap and OuterFoulingResistance,
       // weighted by the new ak over Efficiency. ai must differ from a.
       t = EmbeddedDataReader.ReadDouble(10388) / ((aq - aj) / (ai - a) * (EmbeddedDataReader.ReadDouble(10396) / DesignParameters.FluidCapacity + DesignParameters.InnerFoulingResistance +
-                                                              DesignParameters.TubeCount * HalfArgumentMath.Invoke(
-                                                              DesignParameters.TubeOuterDiameter / DesignParameters.TubeCount) / (
-                                                              EmbeddedDataReader.ReadDouble(10404) * DesignParameters.TubeConductivity * EmbeddedDataReader.ReadDouble(10412)) + DesignParameters.TubeCount * HalfArgumentMath.Invoke(
-                                                              (DesignParameters.TubeOuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.TubeOuterDiameter) / (
+                                                              DesignParameters.TubeCount * Math.Log(DesignParameters.TubeOuterDiameter / DesignParameters.TubeCount) / (
+                                                              EmbeddedDataReader.ReadDouble(10404) * DesignParameters.TubeConductivity * EmbeddedDataReader.ReadDouble(10412)) + DesignParameters.TubeCount * Math.Log((DesignParameters.TubeOuterDiameter + DesignParameters.CoatingThickness) / DesignParameters.TubeOuterDiameter) / (
                                                               EmbeddedDataReader.ReadDouble(10420) * DesignParameters.CoatingConductivity * EmbeddedDataReader.ReadDouble(10428))) +
                                                           ak / DesignParameters.Efficiency * (EmbeddedDataReader.ReadDouble(10436) / (g * ap) + DesignParameters.OuterFoulingResistance));
       // bb is the load from c - aj. am removes its share on the air side and is the value the
@@ -924,7 +920,7 @@ internal sealed partial class ThermalCalculator
       {
         bc = SolveIterativeRoot(am, f);
         bd = ai;
-        if (Holder0242.Invoke(bc - ah) < EmbeddedDataReader.ReadDouble(10592))
+        if (Math.Abs(bc - ah) < EmbeddedDataReader.ReadDouble(10592))
           al = EmbeddedDataReader.ReadInt32(10600) != 0;
       }
       else
@@ -938,7 +934,7 @@ internal sealed partial class ThermalCalculator
         bd = a + bb / DesignParameters.FluidCapacity;
         // When bc is not within tolerance of ah, a stored flag decides. Otherwise bd must also be
         // within tolerance of ai.
-        if (!(Holder0242.Invoke(bc - ah) < EmbeddedDataReader.ReadDouble(10604)) ? EmbeddedDataReader.ReadInt32(10620) != 0 : Holder0242.Invoke(bd - ai) < EmbeddedDataReader.ReadDouble(10612))
+        if (!(Math.Abs(bc - ah) < EmbeddedDataReader.ReadDouble(10604)) ? EmbeddedDataReader.ReadInt32(10620) != 0 : Math.Abs(bd - ai) < EmbeddedDataReader.ReadDouble(10612))
         {
           al = EmbeddedDataReader.ReadInt32(10624) != 0;
         }

@@ -2,6 +2,11 @@ using System;
 using Holders;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Xml;
 
 namespace Holders
 {
@@ -17,7 +22,7 @@ namespace Holders
 
             // Step is normalised before any division by it below, so the later value / step and
             // step-derived tolerance both use the adjusted step.
-            step = Holder0242.Invoke(step);
+            step = Math.Abs(step);
 
             // A tolerance below the stored threshold, including the -1 default, is replaced by a
             // stored value before the next two checks run.
@@ -30,12 +35,12 @@ namespace Holders
                 tolerance = step / EmbeddedDataReader.ReadDouble(98400);
 
             if (tolerance == EmbeddedDataReader.ReadDouble(98408))
-                tmpRetval = VolcanoHolder.Invoke((value / step), EmbeddedDataReader.ReadInt32(98416)) * step;
+                tmpRetval = Math.Round((value / step), EmbeddedDataReader.ReadInt32(98416)) * step;
             else
             {
                 // The remainder value - tmpRetval, compared with tolerance below, decides whether
                 // the result is moved by one step.
-                tmpRetval = SingletonHolder0082.Invoke(value / step) * step;
+                tmpRetval = Math.Truncate(value / step) * step;
 
                 // Values above and below the stored bounds are handled separately, and each branch
                 // moves the result by at most one step.
@@ -56,10 +61,10 @@ namespace Holders
         {
             // Both separator forms are replaced with the local separator, so text written with
             // either one is checked under the current culture.
-            text = SingletonHolder1292.Call(text, StringTable.ReadInternedString(1172), GetDecimalSeparator());
-            text = SingletonHolder1292.Call(text, StringTable.ReadInternedString(1175), GetDecimalSeparator());
+            text = text.Replace(StringTable.ReadInternedString(1172), GetDecimalSeparator());
+            text = text.Replace(StringTable.ReadInternedString(1175), GetDecimalSeparator());
             double parsed = 0;
-            if (SingletonHolder082.Invoke(text, (System.Globalization.NumberStyles)EmbeddedDataReader.ReadInt32(98452), ServiceHolder121.Invoke(), ref parsed))
+            if (double.TryParse(text, (System.Globalization.NumberStyles)EmbeddedDataReader.ReadInt32(98452), CultureInfo.InvariantCulture, out parsed))
                 return true;
             else return false;
         }
@@ -69,7 +74,7 @@ namespace Holders
             // Only FormatException is caught, so other exceptions from the parse reach the caller.
             try
             {
-                double parsed = Holder9856.Invoke(text);
+                double parsed = double.Parse(text);
                 return EmbeddedDataReader.ReadInt32(98456) != 0;
             }
             catch (FormatException ex01)
@@ -83,9 +88,9 @@ namespace Holders
             try
             {
                 // The separator is normalised before parsing, as in IsDecimalString.
-                text = SingletonHolder1292.Call(text, StringTable.ReadInternedString(1172), GetDecimalSeparator());
-                text = SingletonHolder1292.Call(text, StringTable.ReadInternedString(1175), GetDecimalSeparator());
-                double parsed = Holder0913.Invoke(text);
+                text = text.Replace(StringTable.ReadInternedString(1172), GetDecimalSeparator());
+                text = text.Replace(StringTable.ReadInternedString(1175), GetDecimalSeparator());
+                double parsed = double.Parse(text);
 
                 return EmbeddedDataReader.ReadInt32(98464) != 0;
             }
@@ -110,10 +115,10 @@ namespace Holders
                 string separator = "";
                 // If this lookup throws FormatException, the stored separator string is returned
                 // instead, the same string IsDecimalString uses as its first replacement source.
-                if (Holder1323.Call(InstanceHolder0303.Invoke()))
-                    separator = SingletonHolder0123.Call(SelfHolder1352.Call(InstanceHolder0303.Invoke()));
+                if (CultureInfo.CurrentCulture.UseUserOverride)
+                    separator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                 else
-                    separator = Sentinel092.Call(Holder5732.Invoke());
+                    separator = NumberFormatInfo.CurrentInfo.CurrencyDecimalSeparator;
                 return separator;
             }
             catch (FormatException ex01)
@@ -135,7 +140,7 @@ namespace Holders
                 bool skip;
                 // Only kinds passing this check are parsed; the rest return the stored result
                 // without touching value.
-                if (Sentinel134.Invoke(kind, StringTable.ReadInternedString(24888)))
+                if (kind != StringTable.ReadInternedString(24888))
                     skip = (isDecimal ? 1 : 0) == EmbeddedDataReader.ReadInt32(98488);
                 else
                     skip = EmbeddedDataReader.ReadInt32(98492) != 0;
@@ -147,7 +152,7 @@ namespace Holders
                 bool useFlowRate;
                 // Matching kind and unit sends the text to the flow-rate parser; value is assigned
                 // here only on that path.
-                if (ServiceHolder011.Invoke(kind, StringTable.ReadInternedString(24888)) && ServiceHolder011.Invoke(unit, StringTable.ReadInternedString(4083)))
+                if ((kind == StringTable.ReadInternedString(24888)) && (unit == StringTable.ReadInternedString(4083)))
                     useFlowRate = (isDecimal ? 1 : 0) == EmbeddedDataReader.ReadInt32(98500);
                 else
                     useFlowRate = EmbeddedDataReader.ReadInt32(98504) != 0;
@@ -196,9 +201,9 @@ namespace Holders
                 {
                     // Both separator forms are rewritten to the local separator before parsing,
                     // as in IsDecimalString; a failed parse gives the stored fallback number.
-                    text = SingletonHolder1292.Call(text, StringTable.ReadInternedString(1172), GetDecimalSeparator());
-                    text = SingletonHolder1292.Call(text, StringTable.ReadInternedString(1175), GetDecimalSeparator());
-                    if (!SingletonHolder082.Invoke(text, (System.Globalization.NumberStyles)EmbeddedDataReader.ReadInt32(98704), ServiceHolder121.Invoke(), ref result))
+                    text = text.Replace(StringTable.ReadInternedString(1172), GetDecimalSeparator());
+                    text = text.Replace(StringTable.ReadInternedString(1175), GetDecimalSeparator());
+                    if (!double.TryParse(text, (System.Globalization.NumberStyles)EmbeddedDataReader.ReadInt32(98704), CultureInfo.InvariantCulture, out result))
                         result = EmbeddedDataReader.ReadDouble(98708);
                     return result;
                 }
@@ -215,8 +220,8 @@ namespace Holders
             double result;
             try
             {
-                // The part left after SingletonHolder0082 removes the whole part of value.
-                result = (value - SingletonHolder0082.Invoke(value));
+                // The part left after Math.Truncate removes the whole part of value.
+                result = (value - Math.Truncate(value));
                 return result;
             }
             catch (FormatException ex01)
@@ -232,33 +237,33 @@ namespace Holders
                 string result = "";
                 // Values from the stored JSON text take priority; the XML below is read only when
                 // that lookup gives no accepted result.
-                if (Sentinel134.Invoke(ParameterStore.GetInstance().JsonText, ""))
+                if (ParameterStore.GetInstance().JsonText != "")
                 {
                     string strTemp = FindJsonValue(ParameterStore.GetInstance().JsonText, key, ref result);
-                    if (Sentinel134.Invoke(result, ""))
+                    if (result != "")
                         return result;
                 }
 
-                System.Xml.XmlDocument xmlStore = InstanceHolder99.Invoke();
+                System.Xml.XmlDocument xmlStore = new XmlDocument();
                 System.Xml.XmlNode rootNode;
                 System.Xml.XmlNode xnode;
                 // The embedded document is decrypted and parsed again on every call; nothing is
                 // cached here.
-                byte[] arrByte = Cipher.Call((InstanceHolder0805.Invoke()), (GraniteMesa.Invoke()));
-                System.IO.MemoryStream mem = SingletonHolder0043.Invoke(arrByte);
-                SingletonHolder1404.Call(xmlStore, mem);
-                rootNode = ServiceHolder034.Call(xmlStore);
+                byte[] arrByte = Cipher.Call((Encoding.UTF8), (GraniteMesa.Invoke()));
+                System.IO.MemoryStream mem = new MemoryStream(arrByte);
+                xmlStore.Load(mem);
+                rootNode = (System.Xml.XmlNode)xmlStore.DocumentElement;
                 // The node path is built from a stored pattern and key; a missing node, a missing
                 // child or any exception all give "".
-                if ((xnode = SingletonHolder0193.Call(rootNode, InstanceHolder0076.Invoke(StringTable.ReadInternedString(24981), key))) == null)
+                if ((xnode = rootNode.SelectSingleNode(string.Concat(StringTable.ReadInternedString(24981), key))) == null)
                     return "";
 
-                if (SelfHolder038.Call(xnode) == null)
+                if (xnode.FirstChild == null)
                     return "";
 
-                result = InstanceHolder1336.Call(SelfHolder038.Call(xnode)) == null
+                result = xnode.FirstChild.Value == null
                     ? ""
-                    : InstanceHolder1336.Call(SelfHolder038.Call(xnode));
+                    : xnode.FirstChild.Value;
                 return result;
             }
             catch
@@ -289,29 +294,29 @@ namespace Holders
             {
                 // found is shared by reference through the recursion, so once any level sets it,
                 // every level returns it without reading further.
-                if (Sentinel134.Invoke(found, ""))
+                if (found != "")
                     return found;
-                JObject root = (JObject)InstanceHolder1226.Invoke(json);
-                IEnumerator<KeyValuePair<string, JToken>> enumerator = SharedInstanceHolder022.Call(root);
+                JObject root = (JObject)JsonConvert.DeserializeObject(json);
+                IEnumerator<KeyValuePair<string, JToken>> enumerator = root.GetEnumerator();
                 try
                 {
-                    while (SelfHolder63.Call(enumerator))
+                    while (enumerator.MoveNext())
                     {
                         KeyValuePair<string, JToken> pair = InstanceHolder056.Call(enumerator);
 
-                        if (Sentinel134.Invoke(found, ""))
+                        if (found != "")
                             return found;
-                        else if (ServiceHolder011.Invoke(Holder5676.Invoke(ref pair), key))
+                        else if (Holder5676.Invoke(ref pair) == key)
                         {
-                            found = SingletonHolder0422.Call(SelfHolder080.Invoke(ref pair));
+                            found = SelfHolder080.Invoke(ref pair).ToString();
                             return found;
                         }
-                        else if (ServiceHolder011.Invoke(InstanceHolder1244.Call(SelfHolder080.Invoke(ref pair)).ToString(), StringTable.ReadInternedString(25006)))
+                        else if (SelfHolder080.Invoke(ref pair).Type.ToString() == StringTable.ReadInternedString(25006))
                         {
                             // Tokens of the matching type are searched recursively, depth first;
                             // the nested return value is not used because found carries the match.
                             string nested = FindJsonValue(
-                                SingletonHolder0422.Call(SelfHolder080.Invoke(ref pair)), key, ref found);
+                                SelfHolder080.Invoke(ref pair).ToString(), key, ref found);
                         }
                     }
                 }
@@ -320,7 +325,7 @@ namespace Holders
                     // The enumerator is disposed even when a match returns early from inside the
                     // loop.
                     if (enumerator != null)
-                        EnumeratorDisposer.Call(enumerator);
+                        enumerator.Dispose();
                 }
             }
             catch
@@ -334,7 +339,7 @@ namespace Holders
 
         internal static List<string> ReadValueList(string json, string key)
         {
-            List<string> values = SharedInstanceHolder054.Invoke();
+            List<string> values = new List<string>();
 
             try
             {
@@ -343,19 +348,19 @@ namespace Holders
 
                 // A missing key gives an empty list; a failure while splitting gives null, so
                 // callers must handle both.
-                if (Sentinel134.Invoke(found, ""))
+                if (found != "")
                 {
                     char[] separators = new char[EmbeddedDataReader.ReadInt32(98732)];
                     separators[EmbeddedDataReader.ReadInt32(98736)] = (char)EmbeddedDataReader.ReadInt32(98740);
                     // The value is split into entries, each entry into fields, and one field per
                     // entry is kept after three strings are stripped from it.
-                    string[] entries = Holder0882.Call(found, separators);
+                    string[] entries = found.Split(separators);
                     for (int i = EmbeddedDataReader.ReadInt32(98744); i < entries.Length; i += EmbeddedDataReader.ReadInt32(98764))
                     {
                         char[] fieldSeparators = new char[EmbeddedDataReader.ReadInt32(98748)];
                         fieldSeparators[EmbeddedDataReader.ReadInt32(98752)] = (char)EmbeddedDataReader.ReadInt32(98756);
-                        string[] fields = Holder0882.Call(entries[i], fieldSeparators);
-                        SharedInstanceHolder066.Call(values, InstanceHolder1403.Call(SingletonHolder1292.Call(SingletonHolder1292.Call(SingletonHolder1292.Call(fields[EmbeddedDataReader.ReadInt32(98760)], StringTable.ReadInternedString(6311), ""), StringTable.ReadInternedString(25019), ""), StringTable.ReadInternedString(10935), "")));
+                        string[] fields = entries[i].Split(fieldSeparators);
+                        values.Add(fields[EmbeddedDataReader.ReadInt32(98760)].Replace(StringTable.ReadInternedString(6311), "").Replace(StringTable.ReadInternedString(25019), "").Replace(StringTable.ReadInternedString(10935), "").Trim());
                     }
 
                     return values;
@@ -370,30 +375,30 @@ namespace Holders
 
         internal static List<string> ReadXmlList(string path, string nodePath, string key)
         {
-            List<string> values = SharedInstanceHolder054.Invoke();
+            List<string> values = new List<string>();
 
             try
             {
                 // The JSON list is used only when its count is above the stored minimum; otherwise
                 // the XML file at path is read.
-                if (Sentinel134.Invoke(ParameterStore.GetInstance().JsonText, ""))
+                if (ParameterStore.GetInstance().JsonText != "")
                 {
                     values = ReadValueList(ParameterStore.GetInstance().JsonText, key);
-                    if (InstanceHolder0097.Call(values) > (uint)EmbeddedDataReader.ReadInt32(98768))
+                    if (values.Count > (uint)EmbeddedDataReader.ReadInt32(98768))
                         return values;
                 }
 
-                System.Xml.XmlDocument xDoc = InstanceHolder99.Invoke();
-                InstanceHolder1017.Call(xDoc, path);
-                System.Xml.XmlNode root = ServiceHolder034.Call(xDoc);
-                System.Xml.XmlNode node = SingletonHolder0193.Call(root, nodePath);
+                System.Xml.XmlDocument xDoc = new XmlDocument();
+                xDoc.Load(path);
+                System.Xml.XmlNode root = (System.Xml.XmlNode)xDoc.DocumentElement;
+                System.Xml.XmlNode node = root.SelectSingleNode(nodePath);
 
                 if (node != null)
                 {
                     // One entry is added per child of the selected node, taken from that child's
                     // attribute named key.
-                    for (int i = EmbeddedDataReader.ReadInt32(98772); i < (DriftHolder.Call(InstanceHolder0485.Call(node))); i += EmbeddedDataReader.ReadInt32(98776))
-                        SharedInstanceHolder066.Call(values, SharedInstanceHolder079.Call(InstanceHolder1336.Call(InstanceHolder60.Call(Sentinel023.Call(SharedHolder020.Call(InstanceHolder0485.Call(node), i)), key))));
+                    for (int i = EmbeddedDataReader.ReadInt32(98772); i < (node.ChildNodes.Count); i += EmbeddedDataReader.ReadInt32(98776))
+                        values.Add(node.ChildNodes[i].Attributes[key].Value.Trim());
 
                     return values;
                 }
@@ -419,7 +424,7 @@ namespace Holders
                 // ParseRecord overwrites Min, Max and decimalSeparator; the out string decides
                 // whether the calculation runs at all.
                 calculator.ParseRecord(record, out Min, out Max, out decimalSeparator);
-                if (ServiceHolder011.Invoke(decimalSeparator, ""))
+                if (decimalSeparator == "")
                 {
                     double _rangeDif = EmbeddedDataReader.ReadDouble(101620);
                     double _maxDif = EmbeddedDataReader.ReadDouble(101628);
@@ -434,7 +439,7 @@ namespace Holders
                     calculator.Calculate(EmbeddedDataReader.ReadInt32(101656), ref _rangeDif, ref _maxDif, ref _minDif, ref _value, out _avgFreq, out decimalSeparator);
                     // Coefficient22 is used only when Calculate's out string also passes the
                     // check; otherwise the stored default stays.
-                    if (ServiceHolder011.Invoke(decimalSeparator, ""))
+                    if (decimalSeparator == "")
                         tmpRetval = calculator.Coefficient22;
                 }
             }

@@ -1,3 +1,4 @@
+using System;
 namespace Holders {
     internal sealed class RoundingHelper {
         internal RoundingHelper() {
@@ -11,20 +12,20 @@ namespace Holders {
 
         internal static double Round(double value, double multiple, Level level) {
             double ratio = value / multiple;
-            // When the InstanceHolder0836 call leaves ratio unchanged, value is returned as given,
+            // When the Math.Floor call leaves ratio unchanged, value is returned as given,
             // not recomputed as ratio * multiple.
-            if (InstanceHolder0836.c91b57255e37507017d0396d5e32e1f93(ratio) == ratio) return value;
+            if (Math.Floor(ratio) == ratio) return value;
             else {
                 // A level matching no case leaves ratio as is, giving value / multiple * multiple.
                 switch (level) {
                     case Level.Third:
-                        ratio = InstanceHolder0836.c91b57255e37507017d0396d5e32e1f93(ratio);
+                        ratio = Math.Floor(ratio);
                         break;
                     case Level.Second:
-                        ratio = SingletonHolder0472.c91b57255e37507017d0396d5e32e1f93(ratio);
+                        ratio = Math.Ceiling(ratio);
                         break;
                     case Level.First:
-                        ratio = ServiceHolder029.c91b57255e37507017d0396d5e32e1f93(ratio);
+                        ratio = Math.Round(ratio);
                         break;
                 }
                 return ratio * multiple;
@@ -38,8 +39,8 @@ namespace Holders {
             // Null text hashes to zero; seed, start, step and multiplier come from embedded data.
             if ((object)text != null) {
                 hash = (uint)EmbeddedDataReader.ReadInt32(105440);
-                for (int index = EmbeddedDataReader.ReadInt32(105444); index < SingletonMarker114.c860832f07fae05e733200ccf87453529(text); index += EmbeddedDataReader.ReadInt32(105452))
-                    hash = (SharedInstanceHolder101.c860832f07fae05e733200ccf87453529(text, index) ^ hash) * (uint)EmbeddedDataReader.ReadInt32(105448);
+                for (int index = EmbeddedDataReader.ReadInt32(105444); index < text.Length; index += EmbeddedDataReader.ReadInt32(105452))
+                    hash = (text[index] ^ hash) * (uint)EmbeddedDataReader.ReadInt32(105448);
             }
             return hash;
         }
