@@ -83,54 +83,54 @@ namespace welveVia
 			// string or double moved into a mismatched slot stops the build, but an int moved into
 			// a double slot is accepted.
 			this.Initialize(
-				Holders.SelfHolder98.c860832f07fae05e733200ccf87453529(source),
-				Holders.SelfHolder40.c860832f07fae05e733200ccf87453529(source),
-				Holders.SharedHolder092.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonHolder0823.c860832f07fae05e733200ccf87453529(source),
-				Holders.SharedHolder048.c860832f07fae05e733200ccf87453529(source),
-				Holders.InstanceHolder0815.c860832f07fae05e733200ccf87453529(source),
-				Holders.NodeMarker.c860832f07fae05e733200ccf87453529(source),
-				Holders.InstanceHolder1174.c860832f07fae05e733200ccf87453529(source),
-				Holders.InstanceHolder0834.c860832f07fae05e733200ccf87453529(source),
-				Holders.InstanceHolder0032.c860832f07fae05e733200ccf87453529(source),
-				Holders.SharedInstanceHolder059.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonMarker081.c860832f07fae05e733200ccf87453529(source),
-				Holders.SharedInstanceHolder021.c860832f07fae05e733200ccf87453529(source),
-				Holders.Holder0592.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonMarker054.c860832f07fae05e733200ccf87453529(source),
-				Holders.CedarDune.c860832f07fae05e733200ccf87453529(source),
-				Holders.c5cd02b6c5443ed0a2348315b1f1e6faf.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonMarker002.c860832f07fae05e733200ccf87453529(source),
-				Holders.Holder0803.c860832f07fae05e733200ccf87453529(source),
-				Holders.LakeHolder.c860832f07fae05e733200ccf87453529(source),
-				Holders.InstanceHolder0915.c860832f07fae05e733200ccf87453529(source),
-				Holders.Holder0903.c860832f07fae05e733200ccf87453529(source),
-				Holders.Sentinel072.c860832f07fae05e733200ccf87453529(source),
-				Holders.SelfHolder85.c860832f07fae05e733200ccf87453529(source),
-				Holders.GraniteField.c860832f07fae05e733200ccf87453529(source),
-				Holders.SelfHolder1182.c860832f07fae05e733200ccf87453529(source),
-				Holders.InstanceHolder0947.c860832f07fae05e733200ccf87453529(source),
-				Holders.InstanceHolder1005.c860832f07fae05e733200ccf87453529(source),
-				Holders.CausewayHolder.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonHolder051.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonHolder030.c860832f07fae05e733200ccf87453529(source),
-				Holders.ServiceHolder079.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonHolder114.c860832f07fae05e733200ccf87453529(source),
-				Holders.Holder071.c860832f07fae05e733200ccf87453529(source),
-				Holders.InstanceHolder090.c860832f07fae05e733200ccf87453529(source),
-				Holders.c5cd1fd9631d79803d31844f57d67cd78.c860832f07fae05e733200ccf87453529(source),
-				Holders.Holder1152.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonHolder1394.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonHolder0274.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonHolder0533.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonHolder0363.c860832f07fae05e733200ccf87453529(source),
-				Holders.SharedInstanceHolder088.c860832f07fae05e733200ccf87453529(source),
-				Holders.Holder1302.c860832f07fae05e733200ccf87453529(source),
-				Holders.Sentinel010.c860832f07fae05e733200ccf87453529(source),
-				Holders.ServiceHolder075.c860832f07fae05e733200ccf87453529(source),
-				Holders.InstanceHolder1422.c860832f07fae05e733200ccf87453529(source),
-				Holders.SharedInstanceHolder068.c860832f07fae05e733200ccf87453529(source),
-				Holders.SingletonHolder004.c860832f07fae05e733200ccf87453529(source));
+				source.ID,
+				source.IDGEOM,
+				source.DESCR_LINE,
+				source.DESCR_PRESS,
+				source.DESCR_SUCT,
+				source.DESCR_UNCOIL,
+				source.IDPLANT,
+				source.DIE,
+				source.GEOM,
+				source.SURF,
+				source.PRIORITY,
+				source.RIPPLED_EDGE,
+				source.MA_PR_PAMN,
+				source.MA_PR_PAMX,
+				source.MA_PR_NTMN,
+				source.MA_PR_NTMN1,
+				source.MA_PR_NTMX,
+				source.MA_PR_NR,
+				source.MA_PR_PR,
+				source.MA_PR_SPM,
+				source.MA_PR_DIS,
+				source.MA_PR_SCA,
+				source.PESO_MAX,
+				source.T_PR_RO_IM,
+				source.K_PR_OP,
+				source.K_PR,
+				source.T_PR_PM1,
+				source.T_PR_PM2,
+				source.T_PR_PM3,
+				source.T_PR_PM4,
+				source.T_PR_PM5,
+				source.K_MO,
+				source.DM_DIA_C,
+				source.DM_PAS_RA,
+				source.DM_PAS_TU,
+				source.MA_PR_SPMN,
+				source.MA_PR_SPMX,
+				source.PD,
+				source.XF,
+				source.DM_LH,
+				source.UNI_GEOM,
+				source.DM_LP,
+				source.DM_TETA,
+				source.K_DPA_FIN,
+				source.K_DPA_WET,
+				source.K_XJ_FIN,
+				source.LIM1_PA,
+				source.LIM2_PA);
 		}
 
 		/// <summary>
@@ -309,54 +309,54 @@ namespace welveVia
 		/// </summary>
 		private void Initialize(int value1, int value2, string value3, string value4, string value5, string value6, int value7, string value8, string value9, string value10, int value11, string value12, double value13, double value14, double value15, double value16, double value17, double value18, double value19, double value20, double value21, double value22, double value23, double value24, double value25, double value26, double value27, double value28, double value29, double value30, double value31, double value32, double value33, double value34, double value35, double value36, double value37, double value38, double value39, double value40, int value41, double value42, double value43, double value44, double value45, double value46, double value47, double value48)
 		{
-			Holders.SingletonHolder0964.c91b57255e37507017d0396d5e32e1f93(this, value1);
-			Holders.SingletonHolder0704.c91b57255e37507017d0396d5e32e1f93(this, value2);
-			Holders.YarrowHolder.c91b57255e37507017d0396d5e32e1f93(this, value3);
-			Holders.c5a75acc6eec8ff0a46eae207cbe7400e.c91b57255e37507017d0396d5e32e1f93(this, value4);
-			Holders.SelfHolder51.c91b57255e37507017d0396d5e32e1f93(this, value5);
-			Holders.Holder1183.c91b57255e37507017d0396d5e32e1f93(this, value6);
-			Holders.c5d6f9f129a9c02cd3c27b84d334ea878.c91b57255e37507017d0396d5e32e1f93(this, value7);
-			Holders.SingletonHolder121.c91b57255e37507017d0396d5e32e1f93(this, value8);
-			Holders.Holder0163.c91b57255e37507017d0396d5e32e1f93(this, value9);
-			Holders.SharedHolder111.c91b57255e37507017d0396d5e32e1f93(this, value10);
-			Holders.InstanceHolder085.c91b57255e37507017d0396d5e32e1f93(this, value11);
-			Holders.SingletonHolder006.c91b57255e37507017d0396d5e32e1f93(this, value12);
-			Holders.Holder0132.c91b57255e37507017d0396d5e32e1f93(this, value13);
-			Holders.InstanceHolder0966.c91b57255e37507017d0396d5e32e1f93(this, value14);
-			Holders.Sentinel007.c91b57255e37507017d0396d5e32e1f93(this, value15);
-			Holders.SharedHolder088.c91b57255e37507017d0396d5e32e1f93(this, value16);
-			Holders.InstanceHolder0365.c91b57255e37507017d0396d5e32e1f93(this, value17);
-			Holders.Sentinel076.c91b57255e37507017d0396d5e32e1f93(this, value18);
-			Holders.SingletonHolder1432.c91b57255e37507017d0396d5e32e1f93(this, value19);
-			Holders.InstanceHolder0505.c91b57255e37507017d0396d5e32e1f93(this, value20);
-			Holders.SelfHolder114.c91b57255e37507017d0396d5e32e1f93(this, value21);
-			Holders.InstanceHolder1153.c91b57255e37507017d0396d5e32e1f93(this, value22);
-			Holders.SingletonHolder022.c91b57255e37507017d0396d5e32e1f93(this, value23);
-			Holders.Holder0912.c91b57255e37507017d0396d5e32e1f93(this, value24);
-			Holders.SelfHolder057.c91b57255e37507017d0396d5e32e1f93(this, value25);
-			Holders.SelfHolder0552.c91b57255e37507017d0396d5e32e1f93(this, value26);
-			Holders.SingletonHolder084.c91b57255e37507017d0396d5e32e1f93(this, value27);
-			Holders.SelfHolder103.c91b57255e37507017d0396d5e32e1f93(this, value28);
-			Holders.InstanceHolder0672.c91b57255e37507017d0396d5e32e1f93(this, value29);
-			Holders.InstanceHolder050.c91b57255e37507017d0396d5e32e1f93(this, value30);
-			Holders.SelfHolder120.c91b57255e37507017d0396d5e32e1f93(this, value31);
-			Holders.SharedInstanceHolder018.c91b57255e37507017d0396d5e32e1f93(this, value32);
-			Holders.SingletonHolder0963.c91b57255e37507017d0396d5e32e1f93(this, value33);
-			Holders.SingletonHolder0613.c91b57255e37507017d0396d5e32e1f93(this, value34);
-			Holders.SelfHolder1353.c91b57255e37507017d0396d5e32e1f93(this, value35);
-			Holders.InstanceHolder1312.c91b57255e37507017d0396d5e32e1f93(this, value36);
-			Holders.ZinniaHolder.c91b57255e37507017d0396d5e32e1f93(this, value37);
-			Holders.Holder1072.c91b57255e37507017d0396d5e32e1f93(this, value38);
-			Holders.ServiceHolder045.c91b57255e37507017d0396d5e32e1f93(this, value39);
-			Holders.Holder077.c91b57255e37507017d0396d5e32e1f93(this, value40);
-			Holders.c5c9dbd41ecb56647cdaec2d1fb0853fd.c91b57255e37507017d0396d5e32e1f93(this, value41);
-			Holders.SingletonHolder0504.c91b57255e37507017d0396d5e32e1f93(this, value42);
-			Holders.Holder019.c91b57255e37507017d0396d5e32e1f93(this, value43);
-			Holders.InstanceHolder0843.c91b57255e37507017d0396d5e32e1f93(this, value44);
-			Holders.SingletonHolder0283.c91b57255e37507017d0396d5e32e1f93(this, value45);
-			Holders.SelfHolder0522.c91b57255e37507017d0396d5e32e1f93(this, value46);
-			Holders.c5c2fdd5f8dffaa845cae4b2d9a21e5a0.c91b57255e37507017d0396d5e32e1f93(this, value47);
-			Holders.SharedHolder043.c91b57255e37507017d0396d5e32e1f93(this, value48);
+			this.ID = value1;
+			this.IDGEOM = value2;
+			this.DESCR_LINE = value3;
+			this.DESCR_PRESS = value4;
+			this.DESCR_SUCT = value5;
+			this.DESCR_UNCOIL = value6;
+			this.IDPLANT = value7;
+			this.DIE = value8;
+			this.GEOM = value9;
+			this.SURF = value10;
+			this.PRIORITY = value11;
+			this.RIPPLED_EDGE = value12;
+			this.MA_PR_PAMN = value13;
+			this.MA_PR_PAMX = value14;
+			this.MA_PR_NTMN = value15;
+			this.MA_PR_NTMN1 = value16;
+			this.MA_PR_NTMX = value17;
+			this.MA_PR_NR = value18;
+			this.MA_PR_PR = value19;
+			this.MA_PR_SPM = value20;
+			this.MA_PR_DIS = value21;
+			this.MA_PR_SCA = value22;
+			this.PESO_MAX = value23;
+			this.T_PR_RO_IM = value24;
+			this.K_PR_OP = value25;
+			this.K_PR = value26;
+			this.T_PR_PM1 = value27;
+			this.T_PR_PM2 = value28;
+			this.T_PR_PM3 = value29;
+			this.T_PR_PM4 = value30;
+			this.T_PR_PM5 = value31;
+			this.K_MO = value32;
+			this.DM_DIA_C = value33;
+			this.DM_PAS_RA = value34;
+			this.DM_PAS_TU = value35;
+			this.MA_PR_SPMN = value36;
+			this.MA_PR_SPMX = value37;
+			this.PD = value38;
+			this.XF = value39;
+			this.DM_LH = value40;
+			this.UNI_GEOM = value41;
+			this.DM_LP = value42;
+			this.DM_TETA = value43;
+			this.K_DPA_FIN = value44;
+			this.K_DPA_WET = value45;
+			this.K_XJ_FIN = value46;
+			this.LIM1_PA = value47;
+			this.LIM2_PA = value48;
 		}
 	}
 }

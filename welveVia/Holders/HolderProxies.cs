@@ -39,10 +39,6 @@ namespace Holders
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob449A; }
     }
-    internal static class Holder019
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_TETA = b; }
-    }
     internal static class Holder023
     {
         internal static double Invoke(Variables a) { return a.ThresholdRpdHeaderGreater; }
@@ -77,14 +73,6 @@ namespace Holders
     internal static class Holder069
     {
         internal static double Call(Variables a) { return a.ThresholdLauRel; }
-    }
-    internal static class Holder071
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_PAS_RA; }
-    }
-    internal static class Holder077
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_LH = b; }
     }
     internal static class Holder084
     {
@@ -146,14 +134,6 @@ namespace Holders
     internal static class Holder126
     {
         internal static double CallVirt(XML_T_FAN a) { return a.K2; }
-    }
-    internal static class Holder0132
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_PAMN = b; }
-    }
-    internal static class Holder0163
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.GEOM = b; }
     }
     internal static class Holder0172
     {
@@ -245,10 +225,6 @@ namespace Holders
         internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveAirDensityDaMeasure; }
         internal static Enum GetCode(MeasurementSet a) { return a.ActiveAirDensityDaMeasure; }
     }
-    internal static class Holder0592
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_PAMX; }
-    }
     internal static class Holder0622
     {
         internal static XML_T_SUDD_CIRCUITO Access(Variables a) { return a.SUDDCIRC_COLL; }
@@ -281,10 +257,6 @@ namespace Holders
         internal static double Call(XML_T_TUBO_COLLETT a) { return a.D3; }
         internal static double Invoke(XML_T_TUBO_COLLETT a) { return a.D3; }
     }
-    internal static class Holder0803
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_PR; }
-    }
     internal static class Holder0822
     {
         internal static string GetName() { return ResourceStrings.T_TIPO_TUBO; }
@@ -306,14 +278,6 @@ namespace Holders
         internal static double Access(Variables a) { return a.DM_PK7; }
         internal static double Call(Variables a) { return a.DM_PK7; }
         internal static double Invoke(Variables a) { return a.DM_PK7; }
-    }
-    internal static class Holder0903
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_SCA; }
-    }
-    internal static class Holder0912
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.T_PR_RO_IM = b; }
     }
     internal static class Holder0923
     {
@@ -340,10 +304,6 @@ namespace Holders
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_LAT_DB_RQ = b; }
     }
-    internal static class Holder1072
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.PD = b; }
-    }
     internal static class Holder1082
     {
         internal static void Invoke(ParameterStore a, int b) { a.IDPLANT = b; }
@@ -366,17 +326,9 @@ namespace Holders
     {
         internal static double Call(XML_T_TUBO_COLLETT a) { return a.Weight; }
     }
-    internal static class Holder1152
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_SPMX; }
-    }
     internal static class Holder1153
     {
         internal static void Invoke(Variables a, double b) { a.Coefficient32 = b; }
-    }
-    internal static class Holder1183
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.DESCR_UNCOIL = b; }
     }
     internal static class Holder1213
     {
@@ -390,10 +342,6 @@ namespace Holders
     internal static class Holder1253
     {
         internal static void Assign(Variables a, double b) { a.KG_COIL = b; }
-    }
-    internal static class Holder1302
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_TETA; }
     }
     internal static class Holder1312
     {

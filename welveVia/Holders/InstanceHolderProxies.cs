@@ -99,10 +99,6 @@ namespace Holders
     {
         internal static string Get(XML_GEOMETRY a) { return a.PN_RB_ST; }
     }
-    internal static class InstanceHolder0032
-    {
-        internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.SURF; }
-    }
     internal static class InstanceHolder0033
     {
         internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveTemperatureMeasure_TH_LFT; }
@@ -149,10 +145,6 @@ namespace Holders
     internal static class InstanceHolder49
     {
         internal static double Get(Geometry a) { return a.K_DPA; }
-    }
-    internal static class InstanceHolder050
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.T_PR_PM4 = b; }
     }
     internal static class InstanceHolder051
     {
@@ -244,10 +236,6 @@ namespace Holders
     {
         internal static XML_T_FANS Call() { return new XML_T_FANS(); }
     }
-    internal static class InstanceHolder085
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, int b) { a.PRIORITY = b; }
-    }
     internal static class InstanceHolder86
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob600A; }
@@ -255,10 +243,6 @@ namespace Holders
     internal static class InstanceHolder089
     {
         internal static void Call(List<ResVariables> a) { a.Clear(); }
-    }
-    internal static class InstanceHolder090
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_PAS_TU; }
     }
     internal static class InstanceHolder091
     {
@@ -445,10 +429,6 @@ namespace Holders
     {
         internal static void Invoke(Variables a, double b) { a.TH_LAT_DB_RQ_TOL = b; }
     }
-    internal static class InstanceHolder0365
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_NTMX = b; }
-    }
     internal static class InstanceHolder0366
     {
         internal static string GetName() { return ResourceStrings.T_TUBI_COLLETT; }
@@ -516,10 +496,6 @@ namespace Holders
     internal static class InstanceHolder0502
     {
         internal static void Assign(Variables a, double b) { a.PREZZO4 = b; }
-    }
-    internal static class InstanceHolder0505
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_SPM = b; }
     }
     internal static class InstanceHolder0517
     {
@@ -600,10 +576,6 @@ namespace Holders
     {
         internal static void Assign(Variables a, double b) { a.ThresholdApdDry = b; }
     }
-    internal static class InstanceHolder0672
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.T_PR_PM3 = b; }
-    }
     internal static class InstanceHolder0676
     {
         internal static double Access(Variables a) { return a.TH_FP; }
@@ -675,10 +647,6 @@ namespace Holders
     {
         internal static void Assign(ResVariables a, double b) { a.DM_PK8 = b; }
     }
-    internal static class InstanceHolder0815
-    {
-        internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DESCR_UNCOIL; }
-    }
     internal static class InstanceHolder0823
     {
         internal static void Call(Variables a, double b) { a.DM_DIA_C1 = b; }
@@ -688,14 +656,6 @@ namespace Holders
     {
         internal static double Get(Geometry a) { return a.K3; }
         internal static double GetValue(Geometry a) { return a.K3; }
-    }
-    internal static class InstanceHolder0834
-    {
-        internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.GEOM; }
-    }
-    internal static class InstanceHolder0843
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.K_DPA_FIN = b; }
     }
     internal static class InstanceHolder0856
     {
@@ -749,17 +709,9 @@ namespace Holders
     {
         internal static string Get(XML_GEOMETRY a) { return a.PN_C1R; }
     }
-    internal static class InstanceHolder0915
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_DIS; }
-    }
     internal static class InstanceHolder0946
     {
         internal static void Invoke(Variables a, int b) { a.AirTypeInput2 = b; }
-    }
-    internal static class InstanceHolder0947
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_PM1; }
     }
     internal static class InstanceHolder0957
     {
@@ -778,10 +730,6 @@ namespace Holders
     {
         internal static void Invoke(Geometry a, double b) { a.K11 = b; }
     }
-    internal static class InstanceHolder0966
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_PAMX = b; }
-    }
     internal static class InstanceHolder0972
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.VelocityUnit b) { a.ActiveVelocityMeasure = b; }
@@ -798,10 +746,6 @@ namespace Holders
     internal static class InstanceHolder0992
     {
         internal static void Assign(ResVariables a, double b) { a.DM_PK10 = b; }
-    }
-    internal static class InstanceHolder1005
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_PM2; }
     }
     internal static class InstanceHolder1007
     {
@@ -883,10 +827,6 @@ namespace Holders
     {
         internal static void Assign(ResVariables a, string b) { a.DM_PK4 = b; }
     }
-    internal static class InstanceHolder1153
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_SCA = b; }
-    }
     internal static class InstanceHolder1158
     {
         internal static double Invoke(Variables a) { return a.HeatFlowHb; }
@@ -901,10 +841,6 @@ namespace Holders
         internal static double Access(Variables a) { return a.DM_PK5; }
         internal static double Call(Variables a) { return a.DM_PK5; }
         internal static double Invoke(Variables a) { return a.DM_PK5; }
-    }
-    internal static class InstanceHolder1174
-    {
-        internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DIE; }
     }
     internal static class InstanceHolder1182
     {
@@ -1010,10 +946,6 @@ namespace Holders
     {
         internal static double Invoke(Variables a) { return a.DM_PK11; }
     }
-    internal static class InstanceHolder1312
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_SPMN = b; }
-    }
     internal static class InstanceHolder1332
     {
         internal static void Access(Variables a, double b) { a.DM_PK2 = b; }
@@ -1058,10 +990,6 @@ namespace Holders
     internal static class InstanceHolder1414
     {
         internal static void Invoke(Variables a, double b) { a.ThresholdLift = b; }
-    }
-    internal static class InstanceHolder1422
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_XJ_FIN; }
     }
     internal static class InstanceHolder1423
     {

@@ -85,41 +85,9 @@ namespace Holders
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob32; }
     }
-    internal static class c5a75acc6eec8ff0a46eae207cbe7400e
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.DESCR_PRESS = b; }
-    }
-    internal static class c5c2fdd5f8dffaa845cae4b2d9a21e5a0
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.LIM1_PA = b; }
-    }
-    internal static class c5c9dbd41ecb56647cdaec2d1fb0853fd
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, int b) { a.UNI_GEOM = b; }
-    }
-    internal static class c5cd1fd9631d79803d31844f57d67cd78
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_SPMN; }
-    }
-    internal static class c5cd02b6c5443ed0a2348315b1f1e6faf
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_NTMX; }
-    }
-    internal static class c5d6f9f129a9c02cd3c27b84d334ea878
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, int b) { a.IDPLANT = b; }
-    }
-    internal static class CausewayHolder
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_PM3; }
-    }
     internal static class CedarCairn
     {
         internal static void Invoke(Geometry a, string b) { a.OTTIM = b; }
-    }
-    internal static class CedarDune
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_NTMN1; }
     }
     internal static class CedarMesa
     {
@@ -281,10 +249,6 @@ namespace Holders
         internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveLinearMeasure_DM_FH_MAX; }
         internal static Enum GetCode(MeasurementSet a) { return a.ActiveLinearMeasure_DM_FH_MAX; }
     }
-    internal static class GraniteField
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_PR_OP; }
-    }
     internal static class GraniteKnoll
     {
         internal static void Invoke(Variables a, int b) { a.FluidTypeInput2 = b; }
@@ -337,10 +301,6 @@ namespace Holders
     internal static class KnollHolder
     {
         internal static double Invoke(Variables a) { return a.ThresholdApdWet; }
-    }
-    internal static class LakeHolder
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_SPM; }
     }
     internal static class LanternHolder
     {
@@ -591,14 +551,6 @@ namespace Holders
     internal static class XmlGetterHolder43
     {
         internal static double Get(XML_GEOMETRY a) { return a.DM_D; }
-    }
-    internal static class YarrowHolder
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.DESCR_LINE = b; }
-    }
-    internal static class ZinniaHolder
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_SPMX = b; }
     }
     internal static class GraniteAnchor
     {

@@ -86,10 +86,6 @@ namespace Holders
     {
         internal static double Invoke(Variables a) { return a.Coefficient12; }
     }
-    internal static class SelfHolder40
-    {
-        internal static int c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.IDGEOM; }
-    }
     internal static class SelfHolder044
     {
         internal static string Invoke(Variables a) { return a.OPT_FS_CD; }
@@ -105,10 +101,6 @@ namespace Holders
     internal static class SelfHolder050
     {
         internal static string GetName() { return ResourceStrings.T_ALETTE; }
-    }
-    internal static class SelfHolder51
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.DESCR_SUCT = b; }
     }
     internal static class SelfHolder052
     {
@@ -131,10 +123,6 @@ namespace Holders
     internal static class SelfHolder056
     {
         internal static string Get(Geometry a) { return a.PN_RB_SP; }
-    }
-    internal static class SelfHolder057
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.K_PR_OP = b; }
     }
     internal static class SelfHolder64
     {
@@ -171,14 +159,6 @@ namespace Holders
     {
         internal static double Get(Geometry a) { return a.MA_PR_NTMX; }
     }
-    internal static class SelfHolder85
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_RO_IM; }
-    }
-    internal static class SelfHolder98
-    {
-        internal static int c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.ID; }
-    }
     internal static class SelfHolder100
     {
         internal static double Access(Variables a) { return a.DM_E; }
@@ -189,10 +169,6 @@ namespace Holders
     {
         internal static int Invoke(XML_T_FREON a) { return a.Id; }
     }
-    internal static class SelfHolder103
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.T_PR_PM2 = b; }
-    }
     internal static class SelfHolder105
     {
         internal static List<XML_T_FAN> Call(XML_T_FANS a) { return a.Fan_List; }
@@ -201,17 +177,9 @@ namespace Holders
     {
         internal static void Invoke(Variables a, int b) { a.Option61 = b; }
     }
-    internal static class SelfHolder114
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_DIS = b; }
-    }
     internal static class SelfHolder115
     {
         internal static void Invoke(Variables a, double b) { a.HeatFlowWetBulb = b; }
-    }
-    internal static class SelfHolder120
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.T_PR_PM5 = b; }
     }
     internal static class SelfHolder121
     {
@@ -299,14 +267,6 @@ namespace Holders
         internal static void Assign(Variables a, double b) { a.TH_PERC_FPD_OK = b; }
         internal static void Invoke(Variables a, double b) { a.TH_PERC_FPD_OK = b; }
     }
-    internal static class SelfHolder0522
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.K_XJ_FIN = b; }
-    }
-    internal static class SelfHolder0552
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.K_PR = b; }
-    }
     internal static class SelfHolder0672
     {
         internal static void Assign(ResVariables a, double b) { a.VOL_COIL = b; }
@@ -346,18 +306,10 @@ namespace Holders
     {
         internal static double Get(XML_GEOMETRY a) { return a.K3; }
     }
-    internal static class SelfHolder1182
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_PR; }
-    }
     internal static class SelfHolder1223
     {
         internal static Enum FromMeasurements(MeasurementSet a) { return a.ActiveWeightMeasure; }
         internal static Enum GetCode(MeasurementSet a) { return a.ActiveWeightMeasure; }
-    }
-    internal static class SelfHolder1353
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_PAS_TU = b; }
     }
     internal static class SelfHolder1413
     {

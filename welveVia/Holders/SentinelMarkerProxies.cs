@@ -20,10 +20,6 @@ namespace Holders
     {
         internal static void Call(List<Variables> a) { a.Clear(); }
     }
-    internal static class NodeMarker
-    {
-        internal static int c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.IDPLANT; }
-    }
     internal static class Sentinel001
     {
         internal static void Assign(ResVariables a, double b) { a.DM_DIA_CG = b; }
@@ -37,14 +33,6 @@ namespace Holders
     internal static class Sentinel004
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.DensityUnit b) { a.ActiveAirDensityMaMeasure = b; }
-    }
-    internal static class Sentinel007
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_NTMN = b; }
-    }
-    internal static class Sentinel010
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_DPA_FIN; }
     }
     internal static class Sentinel016
     {
@@ -109,14 +97,6 @@ namespace Holders
     {
         internal static void Assign(Variables a, double b) { a.TH_W_COND = b; }
     }
-    internal static class Sentinel072
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.PESO_MAX; }
-    }
-    internal static class Sentinel076
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_NR = b; }
-    }
     internal static class Sentinel082
     {
         internal static void Call(Variables a, XML_T_TUBO_COLLETT b) { a.TUBO_COLLETTORE_P = b; }
@@ -141,10 +121,6 @@ namespace Holders
     {
         internal static void Assign(ResVariables a, double b) { a.DM_FH = b; }
     }
-    internal static class SingletonMarker002
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_NR; }
-    }
     internal static class SingletonMarker006
     {
         internal static void Access(Variables a, double b) { a.DM_FIN_TH = b; }
@@ -163,10 +139,6 @@ namespace Holders
     {
         internal static double Invoke(XML_T_SUDD_CIRCUITO a) { return a.SPLIT2; }
     }
-    internal static class SingletonMarker054
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_NTMN; }
-    }
     internal static class SingletonMarker058
     {
         internal static void Assign(ResVariables a, int b) { a.AirTypeInput1 = b; }
@@ -184,10 +156,6 @@ namespace Holders
     internal static class SingletonMarker065
     {
         internal static double Call(XML_T_PARAMETER a) { return a.VALUE; }
-    }
-    internal static class SingletonMarker081
-    {
-        internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.RIPPLED_EDGE; }
     }
     internal static class SingletonMarker082
     {

@@ -34,10 +34,6 @@ namespace Holders
         internal static double Call(Variables a) { return a.DM_F; }
         internal static double Invoke(Variables a) { return a.DM_F; }
     }
-    internal static class ServiceHolder045
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.XF = b; }
-    }
     internal static class ServiceHolder049
     {
         internal static string ReadSecond(Calculation a, int b) { return a.ReadSecond(b); }
@@ -60,10 +56,6 @@ namespace Holders
     {
         internal static void Assign(Variables a, double b) { a.TurnCount = b; }
     }
-    internal static class ServiceHolder075
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_DPA_WET; }
-    }
     internal static class ServiceHolder076
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.VolumeFlowUnit b) { a.ActiveFlowMeasure = b; }
@@ -71,10 +63,6 @@ namespace Holders
     internal static class ServiceHolder077
     {
         internal static XML_T_FAN CallVirt(FanHolder<XML_T_FAN> a) { return a.Value; }
-    }
-    internal static class ServiceHolder079
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.K_MO; }
     }
     internal static class ServiceHolder081
     {

@@ -54,14 +54,6 @@ namespace Holders
     {
         internal static void Assign(ResVariables a, int b) { a.FluidTypeInput2 = b; }
     }
-    internal static class SharedHolder043
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.LIM2_PA = b; }
-    }
-    internal static class SharedHolder048
-    {
-        internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DESCR_SUCT; }
-    }
     internal static class SharedHolder055
     {
         internal static double Get(Geometry a) { return a.K2; }
@@ -92,14 +84,6 @@ namespace Holders
     {
         internal static void Invoke(Geometry a, double b) { a.K3 = b; }
     }
-    internal static class SharedHolder088
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_NTMN1 = b; }
-    }
-    internal static class SharedHolder092
-    {
-        internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DESCR_LINE; }
-    }
     internal static class SharedHolder098
     {
         internal static double Call(Variables a) { return a.ThresholdLowPowerOk; }
@@ -113,10 +97,6 @@ namespace Holders
     internal static class SharedHolder103
     {
         internal static void Assign(Variables a, int b) { a.OperatingPoint22 = b; }
-    }
-    internal static class SharedHolder111
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.SURF = b; }
     }
     internal static class SharedHolder119
     {
@@ -147,14 +127,6 @@ namespace Holders
     internal static class SharedInstanceHolder016
     {
         internal static void Invoke(Variables a, double b) { a.TH_REF_AD_DEN = b; }
-    }
-    internal static class SharedInstanceHolder018
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.K_MO = b; }
-    }
-    internal static class SharedInstanceHolder021
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.MA_PR_PAMN; }
     }
     internal static class SharedInstanceHolder029
     {
@@ -191,10 +163,6 @@ namespace Holders
     {
         internal static void Invoke(Variables a, double b) { a.DM_FL1 = b; }
     }
-    internal static class SharedInstanceHolder059
-    {
-        internal static int c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.PRIORITY; }
-    }
     internal static class SharedInstanceHolder062
     {
         internal static void Invoke(Variables a, double b) { a.TH_FL_PERC_V = b; }
@@ -207,10 +175,6 @@ namespace Holders
     internal static class SharedInstanceHolder067
     {
         internal static bool Get(XML_GEOMETRY a) { return a.SURF_ST; }
-    }
-    internal static class SharedInstanceHolder068
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.LIM1_PA; }
     }
     internal static class SharedInstanceHolder072
     {
@@ -226,10 +190,6 @@ namespace Holders
     internal static class SharedInstanceHolder077
     {
         internal static void Call(XML_T_FAN a, double b) { a.K2 = b; }
-    }
-    internal static class SharedInstanceHolder088
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_LP; }
     }
     internal static class SharedInstanceHolder093
     {

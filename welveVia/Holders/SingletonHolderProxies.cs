@@ -16,18 +16,10 @@ using welveVia;
 
 namespace Holders
 {
-    internal static class SingletonHolder004
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.LIM2_PA; }
-    }
     internal static class SingletonHolder005
     {
         internal static void Access(Variables a, double b) { a.ThresholdRpdHeaderLow = b; }
         internal static void Invoke(Variables a, double b) { a.ThresholdRpdHeaderLow = b; }
-    }
-    internal static class SingletonHolder006
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.RIPPLED_EDGE = b; }
     }
     internal static class SingletonHolder008
     {
@@ -41,10 +33,6 @@ namespace Holders
     {
         internal static void Invoke(Variables a, double b) { a.SpecLambdaCo = b; }
     }
-    internal static class SingletonHolder022
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.PESO_MAX = b; }
-    }
     internal static class SingletonHolder0024
     {
         internal static double Get(Geometry a) { return a.PA_NA_MX; }
@@ -52,10 +40,6 @@ namespace Holders
     internal static class SingletonHolder028
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.HumidityRatioUnit b) { a.ActiveAirUmidityMeasure = b; }
-    }
-    internal static class SingletonHolder030
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_PM5; }
     }
     internal static class SingletonHolder0032
     {
@@ -81,10 +65,6 @@ namespace Holders
     internal static class SingletonHolder040
     {
         internal static double Get(Geometry a) { return a.SVI_RB_ST; }
-    }
-    internal static class SingletonHolder051
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.T_PR_PM4; }
     }
     internal static class SingletonHolder052
     {
@@ -128,10 +108,6 @@ namespace Holders
     {
         internal static void Invoke(Geometry a, double b) { a.K6 = b; }
     }
-    internal static class SingletonHolder084
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.T_PR_PM1 = b; }
-    }
     internal static class SingletonHolder094
     {
         internal static string Get(XML_TIPO_TUBO a) { return a.OP_TUB_SUR; }
@@ -168,10 +144,6 @@ namespace Holders
     {
         internal static void Assign(Variables a, string b) { a.FAN_DESCR = b; }
     }
-    internal static class SingletonHolder114
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_DIA_C; }
-    }
     internal static class SingletonHolder115
     {
         internal static double Call(Variables a) { return a.ThresholdMassDryAirFluid; }
@@ -185,10 +157,6 @@ namespace Holders
     internal static class SingletonHolder117
     {
         internal static byte[] Invoke() { return ResourceStrings.BinaryBlob452B; }
-    }
-    internal static class SingletonHolder121
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, string b) { a.DIE = b; }
     }
     internal static class SingletonHolder123
     {
@@ -257,14 +225,6 @@ namespace Holders
     {
         internal static void Invoke(MeasurementSet a, MeasurementSet.TemperatureUnit b) { a.ActiveTemperatureMeasure_TH_EFT = b; }
     }
-    internal static class SingletonHolder0274
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.XF; }
-    }
-    internal static class SingletonHolder0283
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.K_DPA_WET = b; }
-    }
     internal static class SingletonHolder0294
     {
         internal static double Invoke(Variables a) { return a.VOL_COIL; }
@@ -276,10 +236,6 @@ namespace Holders
     internal static class SingletonHolder0342
     {
         internal static void Invoke(Geometry a, double b) { a.K2 = b; }
-    }
-    internal static class SingletonHolder0363
-    {
-        internal static int c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.UNI_GEOM; }
     }
     internal static class SingletonHolder0372
     {
@@ -312,10 +268,6 @@ namespace Holders
     {
         internal static string Get() { return ResourceStrings.T_PLANTS; }
     }
-    internal static class SingletonHolder0504
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_LP = b; }
-    }
     internal static class SingletonHolder0512
     {
         internal static string Get(Geometry a) { return a.PN_RB_ST; }
@@ -327,10 +279,6 @@ namespace Holders
     internal static class SingletonHolder0532
     {
         internal static void Invoke(Variables a, double b) { a.ThresholdEft = b; }
-    }
-    internal static class SingletonHolder0533
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DM_LH; }
     }
     internal static class SingletonHolder0544
     {
@@ -354,10 +302,6 @@ namespace Holders
     {
         internal static double Invoke(Variables a) { return a.TH_F_VEL; }
     }
-    internal static class SingletonHolder0613
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_PAS_RA = b; }
-    }
     internal static class SingletonHolder0624
     {
         internal static double Invoke(Variables a) { return a.PREZZO3; }
@@ -377,10 +321,6 @@ namespace Holders
     internal static class SingletonHolder0692
     {
         internal static double Invoke(Variables a) { return a.HeatFlowBs; }
-    }
-    internal static class SingletonHolder0704
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, int b) { a.IDGEOM = b; }
     }
     internal static class SingletonHolder0742
     {
@@ -402,10 +342,6 @@ namespace Holders
     internal static class SingletonHolder0812
     {
         internal static void Invoke(Geometry a, double b) { a.SVI_RB_ST = b; }
-    }
-    internal static class SingletonHolder0823
-    {
-        internal static string c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.DESCR_PRESS; }
     }
     internal static class SingletonHolder0832
     {
@@ -440,14 +376,6 @@ namespace Holders
     internal static class SingletonHolder0954
     {
         internal static void Invoke(Geometry a, int b) { a.ID = b; }
-    }
-    internal static class SingletonHolder0963
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.DM_DIA_C = b; }
-    }
-    internal static class SingletonHolder0964
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, int b) { a.ID = b; }
     }
     internal static class SingletonHolder0972
     {
@@ -563,14 +491,6 @@ namespace Holders
         internal static double Access(Geometry a) { return a.DM_LG_NIP; }
         internal static double Get(Geometry a) { return a.DM_LG_NIP; }
         internal static double Invoke(Geometry a) { return a.DM_LG_NIP; }
-    }
-    internal static class SingletonHolder1394
-    {
-        internal static double c860832f07fae05e733200ccf87453529(XML_T_PRESSA a) { return a.PD; }
-    }
-    internal static class SingletonHolder1432
-    {
-        internal static void c91b57255e37507017d0396d5e32e1f93(XML_T_PRESSA a, double b) { a.MA_PR_PR = b; }
     }
     internal static class SingletonHolder0262
     {
