@@ -117,15 +117,15 @@ namespace Holders
                        ? (stepDenominator < EmbeddedDataReader.ReadInt32(88188) ? 1 : 0)
                        : EmbeddedDataReader.ReadInt32(88192)) != 0)
             {
-                stepDenominator = (int)(((decimal)stepDenominator) * ((decimal)EmbeddedDataReader.ReadInt32(88172)));
+                stepDenominator = (int)((decimal)stepDenominator * (decimal)EmbeddedDataReader.ReadInt32(88172));
                 double step = Convert.ToDouble(stepNumerator) / Convert.ToDouble(stepDenominator);
                 // A step is taken only when this comparison matches the stored flag. The
                 // denominator is then combined with stepDenominator, and the numerator is rebuilt
                 // from the cross products so both terms share that denominator.
                 if ((remainder >= step ? 0 : 1) == EmbeddedDataReader.ReadInt32(88176))
                 {
-                    lowNumerator = (int)((((decimal)lowNumerator) * ((decimal)stepDenominator)) - (((decimal)stepNumerator) * ((decimal)lowDenominator)));
-                    lowDenominator = (int)(((decimal)lowDenominator) * ((decimal)stepDenominator));
+                    lowNumerator = (int)((decimal)lowNumerator * (decimal)stepDenominator - (decimal)stepNumerator * (decimal)lowDenominator);
+                    lowDenominator = (int)((decimal)lowDenominator * (decimal)stepDenominator);
                     // remainder tracks the gap still left, so it has to change by exactly the step
                     // folded into the fraction.
                     remainder -= step;
@@ -148,12 +148,12 @@ namespace Holders
                        ? (stepDenominator < EmbeddedDataReader.ReadInt32(88224) ? 1 : 0)
                        : EmbeddedDataReader.ReadInt32(88228)) != 0)
             {
-                stepDenominator = (int)(((decimal)stepDenominator) * ((decimal)EmbeddedDataReader.ReadInt32(88208)));
+                stepDenominator = (int)((decimal)stepDenominator * (decimal)EmbeddedDataReader.ReadInt32(88208));
                 double step = Convert.ToDouble(stepNumerator) / Convert.ToDouble(stepDenominator);
                 if ((remainder <= -step ? 0 : 1) == EmbeddedDataReader.ReadInt32(88212))
                 {
-                    highNumerator = (int)((((decimal)highNumerator) * ((decimal)stepDenominator)) + (((decimal)stepNumerator) * ((decimal)highDenominator)));
-                    highDenominator = (int)(((decimal)highDenominator) * ((decimal)stepDenominator));
+                    highNumerator = (int)((decimal)highNumerator * (decimal)stepDenominator + (decimal)stepNumerator * (decimal)highDenominator);
+                    highDenominator = (int)((decimal)highDenominator * (decimal)stepDenominator);
                     remainder += step;
                 }
             }
