@@ -37,7 +37,6 @@ namespace WeldaVia
                 // isnew is always true here, because a file picked by hand has no link to a
                 // selected element.
                 Helper.CreateFamily(Dialog.FileName, uiapp, uidoc, doc, app, true);
-                FailEnable = false;
             }
             catch
             {
@@ -73,7 +72,6 @@ namespace WeldaVia
                     return Result.Cancelled;
                 FailEnable = true;
                 Helper.CreateFamily(Dialog.FileName, uiapp, uidoc, doc, app, true);
-                FailEnable = false;
             }
             catch
             {
@@ -109,7 +107,6 @@ namespace WeldaVia
                     return Result.Cancelled;
                 FailEnable = true;
                 Helper.CreateFamily(Dialog.FileName, uiapp, uidoc, doc, app, true);
-                FailEnable = false;
             }
             catch
             {
@@ -145,7 +142,6 @@ namespace WeldaVia
                     return Result.Cancelled;
                 FailEnable = true;
                 Helper.CreateFamily(Dialog.FileName, uiapp, uidoc, doc, app, true);
-                FailEnable = false;
             }
             catch
             {
