@@ -228,9 +228,8 @@ namespace BelriVel
             IFCAXIS2PLACEMENT3D_1ST = line.Substring(CustomIndex.CustomIndexOf(line, '(', 1) + 1, CustomIndex.CustomIndexOf(line, ',', 1) - CustomIndex.CustomIndexOf(line, '(', 1) - 1).Trim();
             IFCAXIS2PLACEMENT3D_1 = null;
             double.TryParse(line.Substring(CustomIndex.CustomIndexOf(line, ',', 1) + 1, CustomIndex.CustomIndexOf(line, ')', 1) - CustomIndex.CustomIndexOf(line, ',', 1) - 1).Trim(), NumberStyles.Any, CultureInfo.InvariantCulture, out double Radius);
-            // Stores twice the parsed value. For example, a radius of 50 gives 100. An unparsable
-            // radius gives 0.
-            this.Radius_2 = Radius * 2;
+            // An unparsable radius gives 0.
+            this.Radius_2 = Radius;
         }
     }
 }

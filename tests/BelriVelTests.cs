@@ -29,6 +29,12 @@ namespace Tests
         }
 
         [Fact]
+        public void CircleHoldsItsRadius()
+        {
+            Assert.Equal(50, new IFCCIRCLE("#9=IFCCIRCLE(#8,50.);").Radius_2);
+        }
+
+        [Fact]
         public void TextEscapesAreDecoded()
         {
             Assert.Equal("Větrání", CustomIndex.ConvertText(@"V\X2\011B\X0\tr\X2\00E1\X0\n\X2\00ED\X0\"));
