@@ -460,10 +460,8 @@ namespace Holders
                 // computed volumes plus a constant.
                 DesignParameters.TotalVolume = volume1 + volume2 + volume3 + volume4 + volume5 + volume6 + volume7 + volume8 + volume9 + volume10;
                 DesignParameters.TotalMass = DesignParameters.TotalVolume * DesignParameters.FluidDensity;
-                // ChargeVolume reads ChargeMass before the next line assigns it, so it reflects
-                // the ChargeMass already held.
-                DesignParameters.ChargeVolume = DesignParameters.ChargeMass / DesignParameters.FluidDensity;
                 DesignParameters.ChargeMass = DesignParameters.TotalMass * DesignParameters.FillFactor;
+                DesignParameters.ChargeVolume = DesignParameters.ChargeMass / DesignParameters.FluidDensity;
                 // The bool result is not checked. A failure inside shows up only through msg, and
                 // this method still returns its table value.
                 TryCalculatePressureDrop(ref msg);
