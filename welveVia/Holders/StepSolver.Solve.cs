@@ -107,6 +107,22 @@ namespace Holders
 				}
 				if(restart)
 				{
+					// Restarted passes count toward the pass limit too. Once it is reached, the
+					// method returns the message and stored fallback outputs, as at the loop guard.
+					if(( iteration < EmbeddedDataReader.ReadInt32(16996) ? 1 : 0 ) == EmbeddedDataReader.ReadInt32(17000))
+					{
+						message = StringTable.ReadInternedString(1907);
+						totalOutput = EmbeddedDataReader.ReadDouble(17160);
+						outputB = EmbeddedDataReader.ReadDouble(17168);
+						outputC = EmbeddedDataReader.ReadDouble(17176);
+						outputD = EmbeddedDataReader.ReadDouble(17184);
+						outputE = EmbeddedDataReader.ReadDouble(17192);
+						outputG = EmbeddedDataReader.ReadDouble(17200);
+						outputF = EmbeddedDataReader.ReadDouble(17208);
+						finalEndValue = EmbeddedDataReader.ReadDouble(17216);
+						finalSecondary = stepSecondary;
+						break;
+					}
 					continue;
 				}
 				finalPrimary = stepPrimary;
@@ -165,10 +181,25 @@ namespace Holders
 						endValue = restartBase + stepSize * stepCount * EmbeddedDataReader.ReadDouble(17132);
 					}
 				}
+				else if(relativeError == previousError)
+				{
+					// Equal errors leave the secant no line to follow, so the search ends as at
+					// the loop guard below.
+					message = StringTable.ReadInternedString(1907);
+					totalOutput = EmbeddedDataReader.ReadDouble(17160);
+					outputB = EmbeddedDataReader.ReadDouble(17168);
+					outputC = EmbeddedDataReader.ReadDouble(17176);
+					outputD = EmbeddedDataReader.ReadDouble(17184);
+					outputE = EmbeddedDataReader.ReadDouble(17192);
+					outputG = EmbeddedDataReader.ReadDouble(17200);
+					outputF = EmbeddedDataReader.ReadDouble(17208);
+					finalEndValue = EmbeddedDataReader.ReadDouble(17216);
+					break;
+				}
 				else
 				{
 					// Secant update: it follows the line through the last two (end value, error)
-					// points to zero error. Equal errors divide by zero.
+					// points to zero error.
 					endValue = previousEnd - previousError / ( relativeError - previousError ) * ( currentEnd - previousEnd );
 				}
 				// Passes counted here are limited. Once the limit is exceeded, the method returns

@@ -95,6 +95,21 @@ namespace Holders {
                     }
                 }
                 if (restart) {
+                    // Restarted passes count toward the pass limit too. Once it is reached, the
+                    // method gives up with the message and fixed outputs, as at the retries below.
+                    if ((iteration < EmbeddedDataReader.ReadInt32(17508) ? 1 : 0) == EmbeddedDataReader.ReadInt32(17512)) {
+                        message = StringTable.ReadInternedString(1907);
+                        heatTransferCoefficient = EmbeddedDataReader.ReadDouble(17672);
+                        loadBalance = EmbeddedDataReader.ReadDouble(17680);
+                        scaledLoad = EmbeddedDataReader.ReadDouble(17688);
+                        airCapacity = EmbeddedDataReader.ReadDouble(17696);
+                        totalCapacity = EmbeddedDataReader.ReadDouble(17704);
+                        fluidCapacity = EmbeddedDataReader.ReadDouble(17712);
+                        capacityRatio = EmbeddedDataReader.ReadDouble(17720);
+                        resultEnd = EmbeddedDataReader.ReadDouble(17728);
+                        outletHumidity = stepHumidity;
+                        break;
+                    }
                     continue;
                 }
                 outletTemperature = stepTemperature;
@@ -150,13 +165,25 @@ namespace Holders {
                     } else if (deviation < EmbeddedDataReader.ReadDouble(17636)) {
                         endValue = baseValue + step * sectionCount * EmbeddedDataReader.ReadDouble(17644);
                     }
+                } else if (deviation == previousDeviation) {
+                    // Equal deviations leave the secant no line to follow, so the method gives up
+                    // as when the retries below run out.
+                    message = StringTable.ReadInternedString(1907);
+                    heatTransferCoefficient = EmbeddedDataReader.ReadDouble(17672);
+                    loadBalance = EmbeddedDataReader.ReadDouble(17680);
+                    scaledLoad = EmbeddedDataReader.ReadDouble(17688);
+                    airCapacity = EmbeddedDataReader.ReadDouble(17696);
+                    totalCapacity = EmbeddedDataReader.ReadDouble(17704);
+                    fluidCapacity = EmbeddedDataReader.ReadDouble(17712);
+                    capacityRatio = EmbeddedDataReader.ReadDouble(17720);
+                    resultEnd = EmbeddedDataReader.ReadDouble(17728);
+                    break;
                 } else {
                     // This is a secant update through the last two (end, deviation) points.
                     endValue = previousEnd - previousDeviation / (deviation - previousDeviation) * (currentEnd - previousEnd);
                 }
                 // Each out-of-range guess counts as a retry. Once the retries run out, the method
-                // gives up with a message and fixed outputs. That is the only exit apart from
-                // convergence.
+                // gives up with a message and fixed outputs.
                 if (DesignParameters.LimitCheckFlag != 0 ? EmbeddedDataReader.ReadInt32(17660) != 0 : endValue < EmbeddedDataReader.ReadDouble(17652)) {
                     retryCount += EmbeddedDataReader.ReadInt32(17664);
                     if (retryCount > EmbeddedDataReader.ReadInt32(17668)) {

@@ -158,6 +158,20 @@ namespace Holders
                     }
                 }
                 if (restart) {
+                    // Restarted passes count toward the iteration limit too. Once it is reached,
+                    // the method returns the abort path's message and fixed outputs.
+                    if ((iterations < EmbeddedDataReader.ReadInt32(18316) ? 1 : 0) == EmbeddedDataReader.ReadInt32(18320)) {
+                        message = StringTable.ReadInternedString(2143);
+                        outputE = EmbeddedDataReader.ReadDouble(18488);
+                        outputF = EmbeddedDataReader.ReadDouble(18496);
+                        outputC = EmbeddedDataReader.ReadDouble(18504);
+                        outputG = EmbeddedDataReader.ReadDouble(18512);
+                        outputD = EmbeddedDataReader.ReadDouble(18520);
+                        outputB = EmbeddedDataReader.ReadDouble(18528);
+                        outputA = EmbeddedDataReader.ReadDouble(18536);
+                        finalSecond = nextSecond;
+                        break;
+                    }
                     continue;
                 }
                 // finalFirst and finalSecond are updated only after a pass that did not restart.
@@ -216,6 +230,18 @@ namespace Holders
                     } else if (error < EmbeddedDataReader.ReadDouble(18444)) {
                         guess *= EmbeddedDataReader.ReadDouble(18452);
                     }
+                } else if (error == previousError) {
+                    // Equal errors leave the secant no line to follow, so the method ends as on
+                    // the abort path below.
+                    message = StringTable.ReadInternedString(2143);
+                    outputE = EmbeddedDataReader.ReadDouble(18488);
+                    outputF = EmbeddedDataReader.ReadDouble(18496);
+                    outputC = EmbeddedDataReader.ReadDouble(18504);
+                    outputG = EmbeddedDataReader.ReadDouble(18512);
+                    outputD = EmbeddedDataReader.ReadDouble(18520);
+                    outputB = EmbeddedDataReader.ReadDouble(18528);
+                    outputA = EmbeddedDataReader.ReadDouble(18536);
+                    break;
                 } else {
                     // The secant step moves guess to where the line through (previousGuess,
                     // previousError) and (currentGuess, error) reaches zero. For example, points
