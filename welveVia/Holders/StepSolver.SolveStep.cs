@@ -21,9 +21,14 @@ namespace Holders
             double splitEnthalpy = EmbeddedDataReader.ReadDouble(19688);
             CoefficientSolver coefficientSolver = new CoefficientSolver();
             ThermalCalculator calculator = new ThermalCalculator();
+            double initialOutletTemperature = fluidOutletTemperature;
 
             while (true)
             {
+                // The split below overwrites fluidOutletTemperature and splitEnthalpy with the
+                // split point's values, so each pass starts again from the step's own.
+                fluidOutletTemperature = initialOutletTemperature;
+                splitEnthalpy = EmbeddedDataReader.ReadDouble(19688);
                 iteration += EmbeddedDataReader.ReadInt32(19696);
                 if (iteration > EmbeddedDataReader.ReadInt32(19700))
                     errorMessage = StringTable.ReadInternedString(2248);
