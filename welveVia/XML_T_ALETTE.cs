@@ -179,7 +179,7 @@ namespace welveVia
                                       where x.SURF == category && x.GEOM == name && x.IDPLANT == tier && x.OP_02 == version && x.ACTIVE == EmbeddedDataReader.ReadInt32(105556)
                                       select new { x }))
                 {
-                    if (!values.Contains(item.x.OP_03.ToString()))
+                    if (!values.Exists(v => v.StartsWith(item.x.OP_03.ToString() + StringTable.ReadInternedString(1122))))
                     {
                         // Each entry is the kind, the interned string, then the amount.
                         values.Add(item.x.OP_03.ToString() + StringTable.ReadInternedString(1122) + item.x.Amount.ToString());
