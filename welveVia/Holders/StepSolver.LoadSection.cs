@@ -7,8 +7,8 @@ namespace Holders
 	{
 		/// <summary>
 		/// Picks a tube, derives coefficients for the calculation mode, checks the input against
-		/// limitValue and fills in velocity and loss fields. Any exception is caught and dropped,
-		/// so fields written before it keep their new values.
+		/// limitValue and fills in velocity and loss fields. Any exception is caught and its
+		/// message goes to status; fields written before it keep their new values.
 		/// </summary>
 		private static void LoadSection(ref string status)
 		{
@@ -251,8 +251,9 @@ namespace Holders
 					DesignParameters.TotalLoss *= DesignParameters.FluidDensity;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				status = ex.Message;
 			}
 		}
 	}
